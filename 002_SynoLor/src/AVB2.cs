@@ -1,0 +1,825 @@
+using System;
+using System.Data;
+using System.Drawing;
+using System.IO;
+using System.Diagnostics;
+using System.Windows.Forms;
+
+using RALDATEC;
+
+namespace SynoLor
+{
+	partial class AVB2
+	{
+		private void toolStripMenuItem8_Click(Object sender, EventArgs e)
+		{
+			try { 
+				System.Diagnostics.Process.Start(RALDATEC.Constants.DeviceManual);
+			}
+			catch (Exception excep) {
+				// The error message text is compared exactly, so this branch matches only that
+				// English wording. Every other failure is reported as a missing PDF viewer.
+				if (excep.Message.CompareTo("The system cannot find the file specified") == 0) { 
+					MessageBox.Show("File not found.", "Error!", MessageBoxButtons.OK, MessageBoxIcon.Hand);
+				}else {
+					MessageBox.Show("It seems that Adobe Acrobat is not installed at your machine.\nPlease install it first to view the configuration settings.", "Adobe Acrobat!", MessageBoxButtons.OK, MessageBoxIcon.Hand);
+				}
+			}
+		}
+		
+		private void checkForUpdateToolStripMenuItem1_Click(Object sender, EventArgs e)
+		{
+			//Check for updates.
+			try { 
+				upgradeapp upgradeForm = new upgradeapp(objMain);
+				upgradeForm.ShowDialog();
+			}
+			catch(Exception){
+				//Ignore Error
+			}
+		}
+		
+		public void InitializeTimer(int BoothID)
+		{
+			try
+			{
+				switch(BoothID)
+				{
+					case 1:
+						lblc1.Visible = false;
+						lbli1.Visible = false;
+						lblo1.Visible = false;
+						
+						lblTimer1.ForeColor =Color.Black;
+						lblTimer1.Text = "00:00:00";
+						IblRate1.ForeColor = Color.Black;
+						IblRate1.Text = "0.00";
+						
+						break;
+					case 2:
+						lblc4.Visible = false;
+						lbli4.Visible = false;
+						lblo4.Visible = false;
+					
+						lblTimer2.ForeColor = Color.Black;
+						lblTimer2.Text = "00:00:00";
+						IblRate2.ForeColor = Color.Black;
+						IblRate2.Text = "0.00";
+						break;
+				}
+			}catch(Exception){
+				//Ignore Error
+			}
+		}
+						
+		/// <summary>
+		/// With mode true, the display date, the first pricing boundary and the first-run flag are
+		/// reseeded before the timer is enabled. With mode false, only the rates are stored and the
+		/// timer is stopped, so a restart without mode true keeps the old boundary.
+		/// </summary>
+		public void StartBoothTimer(int BoothID, bool mode, decimal RatePerMin, int FirstInterval, int SecInterval, decimal ConnCharges)
+		{
+			try
+			{
+				switch(BoothID)
+				{
+					case 1:					
+						if (mode) { 
+							// Only the time of day of this date is shown ("HH:mm:ss"), so elapsed
+							// seconds are added to midnight and display directly as a duration.
+							// Past 24 h the display wraps back to 00:00:00.
+							dt1 = new DateTime(2009, 1, 6, 0, 0, 0); //Seed Date
+							//Seed First Interval
+							CurrentTimer1 = FirstInterval;
+							FirstRun1 = true; //For 2nd interval detection.
+						}
+						RatePerMin1 = RatePerMin;
+						RTFirstInterval1 = FirstInterval;
+						RTSecInterval1 = SecInterval;
+						ConnCharges1 = ConnCharges;
+						
+						Timer1.Enabled = mode;
+						break;
+					
+					case 2:						
+						if (mode) {
+							dt2 = new DateTime(2009, 1, 6, 0, 0, 0); //Seed Date
+							//Seed First Interval
+							CurrentTimer2 = FirstInterval;
+							FirstRun2 = true; //For 2nd interval detection.
+						}
+						RatePerMin2 = RatePerMin;
+						RTFirstInterval2 = FirstInterval;
+						RTSecInterval2 = SecInterval;
+						ConnCharges2 = ConnCharges;
+						
+						Timer2.Enabled = mode;
+						break;	
+				}
+			}catch(Exception){
+				//Ignore Error
+			}
+		}
+	
+		private void MI_Register_Click_1(Object sender, EventArgs e)
+		{
+			Activate activateForm = new Activate(objMain);
+			if (activateForm.ShowDialog() == DialogResult.OK) {
+				// Activation is sent only when both the key and the URL are non-blank after
+				// trimming.
+				if (objMain.LicenseKey.Trim().Length > 0 && objMain.ActURL.Trim().Length > 0) {
+					objMain.SendActivationInfo(objMain.ActURL.Trim(), objMain.LicenseKey.Trim());
+				}else {
+					MessageBox.Show(CMain.ParseXMLTag("InvalidKeyRequestMessage"), CMain.ParseXMLTag("InvalidRequest"), MessageBoxButtons.OK, MessageBoxIcon.Hand);
+				}
+			}
+		}
+		
+		private void aboutToolStripMenuItem1_Click(Object sender, EventArgs e)
+		{
+			About aboutForm = new About(objMain);
+			aboutForm.ShowDialog();
+		}
+		
+		private void BC1_Mid_Click(Object sender, EventArgs e)
+		{
+			try
+			{
+				this.BC1_Starter.Image = m_objSkin.m_ClickedImages[3];
+				this.BC1_END.Image = m_objSkin.m_ClickedImages[11];
+				this.BC1_Mid.Image = m_objSkin.m_ClickedImages[2];	
+				this.BC1_1_Starter.Image = m_objSkin.m_ClickedImages[3];
+				this.BC1_1_END.Image = m_objSkin.m_ClickedImages[11];
+				this.BC1_1_Mid.Image = m_objSkin.m_ClickedImages[2];
+				this.BC1_StarterO.Image = m_objSkin.m_ClickedImages[3];
+				this.BC1_ENDO.Image = m_objSkin.m_ClickedImages[11];
+				this.BC1_MidO.Image = m_objSkin.m_ClickedImages[2];
+				
+				string			celuserType1 = lblBooth1.Text;
+				string			MEC_BillResults;
+				
+				//Close all opened calls
+				if (this.CheckForOngoingCallsOnBooth(1)) {
+					MEC_BillResults = CheckAndCloseOngoingCalls(1).ToString();
+					if ((MEC_BillResults.Equals("Cancel")))
+					{
+						return;
+					}else if (MEC_BillResults.Equals("Yes"))
+					{
+						InitializeTimer(1);
+						Booth1_CallHistory.Text = "";
+						System.Threading.Thread.Sleep(1000);
+					}
+				}
+				
+				//Close current Internet usage
+				if (btnStop1.Enabled == true)
+				{
+					btnStop1.Enabled = false;
+					btnStart1.Enabled = true;
+					dTimer1.Enabled = false;
+					// Unlike the Stop button, this path does not add the booth's stored TotalTime.
+					TotalTime1 += int.Parse(ElapsedSeconds1.ToString());
+					ElapsedTime1 = dTime1.AddSeconds(Double.Parse(TotalTime1.ToString()));
+					lblSerfingTime1.Text = ElapsedTime1.ToString("HH:mm:ss");
+					lblDataTimer1.ForeColor = Color.Black;
+					lblDataTimer1.Text = "00:00:00";
+					lblc2.Visible = false;
+					lbli2.Visible = false;
+					lblo2.Visible = false;
+					decimal ProviderCharges;
+					ProviderCharges = objSoftSwitch.DataRating(int.Parse(TotalTime1.ToString()), objDataRate.DataRate_FirstInterval, objDataRate.DataRate_SecondInterval, objDataRate.DataRate_ProviderRate);
+					lblSerfingAmount1.Text =	objSoftSwitch.CalculateDataRate(int.Parse(TotalTime1.ToString()), objDataRate.DataRate_RatePerHour, objDataRate.DataRate_FirstInterval, objDataRate.DataRate_SecondInterval, ref tax1, ref tax2);
+					
+					// The amount is re-parsed from the label text, so the recorded charge matches
+					// what is on screen.
+					NetEndHandler(1, this.TotalTime1, decimal.Parse(lblSerfingAmount1.Text.Trim()), ProviderCharges);
+				}
+				
+				//Now, if no number of unpaid calls found then inform the user!!!
+				if ((AnyUnpaidCalls(1) == 0 && objSoftSwitch.GetBoothObjectByID(1).UnpaidDataAmnt <= 0 && objSoftSwitch.GetBoothObjectByID(1).UnpaidOrders <= 0))
+				{
+					MessageBox.Show(CMain.ParseXMLTag("BoothMessage0") + " 1", CMain.ParseXMLTag("NoUnpaidCalls"), MessageBoxButtons.OK, MessageBoxIcon.Information);
+					return;
+				}
+				
+				CallsStatus callsStatus = new CallsStatus(objMain);
+				callsStatus.strBoothName = "";
+				callsStatus.UnpaidDataAmount = objSoftSwitch.GetBoothObjectByID(1).UnpaidDataAmnt;
+				callsStatus.UnpaidOrders = objSoftSwitch.GetBoothObjectByID(1).UnpaidOrders;
+				callsStatus.Text = CMain.ParseXMLTag("UnpaidCalls");
+				callsStatus.strBoothName = this.Booth1_Name.Text;
+				if (lblBooth1Type.Text == CMain.ParseXMLTag("Prepaid"))
+				{
+					callsStatus.IsPrepaid = true;
+					
+					callsStatus.RemainingAmount = lblBooth1Balance.Text;
+				}
+				
+				callsStatus.nBoothNumber = 1;
+				callsStatus.ShowDialog();
+				
+				// On payment all booth totals are reset and the prepaid balance is zeroed. The
+				// other booth's balance display is then refreshed.
+				if (callsStatus.m_paymentReceived) {
+					
+					//Reset Values
+					objSoftSwitch.ResetBoothValues(1);
+							
+					lblSerfingAmount1.Text = "0.00";
+					lblSerfingTime1.Text = "00:00:00";
+					TotalTime1 = 0;
+					
+					dTimer1.AutoReset = true;
+					lblsum1.Text = "0.00";
+					objPOrders.dataGridView1.DataSource = "";
+		
+					StopTimer(1);
+					PopulateUnPaidCalls(1, "");
+					
+					if (Booth1_CallHistory.Text.Length > 0 && Booth1_CallHistory.Text.Contains(CMain.ParseXMLTag("LastCallDetails"))) {
+						InitializeTimer(1);
+						Booth1_CallHistory.Text = "";
+					}
+					objSoftSwitch.GetBoothObjectByID(1).PrepaidBalance = 0;
+				
+					//Send Booth-2 Balance update
+					UpdateBalance2Booths(1);
+				}else {
+					// When payment is not taken, the outstanding order amount stays displayed and
+					// the order timer keeps running only while it is above zero.
+					lblsum1.Text = Math.Round(objSoftSwitch.GetBoothObjectByID(1).UnpaidOrders, CMain.decimalpoint).ToString();
+					if (objSoftSwitch.GetBoothObjectByID(1).UnpaidOrders > 0) {
+						oTimer1.Enabled = true;
+					}else {
+						StopTimer(1);
+					}
+				}
+			}catch(Exception excp){
+				CLog.LogException(excp);
+			}
+		}
+		
+		private void BC2_Mid_Click(Object sender, EventArgs e)
+		{
+			try
+			{
+				this.BC2_Starter.Image = m_objSkin.m_ClickedImages[3];
+				this.BC2_END.Image = m_objSkin.m_ClickedImages[11];
+				this.BC2_Mid.Image = m_objSkin.m_ClickedImages[2];	
+				this.BC2_1_Starter.Image = m_objSkin.m_ClickedImages[3];
+				this.BC2_1_END.Image = m_objSkin.m_ClickedImages[11];
+				this.BC2_1_Mid.Image = m_objSkin.m_ClickedImages[2];
+				this.BC2_StarterO.Image = m_objSkin.m_ClickedImages[3];
+				this.BC2_ENDO.Image = m_objSkin.m_ClickedImages[11];
+				this.BC2_MidO.Image = m_objSkin.m_ClickedImages[2];
+				
+				string			celuserType1 = lblBooth2.Text;
+				string			MEC_BillResults;
+				
+				//Close all opened calls
+				if (this.CheckForOngoingCallsOnBooth(2)) {
+					MEC_BillResults = CheckAndCloseOngoingCalls(2).ToString();
+					if ((MEC_BillResults.Equals("Cancel")))
+					{
+						return;
+					}else if (MEC_BillResults.Equals("Yes"))
+					{
+						InitializeTimer(2);
+						Booth2_CallHistory.Text = "";
+						System.Threading.Thread.Sleep(1000);
+					}
+				}
+				
+				//Close current Internet usage
+				if (btnStop2.Enabled == true)
+				{
+					btnStop2.Enabled = false;
+					btnStart2.Enabled = true;
+					dTimer2.Enabled = false;
+					lblSerfingTime2.Visible = true;
+					TotalTime2 += int.Parse(ElapsedSeconds2.ToString());
+					ElapsedTime2 = dTime2.AddSeconds(Double.Parse(TotalTime2.ToString()));
+					lblSerfingTime2.Text = ElapsedTime2.ToString("HH:mm:ss");
+					lblDataTimer2.ForeColor = Color.Black;
+					lblDataTimer2.Text = "00:00:00";
+					lblc5.Visible = false;
+					lbli5.Visible = false;
+					lblo5.Visible = false;
+					decimal ProviderCharges;
+					ProviderCharges = objSoftSwitch.DataRating(int.Parse(TotalTime2.ToString()), objDataRate.DataRate_FirstInterval, objDataRate.DataRate_SecondInterval, objDataRate.DataRate_ProviderRate);
+					lblSerfingAmount2.Text =	objSoftSwitch.CalculateDataRate(int.Parse(TotalTime2.ToString()), objDataRate.DataRate_RatePerHour, objDataRate.DataRate_FirstInterval, objDataRate.DataRate_SecondInterval, ref tax1, ref tax2);
+					
+					NetEndHandler(2, this.TotalTime2, decimal.Parse(lblSerfingAmount2.Text.Trim()), ProviderCharges);
+				}
+				
+				//Now, if no number of unpaid calls found then inform the user!!!
+				if ((AnyUnpaidCalls(2) == 0 && objSoftSwitch.GetBoothObjectByID(2).UnpaidDataAmnt <= 0 && objSoftSwitch.GetBoothObjectByID(2).UnpaidOrders <= 0))
+				{
+					MessageBox.Show(CMain.ParseXMLTag("BoothMessage0") + " 2", CMain.ParseXMLTag("NoUnpaidCalls"), MessageBoxButtons.OK, MessageBoxIcon.Information);
+					return;
+				}
+				
+				CallsStatus callsStatus = new CallsStatus(objMain);
+				callsStatus.strBoothName = "";
+				callsStatus.UnpaidDataAmount = objSoftSwitch.GetBoothObjectByID(2).UnpaidDataAmnt;
+				callsStatus.UnpaidOrders = objSoftSwitch.GetBoothObjectByID(2).UnpaidOrders;
+				callsStatus.Text = CMain.ParseXMLTag("UnpaidCalls");
+				callsStatus.strBoothName = this.Booth2_Name.Text;
+				if (lblBooth2Type.Text == CMain.ParseXMLTag("Prepaid"))
+				{
+					callsStatus.IsPrepaid = true;
+					
+					callsStatus.RemainingAmount = lblBooth2Balance.Text;
+				}
+				
+				callsStatus.nBoothNumber = 2;
+				callsStatus.ShowDialog();
+				
+				if (callsStatus.m_paymentReceived) {
+					//Reset Values
+					objSoftSwitch.ResetBoothValues(2);
+							
+					lblSerfingAmount2.Text = "0.00";
+					lblSerfingTime2.Text = "00:00:00";
+					TotalTime2 = 0;
+					
+					dTimer2.AutoReset = true;
+					lblsum2.Text = "0.00";
+					objPOrders.dataGridView1.DataSource = "";
+		
+					StopTimer(2);
+					PopulateUnPaidCalls(2, "");
+					
+					if (Booth2_CallHistory.Text.Length > 0 && Booth2_CallHistory.Text.Contains(CMain.ParseXMLTag("LastCallDetails"))) {
+						InitializeTimer(2);
+						Booth2_CallHistory.Text = "";
+					}
+					objSoftSwitch.GetBoothObjectByID(2).PrepaidBalance = 0;
+					
+					//Send Booth-1 Balance update
+					UpdateBalance2Booths(2);
+				}else {
+					lblsum2.Text = Math.Round(objSoftSwitch.GetBoothObjectByID(2).UnpaidOrders, CMain.decimalpoint).ToString();
+					if (objSoftSwitch.GetBoothObjectByID(2).UnpaidOrders > 0) {
+						oTimer2.Enabled = true;
+					}else {
+						StopTimer(2);
+					}
+				}
+			}catch(Exception excp){
+				CLog.LogException(excp);
+			}
+		}
+		
+		private void BC1_Mid_MouseEnter(Object sender, EventArgs e)
+		{
+			try{
+				this.BC1_Starter.Image = m_objSkin.m_OverImages[2];
+				this.BC1_END.Image = m_objSkin.m_OverImages[0];
+				this.BC1_Mid.Image = m_objSkin.m_OverImages[1];	
+				this.BC1_1_Starter.Image = m_objSkin.m_OverImages[2];
+				this.BC1_1_END.Image = m_objSkin.m_OverImages[0];
+				this.BC1_1_Mid.Image = m_objSkin.m_OverImages[1];
+				this.BC1_StarterO.Image = m_objSkin.m_OverImages[2];
+				this.BC1_ENDO.Image = m_objSkin.m_OverImages[0];
+				this.BC1_MidO.Image = m_objSkin.m_OverImages[1];
+			}catch(Exception ex){
+				CLog.LogException(ex);
+			}
+		}
+		
+		private void BC2_Mid_MouseEnter(Object sender, EventArgs e)
+		{
+			try{
+				this.BC2_Starter.Image = m_objSkin.m_OverImages[2];
+				this.BC2_END.Image = m_objSkin.m_OverImages[0];
+				this.BC2_Mid.Image = m_objSkin.m_OverImages[1];	
+				this.BC2_1_Starter.Image = m_objSkin.m_OverImages[2];
+				this.BC2_1_END.Image = m_objSkin.m_OverImages[0];
+				this.BC2_1_Mid.Image = m_objSkin.m_OverImages[1];
+				this.BC2_StarterO.Image = m_objSkin.m_OverImages[2];
+				this.BC2_ENDO.Image = m_objSkin.m_OverImages[0];
+				this.BC2_MidO.Image = m_objSkin.m_OverImages[1];
+			}catch(Exception ex){
+				CLog.LogException(ex);
+			}
+		}
+		
+		private void BC1_Mid_MouseLeave(Object sender, EventArgs e)
+		{
+			try{
+				this.BC1_Starter.Image = m_objSkin.m_rd8boothImages[4];
+				this.BC1_END.Image = m_objSkin.m_rd8boothImages[2];
+				this.BC1_Mid.Image = m_objSkin.m_rd8boothImages[3];	
+				this.BC1_1_Starter.Image = m_objSkin.m_rd8boothImages[4];
+				this.BC1_1_END.Image = m_objSkin.m_rd8boothImages[2];
+				this.BC1_1_Mid.Image = m_objSkin.m_rd8boothImages[3];
+				this.BC1_StarterO.Image = m_objSkin.m_rd8boothImages[4];
+				this.BC1_ENDO.Image = m_objSkin.m_rd8boothImages[2];
+				this.BC1_MidO.Image = m_objSkin.m_rd8boothImages[3];
+			}catch(Exception ex){
+				CLog.LogException(ex);
+			}
+		}
+		
+		private void BC2_Mid_MouseLeave(Object sender, EventArgs e)
+		{
+			try{
+				this.BC2_Starter.Image = m_objSkin.m_rd8boothImages[4];
+				this.BC2_END.Image = m_objSkin.m_rd8boothImages[2];
+				this.BC2_Mid.Image = m_objSkin.m_rd8boothImages[3];	
+				this.BC2_1_Starter.Image = m_objSkin.m_rd8boothImages[4];
+				this.BC2_1_END.Image = m_objSkin.m_rd8boothImages[2];
+				this.BC2_1_Mid.Image = m_objSkin.m_rd8boothImages[3];
+				this.BC2_StarterO.Image = m_objSkin.m_rd8boothImages[4];
+				this.BC2_ENDO.Image = m_objSkin.m_rd8boothImages[2];
+				this.BC2_MidO.Image = m_objSkin.m_rd8boothImages[3];
+			}catch(Exception ex){
+				CLog.LogException(ex);
+			}
+		}
+		
+		private void tab1Net_Enter(Object sender, EventArgs e)
+		{
+			lblUser1.Text = Booth1_Name.Text;
+		}
+		
+		private void tab2Net_Enter(Object sender, EventArgs e)
+		{
+			lblUser2.Text = Booth2_Name.Text;
+		}
+		
+		private void dTimer1_Elapsed(Object sender, System.Timers.ElapsedEventArgs e)
+		{
+			// This converts ticks to whole seconds since Start was pressed, counting only the
+			// current run. Earlier runs are held in TotalTime1.
+			ElapsedSeconds1 = (DateTime.Now.Ticks - dStart1.Ticks) / 10000 / 1000;
+			ElapsedTime1 = dTime1.AddSeconds(ElapsedSeconds1);
+			lblDataTimer1.Text = ElapsedTime1.ToString("HH:mm:ss");
+			lblDataTimer1.ForeColor = Color.Red;
+			lblc2.Visible = true;
+			lbli2.Visible = true;
+			lblo2.Visible = true;
+			ITimerEventProcessor(1);
+		}
+		private void btnStart1_Click(Object sender, EventArgs e)
+		{
+			btnStop1.Enabled = true;
+			btnStart1.Enabled = false;
+			dStart1 = DateTime.Now;
+			dTimer1.Enabled = true;
+		}
+		
+		private void btnStop1_Click(Object sender, EventArgs e)
+		{
+			btnStop1.Enabled = false;
+			btnStart1.Enabled = true;
+			dTimer1.Enabled = false;
+			// The booth's stored TotalTime is added on every stop, on top of the running
+			// TotalTime1.
+			TotalTime1 += int.Parse(ElapsedSeconds1.ToString()) + objSoftSwitch.GetBoothObjectByID(1).TotalTime;
+			// The surfing time is shown as a time of day from dTime1, so totals of 24 h or more
+			// wrap around.
+			ElapsedTime1 = dTime1.AddSeconds(Double.Parse(TotalTime1.ToString()));
+			lblSerfingTime1.Text = ElapsedTime1.ToString("HH:mm:ss");
+			lblDataTimer1.ForeColor = Color.Black;
+			lblDataTimer1.Text = "00:00:00";
+			lblc2.Visible = false;
+			lbli2.Visible = false;
+			lblo2.Visible = false;
+			decimal ProviderCharges;
+			ProviderCharges = objSoftSwitch.DataRating(int.Parse(TotalTime1.ToString()), objDataRate.DataRate_FirstInterval, objDataRate.DataRate_SecondInterval, objDataRate.DataRate_ProviderRate);
+			lblSerfingAmount1.Text =	objSoftSwitch.CalculateDataRate(int.Parse(TotalTime1.ToString()), objDataRate.DataRate_RatePerHour, objDataRate.DataRate_FirstInterval, objDataRate.DataRate_SecondInterval, ref tax1, ref tax2);
+			
+			// The charge shown in the label is parsed back as the billed amount, so the rounding
+			// in that string is the amount recorded.
+			NetEndHandler(1, this.TotalTime1, decimal.Parse(lblSerfingAmount1.Text.Trim()), ProviderCharges);
+		}
+		
+		private void dTimer2_Elapsed(Object sender, System.Timers.ElapsedEventArgs e)
+		{
+			ElapsedSeconds2 = (DateTime.Now.Ticks - dStart2.Ticks) / 10000 / 1000;
+			DateTime elapsedTime = dTime2.AddSeconds(ElapsedSeconds2);
+			lblDataTimer2.Text = elapsedTime.ToString("HH:mm:ss");
+			lblDataTimer2.ForeColor = Color.Red;
+			lblc5.Visible = true;
+			lbli5.Visible = true;
+			lblo5.Visible = true;
+			ITimerEventProcessor(2);
+		}
+		private void btnStart2_Click(Object sender, EventArgs e)
+		{
+			btnStop2.Enabled = true;
+			btnStart2.Enabled = false;
+			dStart2 = DateTime.Now;
+			dTimer2.Enabled = true;
+		}
+		private void btnStop2_Click(Object sender, EventArgs e)
+		{
+			btnStop2.Enabled = false;
+			btnStart2.Enabled = true;
+			dTimer2.Enabled = false;
+			TotalTime2 += int.Parse(ElapsedSeconds2.ToString()) +  objSoftSwitch.GetBoothObjectByID(2).TotalTime;
+			ElapsedTime2 = dTime1.AddSeconds(Double.Parse(TotalTime2.ToString()));
+			lblSerfingTime2.Text = ElapsedTime2.ToString("HH:mm:ss");
+			lblDataTimer2.ForeColor = Color.Black;
+			lblDataTimer2.Text = "00:00:00";
+			lblc5.Visible = false;
+			lbli5.Visible = false;
+			lblo5.Visible = false;
+			decimal ProviderCharges;
+			ProviderCharges = objSoftSwitch.DataRating(int.Parse(TotalTime2.ToString()), objDataRate.DataRate_FirstInterval, objDataRate.DataRate_SecondInterval, objDataRate.DataRate_ProviderRate);
+			lblSerfingAmount2.Text =	objSoftSwitch.CalculateDataRate(int.Parse(TotalTime2.ToString()), objDataRate.DataRate_RatePerHour, objDataRate.DataRate_FirstInterval, objDataRate.DataRate_SecondInterval, ref tax1, ref tax2);
+			
+			NetEndHandler(2, this.TotalTime2, decimal.Parse(lblSerfingAmount2.Text.Trim()), ProviderCharges);
+		}
+		/// <summary>
+		/// This records the data session for a booth. If the booth already has a transaction, that
+		/// record is updated in place; otherwise a new one is added and its ID is found by the
+		/// timestamp just set. Two sessions added with the same time could resolve to the same ID.
+		/// </summary>
+		private void NetEndHandler(int BoothID, int ToatalTime, decimal CallCost, decimal ProviderCharges)
+		{
+			objBooth = objSoftSwitch.GetBoothObjectByID(BoothID);
+			// The unpaid data amount is overwritten, not added to, so it always holds the latest
+			// session total.
+			objBooth.UnpaidDataAmnt = Math.Round(CallCost, CMain.decimalpoint);
+			
+			objTrans.Trans_UserName = objBooth.GetUserNameByID(BoothID); // Username of logged in user
+			objTrans.Trans_BoothID = objBooth.BoothID;
+			objTrans.Trans_UsageRate = ToatalTime;
+			objTrans.Trans_TransName = objDataRate.GetRateNameByID();
+			objTrans.Trans_Charges = CallCost;
+			objTrans.Trans_Time = DateTime.Now;
+			//Add Taxation
+			objTrans.Trans_Tax1 = tax1;
+			objTrans.Trans_Tax2 = tax2;
+			//Provider Charges
+			objTrans.Trans_PCharges = ProviderCharges;
+			
+			objTrans.Trans_UserID = objUsers.GetIDbyUserName(CMain.UserLoginID);
+			// Updating the same transaction keeps repeated stops on one booth from creating
+			// duplicate rows until the booth is paid and reset.
+			if(objTrans.SearchByTransID(objBooth.Transactionid)){
+				objTrans.UpdateTransaction(objBooth.Transactionid);
+			}else{
+				objTrans.AddTransaction();
+				objBooth.Transactionid = objTrans.getIDbyTime(objTrans.Trans_Time);
+			}
+		}
+		
+		
+		private void btnClose_Click(Object sender, EventArgs e)
+		{
+			CallsView.DataSource = null;
+			PanelUnpaidCalls.Visible = false;
+		}
+		
+		private void lblBooth1_Heading_Click(Object sender, EventArgs e)
+		{
+			ShowUnPaidCalls(1);
+		}
+		
+		private void lblBooth2_Heading_Click(Object sender, EventArgs e)
+		{
+			ShowUnPaidCalls(2);
+		}
+		/// <summary>
+		/// Only unpaid calls with charges above zero for this booth are listed. The panel opens
+		/// only if at least one row exists.
+		/// </summary>
+		private void ShowUnPaidCalls(int BoothID)
+		{
+			CCalls objCallsDB = new CCalls();
+			DataTable dt = new DataTable();
+			
+			DataTable tab = new DataTable();
+			
+			// define the table
+			string curSymbol = CConfiguration.m_objConfig.Currency;
+			tab.Columns.Add(CMain.ParseXMLTag("CalledNumber"));
+			tab.Columns.Add(CMain.ParseXMLTag("Destination"));
+			tab.Columns.Add(CMain.ParseXMLTag("Duration"));
+			tab.Columns.Add(CMain.ParseXMLTag("Charges") + " [" + curSymbol + "]");
+			tab.Columns.Add(CMain.ParseXMLTag("TimeClose"));
+			
+			string query;
+			
+			//Show only calls with charges > 0
+			
+			query = "SELECT " + DBSchema.CALLS_CALLED_NUM + " AS [Called Number], " + 
+				DBSchema.CALLS_DEST_NAME + " AS Destination, " +
+				DBSchema.CALLS_ROUNDED_TIME + " AS Duration, " +		
+				" Round(" + DBSchema.CALLS_CHARGES + "," + CMain.decimalpoint + ") AS Charges, " +							
+				DBSchema.CALLS_DISCONN_TIME + " AS [Time Close]" +
+				" FROM " + DBSchema.TBLCALLS + " WHERE ((" + DBSchema.CALLS_BOOTH_ID +" = " +
+				BoothID + ") AND (" + DBSchema.CALLS_PAYMENTOK  +" = false) AND (" + DBSchema.CALLS_CHARGES + " > 0))";
+			dt = objCallsDB.GetDataTable(query);
+			
+			if (dt != null && dt.Rows.Count > 0) {
+				
+				foreach (DataRow r in dt.Rows) {
+					DataRow row;
+					
+					// create a new row
+					row = tab.NewRow();
+					
+					// assign the values
+					row[CMain.ParseXMLTag("CalledNumber")] = r[0].ToString(); // CALLED NUMBER
+					row[CMain.ParseXMLTag("Destination")] = r[1].ToString(); // DESTINATION
+					// Duration is stored in seconds and shown as HH:MM:SS. A value that fails to
+					// parse as a float throws here.
+					row[CMain.ParseXMLTag("Duration")] = ConvertToTime(float.Parse(r[2].ToString())); // DURATION
+					row[CMain.ParseXMLTag("Charges") + " [" + curSymbol + "]"] = r[3].ToString(); // AMOUNT [CURRENCY]
+					row[CMain.ParseXMLTag("TimeClose")] = r[4].ToString();// TIME CLOSED
+					
+					// add the row to the table
+					tab.Rows.Add(row);
+				}//foreach
+				
+				// Show Grid and if data then pop the window up
+				CallsView.DataSource = tab;
+				lblGridHeading.Text = CMain.ParseXMLTag("UnpaidCallsMsg2") + BoothID.ToString();
+				
+				PanelUnpaidCalls.Left = 179;
+				PanelUnpaidCalls.Top = 280;
+				
+				PanelUnpaidCalls.Visible = true;
+			}else {
+				lblGridHeading.Text = "";
+			}
+		}
+		
+		/// <summary>
+		/// This splits seconds into hours, minutes and seconds, e.g. 3725 gives "01:02:05".
+		/// Fractions are truncated, and any failure returns an empty string.
+		/// </summary>
+		private String ConvertToTime(float s)
+		{
+		//Convert seconds to String HH:MM:SS format
+			try
+			{
+				int Hours = 0;
+				int Min = 0;
+				int sec = 0;
+				
+				int Mod = 0;
+				
+				sec = (int) s % 60;
+				s = (s - sec) / 60;
+				Mod = (int) s % 60;
+				Hours = (int) (s - Mod) / 60;
+				
+				String TotalTime="";
+				
+				//Print Hour section
+				TotalTime = string.Format("{0}:{1}:{2}", Hours.ToString("00"), Mod.ToString("00"), sec.ToString("00"));
+				return TotalTime;
+			}catch{
+				return "";
+			}
+		}
+		private void Timer1_Elapsed(Object sender, System.Timers.ElapsedEventArgs e)
+		{
+			// On the first tick the start time comes from the booth object, so the displayed time
+			// and the billing count from the booth's recorded start rather than from when this
+			// timer was enabled.
+			if (FirstRun1) { //Wedge time for seconds
+				dt1Start = objSoftSwitch.GetBoothObjectByID(1).StartTime;
+			}
+			Int64 Elapsedseconds1;
+			// Ticks are 100 ns each, so dividing by 10000 gives milliseconds and by 1000 more
+			// gives whole seconds; a partial second is dropped, e.g. 25,000,000 ticks becomes 2 s.
+			Elapsedseconds1 = ((DateTime.Now.Ticks - dt1Start.Ticks) / 10000) / 1000;
+			DateTime ETime = dt1.AddSeconds(Elapsedseconds1);
+			lblTimer1.Text = ETime.ToString("HH:mm:ss");
+			lblTimer1.ForeColor = Color.Red;
+			CTimerEventProcessor(1, Elapsedseconds1);
+			
+			string CCost;
+			// Pricing runs on the first tick and again once elapsed time comes within
+			// CMain.latancy seconds of the next interval boundary. With a first interval of 60, a
+			// second interval of 30 and a latency of 2, it prices at 0 s, then after 58 s, 88 s,
+			// 118 s and so on.
+			if (Elapsedseconds1 > CurrentTimer1 - CMain.latancy || FirstRun1) 
+			{
+				// The boundary moves forward only after the first tick, because CurrentTimer1 is
+				// already seeded with the first interval by StartBoothTimer.
+				if (!FirstRun1) {
+					CurrentTimer1 += RTSecInterval1;
+				}
+				CCost = objSoftSwitch.CalculateCallRate(int.Parse(Elapsedseconds1.ToString()), RatePerMin1, RTFirstInterval1, RTSecInterval1, ConnCharges1);
+				IblRate1.Text = CCost;
+				IblRate1.ForeColor = Color.Red;
+				
+				//Reduce prepaid call balance
+				if (objSoftSwitch.GetBoothObjectByID(1).BoothType.Equals(CMain.ParseXMLTag("Prepaid")) && !FirstRun1) {
+					objSoftSwitch.AdjustPerpaidBalance(1, RTSecInterval1, decimal.Parse(CCost), RatePerMin1, RTFirstInterval1, RTSecInterval1, ConnCharges1);
+				}
+				//Send Runtime Charges to Mantra....
+				objSoftSwitch.SendUpdateToClient(1, "Call Cost: " + CCost);
+			}
+			//Save Booth Time
+			//Update Time after an second...
+			if (ETime.Second == 1) {
+				m_objCurrentBStatus.UpdateBoothCallTimeByBoothID(1, int.Parse(Elapsedseconds1.ToString()), objSoftSwitch.GetBoothObjectByID(1).PrepaidBalance);
+			}
+			
+			// This is cleared at the end, after every check above has used it, so the first-tick
+			// branches see true exactly once per start.
+			FirstRun1 = false; // just after sometime...
+		}
+		
+		private void Timer2_Elapsed(Object sender, System.Timers.ElapsedEventArgs e)
+		{
+			// On the first tick the start time comes from the booth object, so the displayed time
+			// and the billing count from the booth's recorded start rather than from when this
+			// timer was enabled.
+			if (FirstRun2) { //Wedge time for seconds
+				dt2Start = objSoftSwitch.GetBoothObjectByID(2).StartTime;
+			}
+			Int64 Elapsedseconds2;
+			Elapsedseconds2 = ((DateTime.Now.Ticks - dt2Start.Ticks) / 10000) / 1000;
+			DateTime ETime = dt2.AddSeconds(Elapsedseconds2);
+			lblTimer2.Text = ETime.ToString("HH:mm:ss");
+			lblTimer2.ForeColor = Color.Red;
+			CTimerEventProcessor(2, Elapsedseconds2);
+			
+			string CCost;
+			//REAL TIME CALCULATIONS COINCIDE WITH TIMER
+			if (Elapsedseconds2 > CurrentTimer2 - CMain.latancy || FirstRun2) 
+			{
+				if (!FirstRun2) {
+					CurrentTimer2 += RTSecInterval2;
+				}
+				CCost = objSoftSwitch.CalculateCallRate(int.Parse(Elapsedseconds2.ToString()), RatePerMin2, RTFirstInterval2, RTSecInterval2, ConnCharges2);
+				IblRate2.Text = CCost;
+				IblRate2.ForeColor = Color.Red;
+				//Reduce prepaid call balance
+				if (objSoftSwitch.GetBoothObjectByID(2).BoothType.Equals(CMain.ParseXMLTag("Prepaid")) && !FirstRun2) {
+					objSoftSwitch.AdjustPerpaidBalance(2, RTSecInterval2, decimal.Parse(CCost), RatePerMin2, RTFirstInterval2, RTSecInterval2, ConnCharges2);
+				}
+				//Send Runtime Charges to Mantra....
+				objSoftSwitch.SendUpdateToClient(2, "Call Cost: " + CCost);
+			}
+			
+			//Update Time after an second...
+			
+			if (ETime.Second == 1) {
+				m_objCurrentBStatus.UpdateBoothCallTimeByBoothID(2, int.Parse(Elapsedseconds2.ToString()), objSoftSwitch.GetBoothObjectByID(2).PrepaidBalance);
+			}
+			// This is cleared after all first-tick checks have run.
+			FirstRun2 = false; // just after sometime...
+		}
+		
+		private void CTimerEventProcessor(int BoothID, long ElapsedSeconds)
+		{
+		//Basically blinking effect for an On-going call
+			switch(BoothID)
+			{
+				case 1:
+					lblc1.Visible = true;
+					lbli1.Visible = true;
+					lblo1.Visible = true;
+					// This alternates the indicator colours on even and odd elapsed seconds, so it
+					// blinks once per timer tick.
+					if ((ElapsedSeconds % 2) == 0)
+					{
+						lblc1.BackColor = Color.AliceBlue;
+						lbli1.BackColor = Color.Lavender;
+						lblo1.BackColor = Color.Transparent;
+					}else
+					{
+						lblc1.BackColor = Color.LightPink;
+						lbli1.BackColor = Color.LightPink;
+						lblo1.BackColor = Color.LightPink;
+					}
+					break;
+				case 2:
+					lblc4.Visible = true;
+					lbli4.Visible = true;
+					lblo4.Visible = true;
+					if ((ElapsedSeconds % 2) == 0)
+					{
+						lblc4.BackColor = Color.AliceBlue;
+						lbli4.BackColor = Color.Lavender;
+						lblo4.BackColor = Color.Transparent;
+					}else{
+						lblc4.BackColor = Color.LightPink;
+						lbli4.BackColor = Color.LightPink;
+						lblo4.BackColor = Color.LightPink;
+					}
+					break;
+			}
+		}
+		
+		private void tmLicense_Elapsed(Object sender, System.Timers.ElapsedEventArgs e)
+		{
+			// The activation flag is cleared before the status is re-read, so it stays false
+			// unless GetStatus sets it again.
+			objMain.IsActivated = false;
+			objMain.GetStatus(); // Check if system has been activated.
+		}
+	}
+}
