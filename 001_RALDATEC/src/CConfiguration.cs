@@ -1,7 +1,6 @@
 using System;
 using System.Net;
 using System.Text;
-using SELNOVIARegistry;
 using System.Windows.Forms;
 using System.Security.Cryptography; 
 using System.Data;

@@ -5,7 +5,6 @@ using System.Threading;
 using System.Windows.Forms;
 using System.Xml.Serialization;
 using Microsoft.Reporting.WinForms;
-using SynoLor.Reports;
 using RALDATEC;
 namespace SynoLor
 {

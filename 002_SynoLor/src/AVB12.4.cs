@@ -9,7 +9,6 @@ using System.Threading;
 using System.Windows.Forms;
 using System.Xml.Serialization;
 using RALDATEC;
-using CallshopBilling;
 using Microsoft.Reporting.WinForms;
 
 namespace SynoLor

@@ -991,6 +991,132 @@ namespace SynoLor
         private int count10 = 0;
         private int count11 = 0;
         private int count12 = 0;
+        private System.Collections.ArrayList TasksArray = new System.Collections.ArrayList();
+        private RALDATEC.CUsers objUsers = new RALDATEC.CUsers();
+        private RALDATEC.CRoles objRole = new RALDATEC.CRoles();
+        private bool FirstRun1 = true;
+        private DateTime dt1Start = DateTime.Now;
+        private DateTime dt1 = new DateTime(2009, 1, 6, 0, 0, 0);
+        private bool FirstRun2 = true;
+        private DateTime dt2Start = DateTime.Now;
+        private DateTime dt2 = new DateTime(2009, 1, 6, 0, 0, 0);
+        private bool FirstRun3 = true;
+        private DateTime dt3Start = DateTime.Now;
+        private DateTime dt3 = new DateTime(2009, 1, 6, 0, 0, 0);
+        private bool FirstRun4 = true;
+        private DateTime dt4Start = DateTime.Now;
+        private DateTime dt4 = new DateTime(2009, 1, 6, 0, 0, 0);
+        private bool FirstRun5 = true;
+        private DateTime dt5Start = DateTime.Now;
+        private DateTime dt5 = new DateTime(2009, 1, 6, 0, 0, 0);
+        private bool FirstRun6 = true;
+        private DateTime dt6Start = DateTime.Now;
+        private DateTime dt6 = new DateTime(2009, 1, 6, 0, 0, 0);
+        private bool FirstRun7 = true;
+        private DateTime dt7Start = DateTime.Now;
+        private DateTime dt7 = new DateTime(2009, 1, 6, 0, 0, 0);
+        private bool FirstRun8 = true;
+        private DateTime dt8Start = DateTime.Now;
+        private DateTime dt8 = new DateTime(2009, 1, 6, 0, 0, 0);
+        private bool FirstRun9 = true;
+        private DateTime dt9Start = DateTime.Now;
+        private DateTime dt9 = new DateTime(2009, 1, 6, 0, 0, 0);
+        private bool FirstRun10 = true;
+        private DateTime dt10Start = DateTime.Now;
+        private DateTime dt10 = new DateTime(2009, 1, 6, 0, 0, 0);
+        private bool FirstRun11 = true;
+        private DateTime dt11Start = DateTime.Now;
+        private DateTime dt11 = new DateTime(2009, 1, 6, 0, 0, 0);
+        private bool FirstRun12 = true;
+        private DateTime dt12Start = DateTime.Now;
+        private DateTime dt12 = new DateTime(2009, 1, 6, 0, 0, 0);
+        private DateTime dStart1 = DateTime.Now;
+        private DateTime dTime1 = new DateTime(2009, 1, 6, 0, 0, 0);
+        private DateTime ElapsedTime1;
+        private DateTime dStart2 = DateTime.Now;
+        private DateTime dTime2 = new DateTime(2009, 1, 6, 0, 0, 0);
+        private DateTime ElapsedTime2;
+        private DateTime dStart3 = DateTime.Now;
+        private DateTime dTime3 = new DateTime(2009, 1, 6, 0, 0, 0);
+        private DateTime ElapsedTime3;
+        private DateTime dStart4 = DateTime.Now;
+        private DateTime dTime4 = new DateTime(2009, 1, 6, 0, 0, 0);
+        private DateTime ElapsedTime4;
+        private DateTime dStart5 = DateTime.Now;
+        private DateTime dTime5 = new DateTime(2009, 1, 6, 0, 0, 0);
+        private DateTime ElapsedTime5;
+        private DateTime dStart6 = DateTime.Now;
+        private DateTime dTime6 = new DateTime(2009, 1, 6, 0, 0, 0);
+        private DateTime ElapsedTime6;
+        private DateTime dStart7 = DateTime.Now;
+        private DateTime dTime7 = new DateTime(2009, 1, 6, 0, 0, 0);
+        private DateTime ElapsedTime7;
+        private DateTime dStart8 = DateTime.Now;
+        private DateTime dTime8 = new DateTime(2009, 1, 6, 0, 0, 0);
+        private DateTime ElapsedTime8;
+        private DateTime dStart9 = DateTime.Now;
+        private DateTime dTime9 = new DateTime(2009, 1, 6, 0, 0, 0);
+        private DateTime ElapsedTime9;
+        private DateTime dStart10 = DateTime.Now;
+        private DateTime dTime10 = new DateTime(2009, 1, 6, 0, 0, 0);
+        private DateTime ElapsedTime10;
+        private DateTime dStart11 = DateTime.Now;
+        private DateTime dTime11 = new DateTime(2009, 1, 6, 0, 0, 0);
+        private DateTime ElapsedTime11;
+        private DateTime dStart12 = DateTime.Now;
+        private DateTime dTime12 = new DateTime(2009, 1, 6, 0, 0, 0);
+        private DateTime ElapsedTime12;
+        private DateTime Dbdt1 = new DateTime(2009, 1, 6, 0, 0, 0);
+        private DateTime Dbdt2 = new DateTime(2009, 1, 6, 0, 0, 0);
+        private DateTime Dbdt3 = new DateTime(2009, 1, 6, 0, 0, 0);
+        private DateTime Dbdt4 = new DateTime(2009, 1, 6, 0, 0, 0);
+        private DateTime Dbdt5 = new DateTime(2009, 1, 6, 0, 0, 0);
+        private DateTime Dbdt6 = new DateTime(2009, 1, 6, 0, 0, 0);
+        private DateTime Dbdt7 = new DateTime(2009, 1, 6, 0, 0, 0);
+        private DateTime Dbdt8 = new DateTime(2009, 1, 6, 0, 0, 0);
+        private DateTime Dbdt9 = new DateTime(2009, 1, 6, 0, 0, 0);
+        private DateTime Dbdt10 = new DateTime(2009, 1, 6, 0, 0, 0);
+        private DateTime Dbdt11 = new DateTime(2009, 1, 6, 0, 0, 0);
+        private DateTime Dbdt12 = new DateTime(2009, 1, 6, 0, 0, 0);
         #endregion
+
+        public AVB12(CMain objMain, CSoftswitch objSoftSwitch)
+        {
+            this.objMain = objMain;
+            InitializeComponent();
+
+            m_objSkin = new CSkin();
+            UserSessionID = 0;
+
+            objLogs = new RALDATEC.CLogs();
+
+            obj = new RALDATEC.CRegConfigurations();
+            objTrans = new RALDATEC.CTransactions();
+
+            objBooth = new CSBooths();
+            this.objSoftSwitch = objSoftSwitch;
+            m_objBooth = new RALDATEC.CBooth();
+            m_objCalls = new RALDATEC.CCalls();
+            m_objCurrentBStatus = new RALDATEC.CBoothCurrentStatus();
+            objDataRate = new RALDATEC.CDataRate();
+            m_objUsagerep = new CUsageReport();
+            m_bIsFirstLoadDone = false;
+
+            objPOrders = new PlaceOrder(objBooth, objSoftSwitch);
+
+            m_bFirstBoothsLoadFromDB = true;
+            m_nTimerInaterval = 1000;
+
+            IPTimer.Start();
+        }
+
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && (components != null))
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
     }
 }

@@ -1,7 +1,6 @@
 using System;
 using System.Windows.Forms;
 using RALDATEC;
-using AVBSetup;
 
 namespace SynoLor
 {

@@ -1181,5 +1181,143 @@ namespace SynoLor
         int count14;
         int count15;
         int count16;
+        System.Collections.ArrayList TasksArray = new System.Collections.ArrayList();
+        RALDATEC.CUsers objUsers = new RALDATEC.CUsers();
+        RALDATEC.CRoles objRole = new RALDATEC.CRoles();
+        bool FirstRun1 = true;
+        DateTime dt1Start = DateTime.Now;
+        DateTime dt1 = new DateTime(2009, 1, 6, 0, 0, 0);
+        bool FirstRun2 = true;
+        DateTime dt2Start = DateTime.Now;
+        DateTime dt2 = new DateTime(2009, 1, 6, 0, 0, 0);
+        bool FirstRun3 = true;
+        DateTime dt3Start = DateTime.Now;
+        DateTime dt3 = new DateTime(2009, 1, 6, 0, 0, 0);
+        bool FirstRun4 = true;
+        DateTime dt4Start = DateTime.Now;
+        DateTime dt4 = new DateTime(2009, 1, 6, 0, 0, 0);
+        bool FirstRun5 = true;
+        DateTime dt5Start = DateTime.Now;
+        DateTime dt5 = new DateTime(2009, 1, 6, 0, 0, 0);
+        bool FirstRun6 = true;
+        DateTime dt6Start = DateTime.Now;
+        DateTime dt6 = new DateTime(2009, 1, 6, 0, 0, 0);
+        bool FirstRun7 = true;
+        DateTime dt7Start = DateTime.Now;
+        DateTime dt7 = new DateTime(2009, 1, 6, 0, 0, 0);
+        bool FirstRun8 = true;
+        DateTime dt8Start = DateTime.Now;
+        DateTime dt8 = new DateTime(2009, 1, 6, 0, 0, 0);
+        bool FirstRun9 = true;
+        DateTime dt9Start = DateTime.Now;
+        DateTime dt9 = new DateTime(2009, 1, 6, 0, 0, 0);
+        bool FirstRun10 = true;
+        DateTime dt10Start = DateTime.Now;
+        DateTime dt10 = new DateTime(2009, 1, 6, 0, 0, 0);
+        bool FirstRun11 = true;
+        DateTime dt11Start = DateTime.Now;
+        DateTime dt11 = new DateTime(2009, 1, 6, 0, 0, 0);
+        bool FirstRun12 = true;
+        DateTime dt12Start = DateTime.Now;
+        DateTime dt12 = new DateTime(2009, 1, 6, 0, 0, 0);
+        bool FirstRun13 = true;
+        DateTime dt13Start = DateTime.Now;
+        DateTime dt13 = new DateTime(2009, 1, 6, 0, 0, 0);
+        bool FirstRun14 = true;
+        DateTime dt14Start = DateTime.Now;
+        DateTime dt14 = new DateTime(2009, 1, 6, 0, 0, 0);
+        bool FirstRun15 = true;
+        DateTime dt15Start = DateTime.Now;
+        DateTime dt15 = new DateTime(2009, 1, 6, 0, 0, 0);
+        bool FirstRun16 = true;
+        DateTime dt16Start = DateTime.Now;
+        DateTime dt16 = new DateTime(2009, 1, 6, 0, 0, 0);
+        DateTime dStart1 = DateTime.Now;
+        DateTime dTime1 = new DateTime(2009, 1, 6, 0, 0, 0);
+        DateTime ElapsedTime1;
+        DateTime dStart2 = DateTime.Now;
+        DateTime dTime2 = new DateTime(2009, 1, 6, 0, 0, 0);
+        DateTime ElapsedTime2;
+        DateTime dStart3 = DateTime.Now;
+        DateTime dTime3 = new DateTime(2009, 1, 6, 0, 0, 0);
+        DateTime ElapsedTime3;
+        DateTime dStart4 = DateTime.Now;
+        DateTime dTime4 = new DateTime(2009, 1, 6, 0, 0, 0);
+        DateTime ElapsedTime4;
+        DateTime dStart5 = DateTime.Now;
+        DateTime dTime5 = new DateTime(2009, 1, 6, 0, 0, 0);
+        DateTime ElapsedTime5;
+        DateTime dStart6 = DateTime.Now;
+        DateTime dTime6 = new DateTime(2009, 1, 6, 0, 0, 0);
+        DateTime ElapsedTime6;
+        DateTime dStart7 = DateTime.Now;
+        DateTime dTime7 = new DateTime(2009, 1, 6, 0, 0, 0);
+        DateTime ElapsedTime7;
+        DateTime dStart8 = DateTime.Now;
+        DateTime dTime8 = new DateTime(2009, 1, 6, 0, 0, 0);
+        DateTime ElapsedTime8;
+        DateTime dStart9 = DateTime.Now;
+        DateTime dTime9 = new DateTime(2009, 1, 6, 0, 0, 0);
+        DateTime ElapsedTime9;
+        DateTime dStart10 = DateTime.Now;
+        DateTime dTime10 = new DateTime(2009, 1, 6, 0, 0, 0);
+        DateTime ElapsedTime10;
+        DateTime dStart11 = DateTime.Now;
+        DateTime dTime11 = new DateTime(2009, 1, 6, 0, 0, 0);
+        DateTime ElapsedTime11;
+        DateTime dStart12 = DateTime.Now;
+        DateTime dTime12 = new DateTime(2009, 1, 6, 0, 0, 0);
+        DateTime ElapsedTime12;
+        DateTime dStart13 = DateTime.Now;
+        DateTime dTime13 = new DateTime(2009, 1, 6, 0, 0, 0);
+        DateTime ElapsedTime13;
+        DateTime dStart14 = DateTime.Now;
+        DateTime dTime14 = new DateTime(2009, 1, 6, 0, 0, 0);
+        DateTime ElapsedTime14;
+        DateTime dStart15 = DateTime.Now;
+        DateTime dTime15 = new DateTime(2009, 1, 6, 0, 0, 0);
+        DateTime ElapsedTime15;
+        DateTime dStart16 = DateTime.Now;
+        DateTime dTime16 = new DateTime(2009, 1, 6, 0, 0, 0);
+        DateTime ElapsedTime16;
+
+        public AVB16(CMain objMain, CSoftswitch objSoftSwitch)
+        {
+            this.objMain = objMain;
+            InitializeComponent();
+
+            m_objSkin = new CSkin();
+            UserSessionID = 0;
+
+            objLogs = new RALDATEC.CLogs();
+
+            obj = new RALDATEC.CRegConfigurations();
+            objTrans = new RALDATEC.CTransactions();
+
+            objBooth = new CSBooths();
+            this.objSoftSwitch = objSoftSwitch;
+            m_objBooth = new RALDATEC.CBooth();
+            m_objCalls = new RALDATEC.CCalls();
+            m_objCurrentBStatus = new RALDATEC.CBoothCurrentStatus();
+            objDataRate = new RALDATEC.CDataRate();
+            m_objUsagerep = new CUsageReport();
+            m_bIsFirstLoadDone = false;
+
+            objPOrders = new PlaceOrder(objBooth, objSoftSwitch);
+
+            m_bFirstBoothsLoadFromDB = true;
+            m_nTimerInaterval = 1000;
+
+            IPTimer.Start();
+        }
+
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && (components != null))
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
     }
 }

@@ -821,5 +821,165 @@ namespace SynoLor
 			objMain.IsActivated = false;
 			objMain.GetStatus(); // Check if system has been activated.
 		}
+
+		private bool CheckForOngoingCallsOnBooth(int BoothID)
+		{
+			try
+			{
+				if (objSoftSwitch.GetBoothObjectByID(BoothID).BoothStatus.Equals("Ready") || objSoftSwitch.GetBoothObjectByID(BoothID).BoothStatus.Equals("Free"))
+				{
+					return false;
+				}
+				else
+				{
+					return true;
+				}
+			}
+			catch (Exception excp)
+			{
+				CLog.LogException(excp);
+			}
+			return false;
+		}
+
+		//Asks the user whether to end the ongoing call on the booth and ends it when confirmed
+		private string CheckAndCloseOngoingCalls(int BoothID)
+		{
+			try
+			{
+				DialogResult result;
+				result = MessageBox.Show(CMain.ParseXMLTag("BoothMessage") + " " + BoothID, CMain.ParseXMLTag("Clear") + " " + CMain.ParseXMLTag("Booth"), MessageBoxButtons.YesNoCancel, MessageBoxIcon.Question);
+				if (result == DialogResult.Yes)
+				{
+					string strConfID = "";
+					strConfID = GetConfIDofOngoingCall(BoothID);
+					if ((strConfID.Trim().Length > 0))
+					{
+						CSBooths objBooth = objSoftSwitch.GetBoothObjectByID(BoothID);
+						objSoftSwitch.CallEndbyCallshop(objBooth.UserName, objBooth.CalledNumber, strConfID);
+						objSoftSwitch.ClearThisBooth(strConfID);
+					}
+				}
+				return result.ToString();
+			}
+			catch (Exception)
+			{
+				return "Yes";
+			}
+		}
+
+		private string GetConfIDofOngoingCall(int BoothID)
+		{
+			try
+			{
+				CSBooths objBooth = objSoftSwitch.GetBoothObjectByID(BoothID);
+				return objBooth.ConfID;
+			}
+			catch (Exception Ex)
+			{
+				CLog.LogException(Ex);
+				return "";
+			}
+		}
+
+		private int AnyUnpaidCalls(int BoothID)
+		{
+			return objSoftSwitch.GetBoothObjectByID(BoothID).UnpaidCalls;
+		}
+
+		private void CheckforUnpaidAmount()
+		{
+			for (int iCtr = 1; iCtr <= objMain.softswitch.BoothsArray.Length; iCtr++)
+			{
+				CSBooths objBooth = objSoftSwitch.GetBoothObjectByID(iCtr);
+				if (objBooth.UnpaidDataAmnt > new decimal(0.0))
+				{
+					switch (iCtr)
+					{
+						case 1:
+							lblSerfingAmount1.Text = objBooth.UnpaidDataAmnt.ToString();
+							break;
+						case 2:
+							lblSerfingAmount2.Text = objBooth.UnpaidDataAmnt.ToString();
+							break;
+					}
+				}
+			}
+		}
+
+		//this function will check the unpaid amount for booths and display the unpaid item amount
+		private void CheckforItemsAmount()
+		{
+			for (int iCtr = 1; iCtr <= objMain.softswitch.BoothsArray.Length; iCtr++)
+			{
+				CSBooths objBooth = objSoftSwitch.GetBoothObjectByID(iCtr);
+				if (objBooth.UnpaidOrders > new decimal(0.0))
+				{
+					switch (iCtr)
+					{
+						case 1:
+							lblsum1.Text = Math.Round(objBooth.UnpaidOrders, CMain.decimalpoint).ToString();
+							oTimer1.Enabled = true;
+							break;
+						case 2:
+							lblsum2.Text = Math.Round(objBooth.UnpaidOrders, CMain.decimalpoint).ToString();
+							oTimer2.Enabled = true;
+							break;
+					}
+				}
+			}
+		}
+
+		public void ExecuteDataReport()
+		{
+			try
+			{
+				DataReport frmDataReport = new DataReport(objMain.softswitch.BoothsArray.Length.ToString());
+				frmDataReport.StartPosition = FormStartPosition.CenterScreen;
+				if (DialogResult.OK == frmDataReport.ShowDialog())
+				{
+					if (frmDataReport.m_objUsageRep.LastDays == -1)
+					{
+						this.ExecuteDataReport();
+					}
+					if (frmDataReport.BTN_OK.DialogResult == DialogResult.OK)
+					{
+						CLog.LogMessage(DateTime.Now.ToString() + ":Start Internet Session Report");
+						m_objUsagerep = frmDataReport.m_objUsageRep;
+						this.Cursor = Cursors.WaitCursor;
+						if (m_objUsagerep.IsDataReport == true)
+						{
+							DataReportView frmDataReportView = new DataReportView();
+							m_objUsagerep.setDateToAndDateFrom();
+							frmDataReportView.m_strTimeFrom = m_objUsagerep.DateFrom.ToString();
+							frmDataReportView.m_strTimeTo = m_objUsagerep.TimeTo.ToString();
+							frmDataReportView.m_BoothName = m_objUsagerep.BoothName.ToString();
+							frmDataReportView.m_ShowData = m_objUsagerep.ShowData.ToString();
+							frmDataReportView.m_Operatorid = m_objUsagerep.OperatorName.ToString();
+							if (m_objUsagerep.AllDays.Equals("5000"))
+							{
+								frmDataReportView.m_strTimeFrom = CMain.ParseXMLTag("AllPrevious");
+							}
+							frmDataReportView.m_nReportType = 4;
+							frmDataReportView.StartPosition = FormStartPosition.CenterParent;
+							this.Cursor = Cursors.Default;
+							try
+							{
+								frmDataReportView.ShowDialog();
+							}
+							catch (Exception ex)
+							{
+								MessageBox.Show(ex.Message);
+							}
+						}
+					}
+					frmDataReport.BTN_OK.DialogResult = DialogResult.OK;
+				}
+			}
+			catch (Exception ex)
+			{
+				CLog.LogException(ex);
+			}
+		}
 	}
 }

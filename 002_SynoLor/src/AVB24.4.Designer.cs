@@ -6,64 +6,12 @@ namespace SynoLor
     public partial class AVB24 : System.Windows.Forms.Form
     {
         #region tabs
-        TabControl BoothControl11;
-        TabControl BoothControl7;
-        TabControl BoothControl5;
-        TabControl BoothControl12;
-        TabControl BoothControl8;
-        TabControl BoothControl6;
-        TabControl BoothControl4;
-        TabControl BoothControl3;
-        TabControl BoothControl2;
-        TabControl BoothControl1;
-        TabControl BoothControl10;
-        TabControl BoothControl9;
-        TabControl BoothControl15;
-        TabControl BoothControl16;
-        TabControl BoothControl14;
-        TabControl BoothControl13;
-        TabControl BoothControl23;
-        TabControl BoothControl22;
-        TabControl BoothControl21;
-        TabControl BoothControl18;
-        TabControl BoothControl17;
-        TabControl BoothControl19;
-        TabControl BoothControl20;
-        TabControl BoothControl24;
-        Label lblc72;
-        Label lblc69;
-        Label lblc66;
-        Label lblc63;
-        Label lblc54;
-        Label lblc51;
-        Label lblc57;
-        Label lblc60;
 
-        Label lbli66;
-        Label lbli63;
-        Label lbli54;
-        Label lbli51;
-        Label lbli57;
-        Label lbli60;
-        Label lbli72;
-        Label lbli69;
         #endregion
         #region construction
-        private System.Timers.Timer oTimer23;
 
 
-        private System.Timers.Timer oTimer24;
-        Label lblo72;
 
-        Label lblsum24;
-        Label lblo69;
-        Label lblsum23;
-        Label lblo66;
-        Label lblo63;
-        Label lblo54;
-        Label lblo51;
-        Label lblo57;
-        Label lblo60;
         #endregion
 
         public delegate void DisableAVB24();
@@ -71,15 +19,9 @@ namespace SynoLor
 
 
         public delegate void UpdateAVB24(int BoothID, string msg);
-        private RALDATEC.CRegConfigurations obj;
-        private CSoftswitch objSoftSwitch;
-
-        private CSBooths objBooth;
-        private CUsageReport m_objUsagerep;
-        private CMain objMain;
 
 
-        private PlaceOrder objPOrders;
+
         #region Control events
 
         private void btnOrder23_Click(System.Object sender, System.EventArgs e)
@@ -115,7 +57,6 @@ namespace SynoLor
             }
         }
 
-        private int count17 = default(int);
         private void oTimer17_Elapsed(System.Object sender, System.Timers.ElapsedEventArgs e)
         {
             lblo51.Visible = true;
@@ -136,7 +77,6 @@ namespace SynoLor
             count17 += 1;
         }
 
-        private int count18 = default(int);
 
         private void oTimer18_Elapsed(System.Object sender, System.Timers.ElapsedEventArgs e)
         {
@@ -159,7 +99,6 @@ namespace SynoLor
             count18 += 1;
         }
 
-        private int count19 = default(int);
 
         private void oTimer19_Elapsed(System.Object sender, System.Timers.ElapsedEventArgs e)
         {
@@ -182,7 +121,6 @@ namespace SynoLor
             count19 += 1;
         }
 
-        private int count20 = default(int);
 
         private void oTimer20_Elapsed(System.Object sender, System.Timers.ElapsedEventArgs e)
         {
@@ -205,7 +143,6 @@ namespace SynoLor
             count20 += 1;
         }
 
-        private int count21 = default(int);
 
         private void oTimer21_Elapsed(System.Object sender, System.Timers.ElapsedEventArgs e)
         {
@@ -228,7 +165,6 @@ namespace SynoLor
             count21 += 1;
         }
 
-        private int count22 = default(int);
 
         private void oTimer22_Elapsed(System.Object sender, System.Timers.ElapsedEventArgs e)
         {
@@ -251,7 +187,6 @@ namespace SynoLor
             count22 += 1;
         }
 
-        private int count23 = default(int);
         private void oTimer23_Elapsed(System.Object sender, System.Timers.ElapsedEventArgs e)
         {
             lblo69.Visible = true;
@@ -273,7 +208,6 @@ namespace SynoLor
             count23 += 1;
         }
 
-        private int count24 = default(int);
 
         private void oTimer24_Elapsed(System.Object sender, System.Timers.ElapsedEventArgs e)
         {

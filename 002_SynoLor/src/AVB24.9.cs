@@ -687,10 +687,6 @@ namespace SynoLor
             PanelUnpaidCalls.Visible = false;
         }
 
-        /// <summary>
-        /// The signature matches ShowBlncMsg24 so that method can be passed to Invoke.
-        /// </summary>
-        public delegate void UpdateAVB24(int BoothID, string msg);
         public void ShowBlncMsg24Booths(int BoothID)
         {
             // Control.Invoke runs ShowBlncMsg24 on the form's UI thread and blocks the caller
@@ -707,7 +703,7 @@ namespace SynoLor
         /// </summary>
         private void ShowBlncMsg24(int BoothID, string msg)
         {
-            clsAVBlib.BOOTH objBooth=objSoftSwitch.GetBoothObjectByID(BoothID);
+            CSBooths objBooth=objSoftSwitch.GetBoothObjectByID(BoothID);
             
             switch (BoothID)
             {

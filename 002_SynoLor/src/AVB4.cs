@@ -429,6 +429,737 @@ namespace SynoLor
                 BoothControl4.SelectedIndex = 1;
             }
         }
+
+        private void AVB4_Load(object sender, EventArgs e)
+        {
+            try
+            {
+                lblWaitMsg.Text = CMain.ParseXMLTag("InitializedMessage");
+                BC1_Mid.Text = CMain.ParseXMLTag("Clear") + " " + CMain.ParseXMLTag("Booth");
+                BC2_Mid.Text = CMain.ParseXMLTag("Clear") + " " + CMain.ParseXMLTag("Booth");
+                BC3_Mid.Text = CMain.ParseXMLTag("Clear") + " " + CMain.ParseXMLTag("Booth");
+                BC4_Mid.Text = CMain.ParseXMLTag("Clear") + " " + CMain.ParseXMLTag("Booth");
+                lblGridHeading.Text = CMain.ParseXMLTag("UnpaidCalls") + ":";
+                btnClose.Text = CMain.ParseXMLTag("Close");
+                lblBooth1.Text = CMain.ParseXMLTag("Booth") + " 1";
+                lblBooth2.Text = CMain.ParseXMLTag("Booth") + " 2";
+                lblBooth3.Text = CMain.ParseXMLTag("Booth") + " 3";
+                lblBooth4.Text = CMain.ParseXMLTag("Booth") + " 4";
+                if (Constants.PoweredBy.Trim().Length > 0)
+                {
+                    label1.Text = CMain.ParseXMLTag("Powered") + Constants.PoweredBy;
+                }
+                else
+                {
+                    label1.Text = "";
+                }
+                fileToolStripMenuItem.Text = CMain.ParseXMLTag("File");
+                setDefaultPrinterToolStripMenuItem.Text = CMain.ParseXMLTag("SetPrinter");
+                exitToolStripMenuItem1.Text = CMain.ParseXMLTag("Exit");
+                settingToolStripMenuItem.Text = CMain.ParseXMLTag("Settings");
+                voiPProviderToolStripMenuItem.Text = CMain.ParseXMLTag("VoIPProvider");
+                gatewaysManagementToolStripMenuItem.Text = CMain.ParseXMLTag("Gateways") + " " + CMain.ParseXMLTag("Management");
+                ratesToolStripMenuItem.Text = CMain.ParseXMLTag("Rates") + " " + CMain.ParseXMLTag("Management");
+                boothsManagementToolStripMenuItem.Text = CMain.ParseXMLTag("Booths") + " " + CMain.ParseXMLTag("Management");
+                adminAccountsToolStripMenuItem.Text = CMain.ParseXMLTag("AdminAccounts");
+                registerToolStripMenuItem1.Text = CMain.ParseXMLTag("Register");
+                companyDetailsToolStripMenuItem.Text = CMain.ParseXMLTag("CompanyDetails");
+                advanceOptionsToolStripMenuItem.Text = CMain.ParseXMLTag("AdvanceOptions");
+                testToolStripMenuItem.Text = CMain.ParseXMLTag("Test");
+                TestCalltoolStripMenuItem1.Text = CMain.ParseXMLTag("CallbyCallshop");
+                checkBalanceToolStripMenuItem1.Text = CMain.ParseXMLTag("Check") + " " + CMain.ParseXMLTag("Balance");
+                reportsToolStripMenuItem.Text = CMain.ParseXMLTag("Report");
+                callsSummeryToolStripMenuItem1.Text = CMain.ParseXMLTag("Calls") + " " + CMain.ParseXMLTag("Report");
+                paymentsReportToolStripMenuItem1.Text = CMain.ParseXMLTag("Payments") + " " + CMain.ParseXMLTag("Report");
+                helpToolStripMenuItem.Text = CMain.ParseXMLTag("Help");
+                tutorialsToolStripMenuItem.Text = CMain.ParseXMLTag("Tutorials");
+                callshopSetupToolStripMenuItem.Text = CMain.ParseXMLTag("Application") + " " + CMain.ParseXMLTag("Setup");
+                deviceSetupToolStripMenuItem.Text = CMain.ParseXMLTag("Device") + " " + CMain.ParseXMLTag("Setup");
+                checkForUpdateToolStripMenuItem.Text = CMain.ParseXMLTag("CheckforUpdate");
+                registerToolStripMenuItem.Text = CMain.ParseXMLTag("Register") + " " + CMain.ParseXMLTag("Product");
+                dataRatesManagementToolStripMenuItem.Text = CMain.ParseXMLTag("TaxnCurrency");
+                aboutToolStripMenuItem1.Text = CMain.ParseXMLTag("About");
+                othersReportToolStripMenuItem.Text = CMain.ParseXMLTag("OthersReportView");
+                logoutToolStripMenuItem.Text = CMain.ParseXMLTag("Logout");
+                itemsManagementToolStripMenuItem.Text = CMain.ParseXMLTag("otherItemsManagement");
+                dataReportsToolStripMenuItem.Text = CMain.ParseXMLTag("InternrtSessionsReport");
+                destinationReportToolStripMenuItem.Text = CMain.ParseXMLTag("destinationReport");
+                destinationsReportToolStripMenuItem.Text = CMain.ParseXMLTag("MenuDestinations") + " " + CMain.ParseXMLTag("Report");
+                summaryReportToolStripMenuItem.Text = CMain.ParseXMLTag("SummaryReport");
+                userSessionReportToolStripMenuItem.Text = CMain.ParseXMLTag("SessionReport");
+                lblLoginid.Text = CMain.ParseXMLTag("UserName");
+                BC1_MidO.Text = CMain.ParseXMLTag("Clear") + " " + CMain.ParseXMLTag("Booth");
+                BC2_MidO.Text = CMain.ParseXMLTag("Clear") + " " + CMain.ParseXMLTag("Booth");
+                BC3_MidO.Text = CMain.ParseXMLTag("Clear") + " " + CMain.ParseXMLTag("Booth");
+                BC4_MidO.Text = CMain.ParseXMLTag("Clear") + " " + CMain.ParseXMLTag("Booth");
+                BC1_1_Mid.Text = CMain.ParseXMLTag("Clear") + " " + CMain.ParseXMLTag("Booth");
+                BC2_1_Mid.Text = CMain.ParseXMLTag("Clear") + " " + CMain.ParseXMLTag("Booth");
+                BC3_1_Mid.Text = CMain.ParseXMLTag("Clear") + " " + CMain.ParseXMLTag("Booth");
+                BC4_1_Mid.Text = CMain.ParseXMLTag("Clear") + " " + CMain.ParseXMLTag("Booth");
+                lblType1.Text = CMain.ParseXMLTag("Postpaid");
+                lblType2.Text = CMain.ParseXMLTag("Postpaid");
+                lblType3.Text = CMain.ParseXMLTag("Postpaid");
+                lblType4.Text = CMain.ParseXMLTag("Postpaid");
+                btnOrder1.Text = CMain.ParseXMLTag("ManageOrder");
+                button2O.Text = CMain.ParseXMLTag("ManageOrder");
+                button3O.Text = CMain.ParseXMLTag("ManageOrder");
+                button1O.Text = CMain.ParseXMLTag("ManageOrder");
+                lbltotal.Text = CMain.ParseXMLTag("UnpaidOrders");
+                labelUO2.Text = CMain.ParseXMLTag("UnpaidOrders");
+                labelUO3.Text = CMain.ParseXMLTag("UnpaidOrders");
+                labelUO4.Text = CMain.ParseXMLTag("UnpaidOrders");
+                tabOthers1.Text = CMain.ParseXMLTag("others");
+                tabPageO2.Text = CMain.ParseXMLTag("others");
+                tabPageO3.Text = CMain.ParseXMLTag("others");
+                tabPageO4.Text = CMain.ParseXMLTag("others");
+                tab1Net.Text = CMain.ParseXMLTag("internet");
+                tab2Net.Text = CMain.ParseXMLTag("internet");
+                tab3Net.Text = CMain.ParseXMLTag("internet");
+                tab4Net.Text = CMain.ParseXMLTag("internet");
+                tab1Call.Text = CMain.ParseXMLTag("Calls");
+                tab2Call.Text = CMain.ParseXMLTag("Calls");
+                tab3Call.Text = CMain.ParseXMLTag("Calls");
+                tab4Call.Text = CMain.ParseXMLTag("Calls");
+                lblTime1.Text = CMain.ParseXMLTag("Time");
+                lblTime2.Text = CMain.ParseXMLTag("Time");
+                lblTime3.Text = CMain.ParseXMLTag("Time");
+                lblTime4.Text = CMain.ParseXMLTag("Time");
+                lblAmount1.Text = CMain.ParseXMLTag("Charges");
+                lblAmount2.Text = CMain.ParseXMLTag("Charges");
+                lblAmount3.Text = CMain.ParseXMLTag("Charges");
+                lblAmount4.Text = CMain.ParseXMLTag("Charges");
+                btnStart1.Text = CMain.ParseXMLTag("Start");
+                btnStop1.Text = CMain.ParseXMLTag("Stop");
+                btnStart2.Text = CMain.ParseXMLTag("Start");
+                btnStop2.Text = CMain.ParseXMLTag("Stop");
+                btnStart3.Text = CMain.ParseXMLTag("Start");
+                btnStop3.Text = CMain.ParseXMLTag("Stop");
+                btnStart4.Text = CMain.ParseXMLTag("Start");
+                btnStop4.Text = CMain.ParseXMLTag("Stop");
+
+                if (objRole.getRoleIDByUserName(CMain.UserLoginID) == objRole.getRoleIDByName(CMain.ParseXMLTag("Operator")))
+                {
+                    paymentsReportToolStripMenuItem1.Visible = false;
+                    destinationReportToolStripMenuItem.Visible = false;
+                    destinationsReportToolStripMenuItem.Visible = false;
+                    summaryReportToolStripMenuItem.Visible = false;
+                    userSessionReportToolStripMenuItem.Visible = false;
+                    othersReportToolStripMenuItem.Visible = false;
+                }
+
+                checkBalanceToolStripMenuItem1.Enabled = false;
+                TestCalltoolStripMenuItem1.Enabled = false;
+                setDefaultPrinterToolStripMenuItem.Enabled = false;
+                reportsToolStripMenuItem.Enabled = false;
+                helpToolStripMenuItem.Enabled = false;
+
+                lblBooth1Balance.Enabled = false;
+                lblBooth2Balance.Enabled = false;
+                lblBooth3Balance.Enabled = false;
+                lblBooth4Balance.Enabled = false;
+                BC1_END.Enabled = false;
+                BC1_Mid.Enabled = false;
+                BC1_Starter.Enabled = false;
+                BC2_END.Enabled = false;
+                BC2_Mid.Enabled = false;
+                BC2_Starter.Enabled = false;
+                BC3_END.Enabled = false;
+                BC3_Mid.Enabled = false;
+                BC3_Starter.Enabled = false;
+                BC4_END.Enabled = false;
+                BC4_Mid.Enabled = false;
+                BC4_Starter.Enabled = false;
+                BC1_1_Mid.Enabled = false;
+                BC1_1_Starter.Enabled = false;
+                BC1_1_END.Enabled = false;
+                BC2_1_Mid.Enabled = false;
+                BC2_1_Starter.Enabled = false;
+                BC2_1_END.Enabled = false;
+                BC3_1_Mid.Enabled = false;
+                BC3_1_Starter.Enabled = false;
+                BC3_1_END.Enabled = false;
+                BC4_1_Mid.Enabled = false;
+                BC4_1_Starter.Enabled = false;
+                BC4_1_END.Enabled = false;
+                BC1_ENDO.Enabled = false;
+                BC1_MidO.Enabled = false;
+                BC1_StarterO.Enabled = false;
+                BC2_ENDO.Enabled = false;
+                BC2_MidO.Enabled = false;
+                BC2_StarterO.Enabled = false;
+                BC3_ENDO.Enabled = false;
+                BC3_MidO.Enabled = false;
+                BC3_StarterO.Enabled = false;
+                BC4_ENDO.Enabled = false;
+                BC4_MidO.Enabled = false;
+                BC4_StarterO.Enabled = false;
+
+                DateTime dt = DateTime.Now;
+                objLogs.SessionStart(objUsers.GetIDbyUserName(CMain.UserLoginID), dt);
+                this.UserSessionID = objLogs.getLogID(objUsers.GetIDbyUserName(CMain.UserLoginID), dt);
+                Control.CheckForIllegalCrossThreadCalls = false;
+                this.Text = Constants.CompanyName;
+                m_objSkin.LoadB4();
+                m_objSkin.LoadMainImages();
+                m_objSkin.LoadClickedImages();
+                m_objSkin.Loadrd8boothImages();
+                m_objSkin.LoadOverImages();
+                objMain.GetTasks(objRole.getRoleIDByUserName(CMain.UserLoginID));
+                this.TasksArray = objMain.TasksList;
+                if (!m_objBooth.IsConnected())
+                    if (!m_objBooth.Connect())
+                    {
+                        return;
+                    }
+                LoadBoothNames();
+
+                lblLoginid.Text += " " + CMain.UserLoginID;
+                lblProvider.Text = CMain.ParseXMLTag("ActiveVoIPProvider") + ": " + objMain.obj.R_Domain.ToString() + "; " + objMain.obj.R_DomainListenPort.ToString();
+
+                CheckforUnpaidCalls();
+                CheckforUnpaidAmount();
+                CheckforItemsAmount();
+                objDataRate.LoadValues();
+                this.Activate();
+                this.lblupgrade.Text = "";
+                MI_Register.Visible = false;
+                lblLicense.Visible = false;
+                LoadBooth4Type();
+                obj.SetDefaultValues();
+                if (obj.R_VoIPProvider.ToString().Trim().Equals("Other") == true)
+                {
+                    checkBalanceToolStripMenuItem1.Visible = true;
+                }
+                else
+                {
+                    checkBalanceToolStripMenuItem1.Visible = false;
+                }
+                tutorialsToolStripMenuItem.Visible = false;
+                Booth1_UnpaidCalls.ForeColor = System.Drawing.Color.Red;
+                Booth2_UnpaidCalls.ForeColor = System.Drawing.Color.Red;
+                Booth3_UnpaidCalls.ForeColor = System.Drawing.Color.Red;
+                Booth4_UnpaidCalls.ForeColor = System.Drawing.Color.Red;
+            }
+            catch (Exception ex)
+            {
+                CLog.LogException(ex);
+                return;
+            }
+            if (objMain.isDemo == "0")
+            {
+                registerToolStripMenuItem1.Text = CMain.ParseXMLTag("Upgrade");
+            }
+            objMain.CheckVersion();
+            EnableTasks();
+        }
+
+        public void EnableTestCall4Booths()
+        {
+            if (TasksArray.Contains("TestCall") || TasksArray.Contains("All"))
+            {
+                TestCalltoolStripMenuItem1.Enabled = true;
+            }
+            else
+            {
+                TestCalltoolStripMenuItem1.Enabled = false;
+            }
+        }
+
+        private void EnableTasks()
+        {
+            if (TasksArray.Contains("All"))
+            {
+                lblBooth1Balance.Enabled = true;
+                lblBooth2Balance.Enabled = true;
+                lblBooth3Balance.Enabled = true;
+                lblBooth4Balance.Enabled = true;
+                BC1_END.Enabled = true;
+                BC1_Mid.Enabled = true;
+                BC1_Starter.Enabled = true;
+                BC2_END.Enabled = true;
+                BC2_Mid.Enabled = true;
+                BC2_Starter.Enabled = true;
+                BC3_END.Enabled = true;
+                BC3_Mid.Enabled = true;
+                BC3_Starter.Enabled = true;
+                BC4_END.Enabled = true;
+                BC4_Mid.Enabled = true;
+                BC4_Starter.Enabled = true;
+                BC1_1_Mid.Enabled = true;
+                BC1_1_Starter.Enabled = true;
+                BC1_1_END.Enabled = true;
+                BC2_1_Mid.Enabled = true;
+                BC2_1_Starter.Enabled = true;
+                BC2_1_END.Enabled = true;
+                BC3_1_Mid.Enabled = true;
+                BC3_1_Starter.Enabled = true;
+                BC3_1_END.Enabled = true;
+                BC4_1_Mid.Enabled = true;
+                BC4_1_Starter.Enabled = true;
+                BC4_1_END.Enabled = true;
+                BC1_ENDO.Enabled = true;
+                BC1_MidO.Enabled = true;
+                BC1_StarterO.Enabled = true;
+                BC2_ENDO.Enabled = true;
+                BC2_MidO.Enabled = true;
+                BC2_StarterO.Enabled = true;
+                BC3_ENDO.Enabled = true;
+                BC3_MidO.Enabled = true;
+                BC3_StarterO.Enabled = true;
+                BC4_ENDO.Enabled = true;
+                BC4_MidO.Enabled = true;
+                BC4_StarterO.Enabled = true;
+                setDefaultPrinterToolStripMenuItem.Enabled = true;
+                TestCalltoolStripMenuItem1.Enabled = true;
+                reportsToolStripMenuItem.Enabled = true;
+                helpToolStripMenuItem.Enabled = true;
+            }
+            else
+            {
+                if (TasksArray.Contains("Add/EditBalance"))
+                {
+                    lblBooth1Balance.Enabled = true;
+                    lblBooth2Balance.Enabled = true;
+                    lblBooth3Balance.Enabled = true;
+                    lblBooth4Balance.Enabled = true;
+                }
+                if (TasksArray.Contains("ClearBooth"))
+                {
+                    BC1_END.Enabled = true;
+                    BC1_Mid.Enabled = true;
+                    BC1_Starter.Enabled = true;
+                    BC2_END.Enabled = true;
+                    BC2_Mid.Enabled = true;
+                    BC2_Starter.Enabled = true;
+                    BC3_END.Enabled = true;
+                    BC3_Mid.Enabled = true;
+                    BC3_Starter.Enabled = true;
+                    BC4_END.Enabled = true;
+                    BC4_Mid.Enabled = true;
+                    BC4_Starter.Enabled = true;
+                    BC1_1_Mid.Enabled = true;
+                    BC1_1_Starter.Enabled = true;
+                    BC1_1_END.Enabled = true;
+                    BC2_1_Mid.Enabled = true;
+                    BC2_1_Starter.Enabled = true;
+                    BC2_1_END.Enabled = true;
+                    BC3_1_Mid.Enabled = true;
+                    BC3_1_Starter.Enabled = true;
+                    BC3_1_END.Enabled = true;
+                    BC4_1_Mid.Enabled = true;
+                    BC4_1_Starter.Enabled = true;
+                    BC4_1_END.Enabled = true;
+                    BC1_ENDO.Enabled = true;
+                    BC1_MidO.Enabled = true;
+                    BC1_StarterO.Enabled = true;
+                    BC2_ENDO.Enabled = true;
+                    BC2_MidO.Enabled = true;
+                    BC2_StarterO.Enabled = true;
+                    BC3_ENDO.Enabled = true;
+                    BC3_MidO.Enabled = true;
+                    BC3_StarterO.Enabled = true;
+                    BC4_ENDO.Enabled = true;
+                    BC4_MidO.Enabled = true;
+                    BC4_StarterO.Enabled = true;
+                }
+                if (TasksArray.Contains("PrinterSettings"))
+                {
+                    setDefaultPrinterToolStripMenuItem.Enabled = true;
+                }
+                if (TasksArray.Contains("TestCall"))
+                {
+                    TestCalltoolStripMenuItem1.Enabled = true;
+                }
+                if (TasksArray.Contains("ViewReports"))
+                {
+                    reportsToolStripMenuItem.Enabled = true;
+                }
+                if (TasksArray.Contains("ViewHelp"))
+                {
+                    helpToolStripMenuItem.Enabled = true;
+                }
+            }
+        }
+
+        private void LoadBoothNames()
+        {
+            RALDATEC.CBooth objba = new RALDATEC.CBooth();
+            lblBooth1.Text = objba.GetBoothNameByID(1);
+            lblBooth2.Text = objba.GetBoothNameByID(2);
+            lblBooth3.Text = objba.GetBoothNameByID(3);
+            lblBooth4.Text = objba.GetBoothNameByID(4);
+        }
+
+        private void CheckforUnpaidCalls()
+        {
+            for (int iCtr = 1; iCtr <= objSoftSwitch.BoothsArray.Length; iCtr++)
+            {
+                CSBooths objBooth = objSoftSwitch.GetBoothObjectByID(iCtr);
+                if (objBooth.UnpaidCalls > 0)
+                {
+                    switch (iCtr)
+                    {
+                        case 1:
+                            lblBooth1_Heading.Text = CMain.ParseXMLTag("UnpaidCalls");
+                            PopulateUnPaidCalls(1, "");
+                            break;
+                        case 2:
+                            lblBooth2_Heading.Text = CMain.ParseXMLTag("UnpaidCalls");
+                            PopulateUnPaidCalls(2, "");
+                            break;
+                        case 3:
+                            lblBooth3_Heading.Text = CMain.ParseXMLTag("UnpaidCalls");
+                            PopulateUnPaidCalls(3, "");
+                            break;
+                        case 4:
+                            lblBooth4_Heading.Text = CMain.ParseXMLTag("UnpaidCalls");
+                            PopulateUnPaidCalls(4, "");
+                            break;
+                    }
+                }
+            }
+        }
+
+        private void CheckforUnpaidAmount()
+        {
+            for (int iCtr = 1; iCtr <= objMain.softswitch.BoothsArray.Length; iCtr++)
+            {
+                CSBooths objBooth = objSoftSwitch.GetBoothObjectByID(iCtr);
+                if (objBooth.UnpaidDataAmnt > new decimal(0.0))
+                {
+                    switch (iCtr)
+                    {
+                        case 1:
+                            lblSerfingAmount1.Text = objBooth.UnpaidDataAmnt.ToString();
+                            break;
+                        case 2:
+                            lblSerfingAmount2.Text = objBooth.UnpaidDataAmnt.ToString();
+                            break;
+                        case 3:
+                            lblSerfingAmount3.Text = objBooth.UnpaidDataAmnt.ToString();
+                            break;
+                        case 4:
+                            lblSerfingAmount4.Text = objBooth.UnpaidDataAmnt.ToString();
+                            break;
+                    }
+                }
+            }
+        }
+
+        private void CheckforItemsAmount()
+        {
+            for (int iCtr = 1; iCtr <= objMain.softswitch.BoothsArray.Length; iCtr++)
+            {
+                CSBooths objBooth = objSoftSwitch.GetBoothObjectByID(iCtr);
+                if (objBooth.UnpaidOrders > new decimal(0.0))
+                {
+                    switch (iCtr)
+                    {
+                        case 1:
+                            lblsum1.Text = Math.Round(objBooth.UnpaidOrders, CMain.decimalpoint).ToString();
+                            oTimer1.Enabled = true;
+                            break;
+                        case 2:
+                            lblsum2.Text = Math.Round(objBooth.UnpaidOrders, CMain.decimalpoint).ToString();
+                            oTimer2.Enabled = true;
+                            break;
+                        case 3:
+                            lblsum3.Text = Math.Round(objBooth.UnpaidOrders, CMain.decimalpoint).ToString();
+                            oTimer3.Enabled = true;
+                            break;
+                        case 4:
+                            lblsum4.Text = Math.Round(objBooth.UnpaidOrders, CMain.decimalpoint).ToString();
+                            oTimer4.Enabled = true;
+                            break;
+                    }
+                }
+            }
+        }
+
+        private void UpdateUserName(int BoothID, string msg)
+        {
+            switch (BoothID)
+            {
+                case 1:
+                    Booth1_Name.Text = msg;
+                    break;
+                case 2:
+                    Booth2_Name.Text = msg;
+                    break;
+                case 3:
+                    Booth3_Name.Text = msg;
+                    break;
+                case 4:
+                    Booth4_Name.Text = msg;
+                    break;
+            }
+        }
+
+        public void UpdateBoothUserName(int BoothID, string msg)
+        {
+            this.Invoke(new UpdateAVB4(UpdateUserName), new object[] { BoothID, msg });
+        }
+
+        public void UpdateBoothCallHistory(int BoothID, string msg)
+        {
+            this.Invoke(new UpdateAVB4(UpdateCallHistory), new object[] { BoothID, msg });
+        }
+
+        private void UpdateCallHistory(int BoothID, string msg)
+        {
+            switch (BoothID)
+            {
+                case 1:
+                    Booth1_CallHistory.Text = msg;
+                    break;
+                case 2:
+                    Booth2_CallHistory.Text = msg;
+                    break;
+                case 3:
+                    Booth3_CallHistory.Text = msg;
+                    break;
+                case 4:
+                    Booth4_CallHistory.Text = msg;
+                    break;
+            }
+        }
+
+        public void GetUnPaidCalls(int BoothID, string msg)
+        {
+            this.Invoke(new UpdateAVB4(PopulateUnPaidCalls), new object[] { BoothID, msg });
+        }
+
+        private void PopulateUnPaidCalls(int BoothID, string msg)
+        {
+            string strUnpaidCalls = "";
+            string strCallDetails = "";
+            string strCallCharges = "";
+            CSBooths objBooth = objSoftSwitch.GetBoothObjectByID(BoothID);
+            if (objBooth.UnpaidCalls > 0)
+            {
+                strCallDetails = CMain.ParseXMLTag("Calls") + ": " + objBooth.UnpaidCalls;
+                strCallDetails = strCallDetails + "\n" + CMain.ParseXMLTag("Duration") + ": " + ConvertToTime(float.Parse(objBooth.CallDuration.ToString()));
+                strCallCharges = CMain.ParseXMLTag("Charges") + " " + CConfiguration.m_objConfig.Currency + " " + objBooth.UnpaidAmount;
+                strUnpaidCalls = CMain.ParseXMLTag("UnpaidCalls") + ":";
+            }
+            switch (BoothID)
+            {
+                case 1:
+                    Booth1_UnpaidCalls.Text = strCallDetails;
+                    lblCharges1.Text = strCallCharges;
+                    lblBooth1_Heading.Text = strUnpaidCalls;
+                    break;
+                case 2:
+                    Booth2_UnpaidCalls.Text = strCallDetails;
+                    lblCharges2.Text = strCallCharges;
+                    lblBooth2_Heading.Text = strUnpaidCalls;
+                    break;
+                case 3:
+                    Booth3_UnpaidCalls.Text = strCallDetails;
+                    lblCharges3.Text = strCallCharges;
+                    lblBooth3_Heading.Text = strUnpaidCalls;
+                    break;
+                case 4:
+                    Booth4_UnpaidCalls.Text = strCallDetails;
+                    lblCharges4.Text = strCallCharges;
+                    lblBooth4_Heading.Text = strUnpaidCalls;
+                    break;
+            }
+        }
+
+        public void InitializeTimer(int BoothID)
+        {
+            try
+            {
+                switch (BoothID)
+                {
+                    case 1:
+                        lblc1.Visible = false;
+                        lbli1.Visible = false;
+                        lblo1.Visible = false;
+                        lblTimer1.ForeColor = System.Drawing.Color.Black;
+                        lblTimer1.Text = "00:00:00";
+                        IblRate1.ForeColor = System.Drawing.Color.Black;
+                        IblRate1.Text = "0.00";
+                        break;
+                    case 2:
+                        lblc4.Visible = false;
+                        lbli4.Visible = false;
+                        lblo4.Visible = false;
+                        lblTimer2.ForeColor = System.Drawing.Color.Black;
+                        lblTimer2.Text = "00:00:00";
+                        IblRate2.ForeColor = System.Drawing.Color.Black;
+                        IblRate2.Text = "0.00";
+                        break;
+                    case 3:
+                        lblc7.Visible = false;
+                        lbli7.Visible = false;
+                        lblo7.Visible = false;
+                        lblTimer3.ForeColor = System.Drawing.Color.Black;
+                        lblTimer3.Text = "00:00:00";
+                        IblRate3.ForeColor = System.Drawing.Color.Black;
+                        IblRate3.Text = "0.00";
+                        break;
+                    case 4:
+                        lblc10.Visible = false;
+                        lbli10.Visible = false;
+                        lblo10.Visible = false;
+                        lblTimer4.ForeColor = System.Drawing.Color.Black;
+                        lblTimer4.Text = "00:00:00";
+                        IblRate4.ForeColor = System.Drawing.Color.Black;
+                        IblRate4.Text = "0.00";
+                        break;
+                }
+            }
+            catch (Exception ex)
+            {
+                CLog.LogException(ex);
+            }
+        }
+
+        public void StartBoothTimer(int BoothID, bool mode, decimal RatePerMin, int FirstInterval, int SecInterval, decimal ConnCharges)
+        {
+            try
+            {
+                switch (BoothID)
+                {
+                    case 1:
+                        if (mode == true)
+                        {
+                            dt1 = new DateTime(2009, 1, 6, 0, 0, 0);
+                            CurrentTimer1 = FirstInterval;
+                            FirstRun1 = true;
+                        }
+                        RatePerMin1 = RatePerMin;
+                        RTFirstInterval1 = FirstInterval;
+                        RTSecInterval1 = SecInterval;
+                        ConnCharges1 = ConnCharges;
+                        Timer1.Enabled = mode;
+                        break;
+                    case 2:
+                        if (mode == true)
+                        {
+                            dt2 = new DateTime(2009, 1, 6, 0, 0, 0);
+                            CurrentTimer2 = FirstInterval;
+                            FirstRun2 = true;
+                        }
+                        RatePerMin2 = RatePerMin;
+                        RTFirstInterval2 = FirstInterval;
+                        RTSecInterval2 = SecInterval;
+                        ConnCharges2 = ConnCharges;
+                        Timer2.Enabled = mode;
+                        break;
+                    case 3:
+                        if (mode == true)
+                        {
+                            dt3 = new DateTime(2009, 1, 6, 0, 0, 0);
+                            CurrentTimer3 = FirstInterval;
+                            FirstRun3 = true;
+                        }
+                        RatePerMin3 = RatePerMin;
+                        RTFirstInterval3 = FirstInterval;
+                        RTSecInterval3 = SecInterval;
+                        ConnCharges3 = ConnCharges;
+                        Timer3.Enabled = mode;
+                        break;
+                    case 4:
+                        if (mode == true)
+                        {
+                            dt4 = new DateTime(2009, 1, 6, 0, 0, 0);
+                            CurrentTimer4 = FirstInterval;
+                            FirstRun4 = true;
+                        }
+                        RatePerMin4 = RatePerMin;
+                        RTFirstInterval4 = FirstInterval;
+                        RTSecInterval4 = SecInterval;
+                        ConnCharges4 = ConnCharges;
+                        Timer4.Enabled = mode;
+                        break;
+                }
+            }
+            catch (Exception ex)
+            {
+                CLog.LogException(ex);
+            }
+        }
+
+        private void CheckForShowDialog()
+        {
+            string strobj = "1";
+            try
+            {
+                strobj = obj.R_ShowDialog.ToString();
+            }
+            catch (Exception excp)
+            {
+                CLog.LogException(excp);
+            }
+            if (strobj.CompareTo("1") == 0)
+            {
+                InfoBox objInfoBox = new InfoBox();
+                objInfoBox.ShowDialog();
+            }
+        }
+
+        private bool CheckForOngoingCallsOnBooth(int BoothID)
+        {
+            try
+            {
+                if (objSoftSwitch.GetBoothObjectByID(BoothID).BoothStatus.Equals("Ready") || objSoftSwitch.GetBoothObjectByID(BoothID).BoothStatus.Equals("Free"))
+                {
+                    return false;
+                }
+                else
+                {
+                    return true;
+                }
+            }
+            catch (Exception excp)
+            {
+                CLog.LogException(excp);
+            }
+            return false;
+        }
+
+        //Asks the user whether to end the ongoing call on the booth and ends it when confirmed
+        private string CheckAndCloseOngoingCalls(int BoothID)
+        {
+            try
+            {
+                DialogResult result;
+                result = MessageBox.Show(CMain.ParseXMLTag("BoothMessage") + " " + BoothID, CMain.ParseXMLTag("Clear") + " " + CMain.ParseXMLTag("Booth"), MessageBoxButtons.YesNoCancel, MessageBoxIcon.Question);
+                if (result == DialogResult.Yes)
+                {
+                    string strConfID = "";
+                    strConfID = GetConfIDofOngoingCall(BoothID);
+                    if ((strConfID.Trim().Length > 0))
+                    {
+                        CSBooths objBooth = objSoftSwitch.GetBoothObjectByID(BoothID);
+                        objSoftSwitch.CallEndbyCallshop(objBooth.UserName, objBooth.CalledNumber, strConfID);
+                        objSoftSwitch.ClearThisBooth(strConfID);
+                    }
+                }
+                return result.ToString();
+            }
+            catch (Exception)
+            {
+                return "Yes";
+            }
+        }
+
+        private string GetConfIDofOngoingCall(int BoothID)
+        {
+            try
+            {
+                CSBooths objBooth = objSoftSwitch.GetBoothObjectByID(BoothID);
+                return objBooth.ConfID;
+            }
+            catch (Exception Ex)
+            {
+                CLog.LogException(Ex);
+                return "";
+            }
+        }
     }//end class AVB4
 
 }//end namespace

@@ -3,7 +3,6 @@ using System.Linq;
 using System.Drawing;
 using System.Windows.Forms;
 using RALDATEC;
-using CustomUI;
 
 namespace SynoLor
 {

@@ -591,7 +591,60 @@ namespace SynoLor
         /// </summary>
         RALDATEC.CRegConfigurations obj = new CRegConfigurations();
         RALDATEC.CRates objRate = new CRates();
-        CSoftswitch objSoftSwitch = new CSoftswitch();
+        CSoftswitch objSoftSwitch;
+        System.Collections.ArrayList TasksArray = new System.Collections.ArrayList();
+        RALDATEC.CUsers objUsers;
+        RALDATEC.CRoles objRole;
+        private bool FirstRun1 = true;
+        private DateTime dt1Start = DateTime.Now;
+        private DateTime dt1 = new DateTime(2009, 1, 6, 0, 0, 0);
+        private bool FirstRun2 = true;
+        private DateTime dt2Start = DateTime.Now;
+        private DateTime dt2 = new DateTime(2009, 1, 6, 0, 0, 0);
+        private bool FirstRun3 = true;
+        private DateTime dt3Start = DateTime.Now;
+        private DateTime dt3 = new DateTime(2009, 1, 6, 0, 0, 0);
+        private bool FirstRun4 = true;
+        private DateTime dt4Start = DateTime.Now;
+        private DateTime dt4 = new DateTime(2009, 1, 6, 0, 0, 0);
+        private bool FirstRun5 = true;
+        private DateTime dt5Start = DateTime.Now;
+        private DateTime dt5 = new DateTime(2009, 1, 6, 0, 0, 0);
+        private bool FirstRun6 = true;
+        private DateTime dt6Start = DateTime.Now;
+        private DateTime dt6 = new DateTime(2009, 1, 6, 0, 0, 0);
+        private bool FirstRun7 = true;
+        private DateTime dt7Start = DateTime.Now;
+        private DateTime dt7 = new DateTime(2009, 1, 6, 0, 0, 0);
+        private bool FirstRun8 = true;
+        private DateTime dt8Start = DateTime.Now;
+        private DateTime dt8 = new DateTime(2009, 1, 6, 0, 0, 0);
+        private DateTime dStart1 = DateTime.Now;
+        private DateTime dTime1 = new DateTime(2009, 1, 6, 0, 0, 0);
+        private DateTime ElapsedTime1;
+        private DateTime dStart2 = DateTime.Now;
+        private DateTime dTime2 = new DateTime(2009, 1, 6, 0, 0, 0);
+        private DateTime ElapsedTime2;
+        private DateTime dStart3 = DateTime.Now;
+        private DateTime dTime3 = new DateTime(2009, 1, 6, 0, 0, 0);
+        private DateTime ElapsedTime3;
+        private DateTime dStart4 = DateTime.Now;
+        private DateTime dTime4 = new DateTime(2009, 1, 6, 0, 0, 0);
+        private DateTime ElapsedTime4;
+        private DateTime dStart5 = DateTime.Now;
+        private DateTime dTime5 = new DateTime(2009, 1, 6, 0, 0, 0);
+        private DateTime ElapsedTime5;
+        private DateTime dStart6 = DateTime.Now;
+        private DateTime dTime6 = new DateTime(2009, 1, 6, 0, 0, 0);
+        private DateTime ElapsedTime6;
+        private DateTime dStart7 = DateTime.Now;
+        private DateTime dTime7 = new DateTime(2009, 1, 6, 0, 0, 0);
+        private DateTime ElapsedTime7;
+        private DateTime dStart8 = DateTime.Now;
+        private DateTime dTime8 = new DateTime(2009, 1, 6, 0, 0, 0);
+        private DateTime ElapsedTime8;
+        DateTime Dbdt1 = new DateTime(2009, 1, 6, 0, 0, 0), Dbdt2 = new DateTime(2009, 1, 6, 0, 0, 0), Dbdt3 = new DateTime(2009, 1, 6, 0, 0, 0), Dbdt4 = new DateTime(2009, 1, 6, 0, 0, 0), Dbdt5 = new DateTime(2009, 1, 6, 0, 0, 0), Dbdt6 = new DateTime(2009, 1, 6, 0, 0, 0),
+                Dbdt7 = new DateTime(2009, 1, 6, 0, 0, 0), Dbdt8 = new DateTime(2009, 1, 6, 0, 0, 0);
         public CSkin m_objSkin;
         private System.ComponentModel.IContainer components;
         private RALDATEC.CTransactions objTrans;
@@ -773,5 +826,42 @@ namespace SynoLor
         private int count8;
 
         #endregion Declaration
+
+        public AVB8(CMain objMain, CSoftswitch objSoftSwitch)
+        {
+            this.objMain = objMain;
+            InitializeComponent();
+
+            m_objSkin = new CSkin();
+            UserSessionID = 0;
+
+            objLogs = new RALDATEC.CLogs();
+            objUsers = new RALDATEC.CUsers();
+            objRole = new RALDATEC.CRoles();
+
+            objTrans = new RALDATEC.CTransactions();
+
+            objBooth = new CSBooths();
+            this.objSoftSwitch = objSoftSwitch;
+            m_objBooth = new RALDATEC.CBooth();
+            m_objCalls = new RALDATEC.CCalls();
+            m_objCurrentBStatus = new RALDATEC.CBoothCurrentStatus();
+            objDataRate = new RALDATEC.CDataRate();
+            m_objUsagerep = new CUsageReport();
+            m_bIsFirstLoadDone = false;
+
+            objPOrders = new PlaceOrder(objBooth, objSoftSwitch);
+
+            IPTimer.Start();
+        }
+
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && (components != null))
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
     }
 }

@@ -98,7 +98,6 @@ namespace SynoLor
 			this.lblRole.Size = new Size(63, 13);
 			this.lblRole.TabIndex = 21;
 			this.lblRole.Text = "Assign Role";
-			this.btnAddUser.DialogResult = DialogResult.OK;
 			this.btnAddUser.Location = new Point(98, 178);
 			this.btnAddUser.Name = "btnAddUser";
 			this.btnAddUser.Size = new Size(84, 23);
@@ -166,10 +165,10 @@ namespace SynoLor
 
 		private void btnAddUser_Click(object sender, EventArgs e)
 		{
-			// This must be set before Close, because the Closing handler validates only while this
-			// flag is true.
+			// This must be set before the result, which closes the dialog, because the Closing
+			// handler validates only while this flag is true.
 			this.u_bIsOk = true;
-			base.Close();
+			base.DialogResult = DialogResult.OK;
 		}
 
 		/// <summary>

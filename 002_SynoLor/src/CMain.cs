@@ -892,7 +892,7 @@ namespace SynoLor
                 WebClient web = new WebClient();
 
                 web.DownloadFile("http://updates.example/Downloads/Upgrade/" + appType + "/1_1_233/version.ini", path + "\\version.ini");
-                SynoLor.Ini.IniFile ini = new SynoLor.Ini.IniFile(path + "\\version.ini");
+                Ini.IniFile ini = new Ini.IniFile(path + "\\version.ini");
                 string newVersion = ini.IniReadValue("Info", "AvailableVersion");
                 
                 if (int.Parse(newVersion.Replace(".", "")) > int.Parse(CurrentVersion.Replace(".", "")))
@@ -942,6 +942,13 @@ namespace SynoLor
         }
         public void LicenseValidationResponse(bool Flag30days)
         {
+            // Runs on the booth view's thread: the view is hidden and shown again around the
+            // Activate dialog, and a window hidden from the softswitch thread never returns (Mono).
+            if (Application.OpenForms.Count > 0 && Application.OpenForms[0].InvokeRequired)
+            {
+                Application.OpenForms[0].Invoke(new Action<bool>(LicenseValidationResponse), Flag30days);
+                return;
+            }
             try
             {
                 string msgsud = "";

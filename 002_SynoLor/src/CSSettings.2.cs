@@ -789,27 +789,27 @@ namespace SynoLor
                     {
                         if (rd2booth.Checked == true)
                         {
-                            objMain.objMELTENEX2.UpdatePrepaid2Booth(objMain.softswitch.GetBoothObjectByName(strListBoothName).BoothID);
+                            objMain.objAVB2.UpdatePrepaid2Booth(objMain.softswitch.GetBoothObjectByName(strListBoothName).BoothID);
                         }
                         else if (rd4booth.Checked == true)
                         {
-                            objMain.objMELTENEX4.UpdatePrepaid4Booth(objMain.softswitch.GetBoothObjectByName(strListBoothName).BoothID);
+                            objMain.objAVB4.UpdatePrepaid4Booth(objMain.softswitch.GetBoothObjectByName(strListBoothName).BoothID);
                         }
                         else if (rd8booth.Checked == true)
                         {
-                            objMain.objMELTENEX8.UpdatePrepaid8Booth(objMain.softswitch.GetBoothObjectByName(strListBoothName).BoothID);
+                            objMain.objAVB8.UpdatePrepaid8Booth(objMain.softswitch.GetBoothObjectByName(strListBoothName).BoothID);
                         }
                         else if (rd12booth.Checked == true)
                         {
-                            objMain.objMELTENEX12.UpdatePrepaid12Booth(objMain.softswitch.GetBoothObjectByName(strListBoothName).BoothID);
+                            objMain.objAVB12.UpdatePrepaid12Booth(objMain.softswitch.GetBoothObjectByName(strListBoothName).BoothID);
                         }
                         else if (rd16booth.Checked == true)
                         {
-                            objMain.objMELTENEX16.UpdatePrepaid16Booth(objMain.softswitch.GetBoothObjectByName(strListBoothName).BoothID);
+                            objMain.objAVB16.UpdatePrepaid16Booth(objMain.softswitch.GetBoothObjectByName(strListBoothName).BoothID);
                         }
                         else if (rd24booth.Checked == true)
                         {
-                            objMain.objMELTENEX24.UpdatePrepaid24Booth(objMain.softswitch.GetBoothObjectByName(strListBoothName).BoothID);
+                            objMain.objAVB24.UpdatePrepaid24Booth(objMain.softswitch.GetBoothObjectByName(strListBoothName).BoothID);
                         }
 
                     }

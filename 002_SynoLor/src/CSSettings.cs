@@ -343,7 +343,6 @@ namespace SynoLor
             this.lblTax2.Text = CMain.ParseXMLTag("Tax2");
             this.txtrecDP.Text = CMain.ParseXMLTag("RecDecimals");
             this.Text = CMain.ParseXMLTag("Settings");
-            this.groupBox6.Text = CMain.ParseXMLTag("Registration");
             this.rdoBooth.Text = CMain.ParseXMLTag("BoothView");
             this.rdoGrid.Text = CMain.ParseXMLTag("GridView");
             this.rdoin.Text = CMain.ParseXMLTag("Compounded");

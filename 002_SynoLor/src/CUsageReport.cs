@@ -580,9 +580,8 @@ namespace SynoLor
         }
         /// <summary>
         /// Sets m_dtTo and m_dtFrom from the selected time span, both shifted by the offset of the
-        /// selected zone. After the length is subtracted, From gets the offset added a second time.
-        /// Example: LastDays 7, offset +3h, now Mon 09:00 gives To Mon 12:00 and From the previous
-        /// Mon 15:00. An unmatched span value leaves both dates as they were.
+        /// selected zone. Example: LastDays 7, offset +3h, now Mon 09:00 gives To Mon 12:00 and From
+        /// the previous Mon 12:00. An unmatched span value leaves both dates as they were.
         /// </summary>
         public bool setDateToAndDateFrom()
         {
@@ -601,7 +600,6 @@ namespace SynoLor
                     // 5000 days, about 13.7 years, stands in for "all days".
                     TimeSpan objTimeSpan = System.TimeSpan.FromDays(5000);
                     m_dtFrom = m_dtTo.Subtract(objTimeSpan);
-                    m_dtFrom = m_dtFrom.Add(time_span);
                     AllDays = "5000";
                 }
                 if (this.TimeSpan == GeneralDefs.eTimeSpan.E_TODAY)
@@ -618,14 +616,12 @@ namespace SynoLor
                     m_dtTo = (DateTime.Now).Add(time_span);
                     TimeSpan objTimeSpan = System.TimeSpan.FromHours(1);
                     m_dtFrom = m_dtTo.Subtract(objTimeSpan);
-                    m_dtFrom = m_dtFrom.Add(time_span);
                 }
                 if (this.TimeSpan == GeneralDefs.eTimeSpan.E_LAST_DAYS)
                 {
                     m_dtTo = (DateTime.Now).Add(time_span);
                     TimeSpan objTimeSpan = System.TimeSpan.FromDays(this.LastDays);
                     m_dtFrom = m_dtTo.Subtract(objTimeSpan);
-                    m_dtFrom = m_dtFrom.Add(time_span);
                 }
 
 

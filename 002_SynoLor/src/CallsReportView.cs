@@ -97,7 +97,7 @@ namespace SynoLor
                     // bounds are bound, From first.
                     if (m_strTimeFrom.CompareTo(CMain.ParseXMLTag("AllPrevious")) != 0)
                     {
-                        sqlString += strAnd + " Format([" + DBSchema.CALLS_DISCONN_TIME + "],\"mm/dd/yyyy HH:mm:ss\")>=Format(?,\"mm/dd/yyyy HH:mm:ss\") and  Format([" + DBSchema.CALLS_DISCONN_TIME + "],\"mm/dd/yyyy HH:mm:ss\")<=Format(?,\"mm/dd/yyyy HH:mm:ss\")";
+                        sqlString += strAnd + " Format([" + DBSchema.CALLS_DISCONN_TIME + "],\"yyyy/mm/dd HH:mm:ss\")>=Format(?,\"yyyy/mm/dd HH:mm:ss\") and  Format([" + DBSchema.CALLS_DISCONN_TIME + "],\"yyyy/mm/dd HH:mm:ss\")<=Format(?,\"yyyy/mm/dd HH:mm:ss\")";
                         sqlParams.Add(m_strTimeFrom);
                         sqlParams.Add(m_strTimeTo);
                         strAnd = " AND ";

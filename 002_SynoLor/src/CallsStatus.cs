@@ -124,7 +124,7 @@ namespace SynoLor
             m_nCalledNumIndex = 0;
             m_nCallDurationIndex = 1;
             m_nChargesIndex = 2;
-            m_nTimeCloseIndex = 6;
+            m_nTimeCloseIndex = 5;
             IsPrepaid = false;
             
             objTranz=new RALDATEC.CTransactions();
@@ -1346,7 +1346,7 @@ namespace SynoLor
 				objPayment.BoothId=nBoothNumber;
 				// The payment is always stored as Cash, whatever COMBO_PAYMENT_MODE shows. The
 				// credit number is always empty.
-				objPayment.PaymentMode=RALDATEC.ePaymentMode.Cash;
+				objPayment.PaymentMode=RALDATEC.ePaymentMode.E_CASH;
 		
 				string strQuery;
 				// In update mode the existing payment row with m_strRefToEdit as ReferenceId is

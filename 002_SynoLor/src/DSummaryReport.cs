@@ -2,7 +2,6 @@ using System;
 using System.Drawing;
 using System.Windows.Forms;
 using RALDATEC;
-using DBAccess;
 
 namespace SynoLor
 {
@@ -383,9 +382,9 @@ namespace SynoLor
 			ddlTimeZone1.Items.Clear();
 			fillTimeZone();
 
-			// Needs fillTimeZone to have selected an item, which happens only when the local
-			// zone's display name is one of the hashtable keys.
-			m_objUsageRep.SelectedZone = ddlTimeZone1.SelectedItem.ToString();
+			// Empty when fillTimeZone selected no item (the local zone is not one of the keys);
+			// the report then applies no zone offset.
+			m_objUsageRep.SelectedZone = System.Convert.ToString(ddlTimeZone1.SelectedItem);
 
 			DateTime objFrom,objNow = DateTime.Now;
 

@@ -456,9 +456,9 @@ namespace SynoLor
 			FilllistUsers();
 			fillTimeZone();
 			
-			// This expects fillTimeZone to have selected an entry. That happens only when a
-			// hashtable key equals the local zone's display text.
-			m_objUsageRep.SelectedZone=ddlTimeZone1.SelectedItem.ToString();
+			// Empty when fillTimeZone selected no item (the local zone is not one of the keys);
+			// the report then applies no zone offset.
+			m_objUsageRep.SelectedZone=System.Convert.ToString(ddlTimeZone1.SelectedItem);
 
 			// Operators cannot filter by operator, so OperatorName stays empty for them.
 			if (objRoles.getRoleIDByUserName(CMain.UserLoginID) == objRoles.getRoleIDByName("operator"))

@@ -422,7 +422,6 @@ namespace SynoLor
             this.rdOthers.Size = new System.Drawing.Size(70, 26);
             this.rdOthers.TabIndex = 3;
             this.rdOthers.Text = "Others";
-            this.rdOthers.Visible = false;
             this.rdOthers.CheckedChanged += new System.EventHandler(this.rdOthers_CheckedChanged);
             // 
             // rdvoice

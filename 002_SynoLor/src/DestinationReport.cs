@@ -52,8 +52,9 @@ namespace SynoLor
             groupBox5.Text = CMain.ParseXMLTag("RepMsg1");
             ddlTimeZone1.Items.Clear();
             fillTimeZone();
-            // This depends on fillTimeZone having left an item selected.
-            m_objUsageRep.SelectedZone = ddlTimeZone1.SelectedItem.ToString();
+            // Empty when fillTimeZone selected no item (the local zone is not one of the keys);
+            // the report then applies no zone offset.
+            m_objUsageRep.SelectedZone = System.Convert.ToString(ddlTimeZone1.SelectedItem);
             DateTime m_tempDateTime;
             DateTime m_tempDateTime1 = DateTime.Now;
             // The default start is the first of the current month at midnight. For example, 17 May
@@ -214,7 +215,7 @@ namespace SynoLor
                 m_objUsageRep.TimeSpan = GeneralDefs.eTimeSpan.E_TODAY;
             }
             
-            // If neither button is checked, ReportType keeps whatever value it already held.
+            // If no category button is checked, ReportType keeps whatever value it already held.
             if (rdvoice.Checked == true)
             {
                 m_objUsageRep.ReportType = "Call";
@@ -222,6 +223,10 @@ namespace SynoLor
             else if (rddata.Checked == true)
             {
                 m_objUsageRep.ReportType = "Data";
+            }
+            else if (rdOthers.Checked == true)
+            {
+                m_objUsageRep.ReportType = "Others";
             }
             
             // Delimiter choices apply only to a delimited report. With no radio checked, a comma
@@ -345,7 +350,7 @@ namespace SynoLor
             }
             else
             {
-                rdOthers.Enabled = true;
+                groupBox3.Enabled = true;
                 return;
             }
         }

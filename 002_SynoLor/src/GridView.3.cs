@@ -719,8 +719,8 @@ namespace SynoLor {
         /// <summary>
         /// Rounds up to DecimalPlace places whenever the ordinary round went down. Example at 2
         /// places: 0.963 rounds to 0.96, the difference is positive, so it returns
-        /// Math.Round(0.963, 1) + 0.01 = 1.01. That base is rounded to one place fewer than asked.
-        /// When the round went up or matched, the amount comes back unrounded.
+        /// Math.Round(0.963, 2) + 0.01 = 0.97. When the round went up or matched, the amount comes
+        /// back unrounded.
         /// </summary>
         private decimal RoundOff(decimal Amount, int DecimalPlace) {
             if ((Amount - Math.Round(Amount, DecimalPlace)) <= 0) {
@@ -729,7 +729,7 @@ namespace SynoLor {
                 // Math.Pow works in double and its text is parsed back. For a large DecimalPlace
                 // the text may use exponent notation, which decimal.Parse with default styles
                 // rejects.
-                return Math.Round(Amount, DecimalPlace - 1) + decimal.Parse(Math.Pow(10, -DecimalPlace).ToString());
+                return Math.Round(Amount, DecimalPlace) + decimal.Parse(Math.Pow(10, -DecimalPlace).ToString());
             }
         }
 

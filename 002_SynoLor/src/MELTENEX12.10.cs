@@ -5,11 +5,11 @@ using System.Windows.Forms;
 
 namespace SynoLor
 {
-    public partial class MELTENEX12 : System.Windows.Forms.Form
+    public partial class AVB12 : System.Windows.Forms.Form
     {   
         //Delegate object for calling from thread
-        public delegate void DisableMELTENEX12();
-        public delegate void UpdateMELTENEX12(int BoothID, string msg);
+        public delegate void DisableAVB12();
+        public delegate void UpdateAVB12(int BoothID, string msg);
 
         //Label & Button event handlers
         #region ButtonClick
@@ -176,12 +176,12 @@ namespace SynoLor
             // show the notice again.
             objMain.IsFirstLunch = 0;
         }
-        public void UpdatetabsMELTENEX12()
+        public void UpdatetabsAVB12()
         {
             // Runs Disable12Booths on the UI thread, because the tab controls may only be touched
             // there. Invoke waits until it finishes and throws if the form's handle is not yet
             // created.
-            this.Invoke(new DisableMELTENEX12(this.Disable12Booths));
+            this.Invoke(new DisableAVB12(this.Disable12Booths));
         }
         #endregion
 

@@ -8,7 +8,7 @@ using RALDATEC;
 
 namespace SynoLor
 {
-    public partial class MELTENEX12
+    public partial class AVB12
     {
         #region Booth rates
 

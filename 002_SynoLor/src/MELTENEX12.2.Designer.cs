@@ -1,10 +1,10 @@
 namespace SynoLor
 {
-    public partial class MELTENEX12
+    public partial class AVB12
     {
         private void InitializeComponentPart5()
         {
-            System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(MELTENEX12));
+            System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(AVB12));
             // 
             // button3
             // 

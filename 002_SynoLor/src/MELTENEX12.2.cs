@@ -9,21 +9,20 @@ using System.Windows.Forms;
 using System.Timers;
 using System.Data.SqlTypes;
 using RALDATEC;
-using CBEGINClass;
 using System.Data.SqlClient;
 using Microsoft.Reporting.WinForms;
 #endregion
 
 namespace SynoLor
 {
-    public partial class MELTENEX12
+    public partial class AVB12
     {
         /// <summary>
         /// Sets designer layout for the rest of booth 8, all of booth 9 and part of booth 10.
         /// </summary>
         private void InitializeComponentPart7()
         {
-            ComponentResourceManager resources = new ComponentResourceManager(typeof (MELTENEX12));
+            ComponentResourceManager resources = new ComponentResourceManager(typeof (AVB12));
             this.lblCharges8.Name = "lblCharges8";
             this.lblCharges8.Size = new System.Drawing.Size(0, 13);
             this.lblCharges8.TabIndex = 813;

@@ -8,12 +8,12 @@ namespace SynoLor
     using System.Drawing;
     using System.Windows.Forms;
 
-    public partial class MELTENEX12 : System.Windows.Forms.Form
+    public partial class AVB12 : System.Windows.Forms.Form
     {
 
         private void InitializeComponentPart6()
         {
-			System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(MELTENEX12));
+			System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(AVB12));
             this.BC5_ENDO.Click += new System.EventHandler(this.BC5_Mid_Click);
             this.BC5_ENDO.MouseEnter += new System.EventHandler(this.BC5_Mid_MouseEnter);
             this.BoothControl6.Controls.Add(this.tab6Call);

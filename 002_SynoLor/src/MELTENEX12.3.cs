@@ -10,7 +10,7 @@ using System.Net.NetworkInformation;
 
 namespace SynoLor
 {
-   public partial class MELTENEX12 : Form
+   public partial class AVB12 : Form
    {
         /// <summary>
         /// Timers raise Elapsed on the form's thread; layout resumes only after all controls are
@@ -18,7 +18,7 @@ namespace SynoLor
         /// </summary>
         private void InitializeComponentPart9()
         {
-            System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(SynoLor.MELTENEX12));
+            System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(SynoLor.AVB12));
             this.lblUser12.Location = new System.Drawing.Point(1, 3);
             this.lblUser12.Name = "lblUser12";
             this.lblUser12.Size = new System.Drawing.Size(79, 18);
@@ -281,14 +281,14 @@ namespace SynoLor
             this.Icon = ((System.Drawing.Icon)(resources.GetObject("$this.Icon")));
             this.KeyPreview = true;
             this.MaximizeBox = false;
-            this.Name = "MELTENEX12";
+            this.Name = "AVB12";
             this.SizeGripStyle = System.Windows.Forms.SizeGripStyle.Hide;
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
-            this.Load += new System.EventHandler(this.MELTENEX12_Load);
-            this.Closed += new System.EventHandler(this.MELTENEX12_Closed);
-			this.MouseDown += new System.Windows.Forms.MouseEventHandler(this.MELTENEX12_MouseDown);
-			this.Closing += new System.ComponentModel.CancelEventHandler(this.MELTENEX12_Closing);
-            this.Resize += new System.EventHandler(this.MELTENEX12_Resize);
+            this.Load += new System.EventHandler(this.AVB12_Load);
+            this.Closed += new System.EventHandler(this.AVB12_Closed);
+			this.MouseDown += new System.Windows.Forms.MouseEventHandler(this.AVB12_MouseDown);
+			this.Closing += new System.ComponentModel.CancelEventHandler(this.AVB12_Closing);
+            this.Resize += new System.EventHandler(this.AVB12_Resize);
             ((System.ComponentModel.ISupportInitialize)(this.Timer1)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.Timer2)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.Timer3)).EndInit();

@@ -2,15 +2,14 @@ using System;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
-using MELTENEXClass;
 
 namespace SynoLor
 {
-    public partial class MELTENEX12 : Form
+    public partial class AVB12 : Form
     {
         void InitializeComponentPart8()
         {
-              var resources = new System.ComponentModel.ComponentResourceManager(typeof(MELTENEX12));
+              var resources = new System.ComponentModel.ComponentResourceManager(typeof(AVB12));
             this.lblSerfingAmount10.Name = "lblSerfingAmount10";
             this.lblSerfingAmount10.Size = new System.Drawing.Size(39, 13);
             this.lblSerfingAmount10.TabIndex = 839;

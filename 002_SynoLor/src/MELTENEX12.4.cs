@@ -3,21 +3,19 @@ using System.Linq;
 using System.Windows.Forms;
 using System.IO.Ports;
 using RALDATEC;
-using Sampled;
 using System.IO;
 using System.Data.Common;
 using Microsoft.Reporting.WinForms;
-using RALDATEC.BC;
 using System.CodeDom.Compiler;
 using System.Drawing;
 
 namespace SynoLor
 {
-    public partial class MELTENEX12 : Form
+    public partial class AVB12 : Form
     {
         #region Event Handlers
 
-        private void MELTENEX12_Load(object sender, EventArgs e)
+        private void AVB12_Load(object sender, EventArgs e)
         {
             // Captions, role checks, session logging, skins, tasks and the device connection are
             // all covered by this single try block. A failure at any step leaves the form set up

@@ -6,7 +6,7 @@ using Microsoft.Win32;
 
 namespace SynoLor
 {
-    public partial class MELTENEX12 : Form
+    public partial class AVB12 : Form
     {
         /// <summary>
         /// Closes booth 2's session from its counter button. It ends open calls if the operator

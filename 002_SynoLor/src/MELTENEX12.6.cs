@@ -4,8 +4,6 @@ using System.Drawing;
 using System.Windows.Forms;
 using System.Timers;
 using RALDATEC;
-using AVBSS;
-using AVBSS.FileStreamer;
 using System.Runtime;
 using System.Data.SqlClient;
 using Microsoft.Reporting.WinForms;
@@ -16,7 +14,7 @@ using System.Net.NetworkInformation;
 
 namespace SynoLor
 {
-    public partial class MELTENEX12 : Form
+    public partial class AVB12 : Form
     {
         /// <summary>
         /// Starts (mode true) or stops (mode false) one booth's timer and stores the rate settings

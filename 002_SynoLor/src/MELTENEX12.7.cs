@@ -6,7 +6,7 @@ using System.Drawing.Drawing2D;
 using RALDATEC;
 namespace SynoLor
 {
-	public partial class MELTENEX12 : Form
+	public partial class AVB12 : Form
 	{
 		/// <summary>
 		/// This fills the type and balance labels for every booth in one pass, with the same
@@ -592,7 +592,7 @@ namespace SynoLor
 			// from other threads. The empty string only fills the delegate's second parameter,
 			// which ShowBlncMsg12 does not read. Invoke throws if the form's window handle has not
 			// been created yet.
-			this.Invoke (new UpdateMELTENEX12(ShowBlncMsg12), new object[] { BoothID, ""});				
+			this.Invoke (new UpdateAVB12(ShowBlncMsg12), new object[] { BoothID, ""});				
 		}
 		/// <summary>
 		/// This runs on the UI thread through ShowBlncMsg12Booths and shows the localized
@@ -658,7 +658,7 @@ namespace SynoLor
 		{
 			// This marshals to the UI thread the same way as ShowBlncMsg12Booths, and
 			// HideBlncMsg12 does not read the string argument either.
-			this.Invoke (new UpdateMELTENEX12(HideBlncMsg12), new object[] { BoothID, ""});				
+			this.Invoke (new UpdateAVB12(HideBlncMsg12), new object[] { BoothID, ""});				
 		}
 		/// <summary>
 		/// The notice is cleared as well as hidden, so a later show always sets fresh text. IDs

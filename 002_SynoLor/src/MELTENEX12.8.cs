@@ -5,13 +5,12 @@ using System.IO.Ports;
 using System.Net.NetworkInformation;
 using System.Windows.Forms;
 using RALDATEC;
-using IT;
 
 #endregion
 
 namespace SynoLor
 {
-	public partial class MELTENEX12 :Form
+	public partial class AVB12 :Form
     {
         /// <summary>
         /// Ends booth 1's internet session. It turns the accumulated seconds into a provider cost

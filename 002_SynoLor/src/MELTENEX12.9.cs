@@ -6,7 +6,7 @@ namespace SynoLor
     using System.Timers;
     using System.Windows.Forms;
 
-    public partial class MELTENEX12 : Form
+    public partial class AVB12 : Form
     {
         /// <summary>
         /// Ends the running internet session of one booth (1 to 12) and bills it; any other id
@@ -320,7 +320,7 @@ namespace SynoLor
         {
             if (this.objMain.checkValidUser())
             {
-                Settings settings;
+                CSSettings settings;
                 try
                 {
                     // IsStartSipApp is cleared before the dialog opens. A true value read after it

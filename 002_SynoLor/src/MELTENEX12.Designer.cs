@@ -1,9 +1,9 @@
 namespace SynoLor
 {
-    public partial class MELTENEX12
+    public partial class AVB12
     {
         private void InitializeComponentPart4() {
-            System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(MELTENEX12));
+            System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(AVB12));
             this.label15.Name = "label15";
             this.label15.Size = new System.Drawing.Size(168, 78);
             this.label15.TabIndex = 457;

@@ -3,14 +3,12 @@ using System.Windows.Forms;
 using System.Data.SqlClient;
 using System.Drawing.Printing;
 using System.Drawing;
-using MELTENEXClassLib;
 using System.ComponentModel;
-using EntityClassLib;
 using Microsoft.Reporting.WinForms;
 
 namespace SynoLor
 {
-    public partial class MELTENEX12 : Form
+    public partial class AVB12 : Form
     {
         /// <summary>
         /// Needs all control fields already created; each Clear Booth's three image pieces share
@@ -18,7 +16,7 @@ namespace SynoLor
         /// </summary>
         private void InitializeComponentPart3()
         {
-            System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(MELTENEX12));
+            System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(AVB12));
             this.Booth3_UnpaidCalls.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.Booth5_UnpaidCalls.Font = new System.Drawing.Font("Microsoft Sans Serif", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.Booth5_UnpaidCalls.Location = new System.Drawing.Point(1, 45);

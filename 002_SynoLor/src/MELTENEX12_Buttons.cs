@@ -5,114 +5,8 @@ using System.Windows.Forms;
 using RALDATEC;
 namespace SynoLor
 {
-    public partial class MELTENEX12 : Form
+    public partial class AVB12 : Form
     {
-        #region // button designer ccode
-
-        /// <summary>
-        /// These are the Stop buttons for booths 1 to 12. CheckOngoingInternetSession treats an
-        /// enabled button as a running session.
-        /// </summary>
-        private Button btnStop1;
-        private Button btnStop2;
-        private Button btnStop3;
-        private Button btnStop4;
-        private Button btnStop5;
-        private Button btnStop6;
-        private Button btnStop7;
-        private Button btnStop8;
-        private Button btnStop9;
-        private Button btnStop10;
-        private Button btnStop11;
-        private Button btnStop12;
-        #endregion
-        
-        #region call labels
-        /// <summary>
-        /// Labels come in lblc/lbli/lblo triples that share a numeric suffix. Each booth owns two
-        /// triples: suffix 3N-2, handled by CTimerEventProcessor, and suffix 3N-1, handled by
-        /// ITimerEventProcessor.
-        /// </summary>
-        private Label lblc1;
-        private Label lblc2;
-        private Label lblc5;
-        private Label lblc4;
-        private Label lbli2;
-        private Label lblc14;
-        private Label lblc13;
-        private Label lblc17;
-        private Label lblc16;
-        private Label lblc11;
-        private Label lblc10;
-        private Label lblc8;
-        private Label lblc7;
-
-        private Label lbli14;
-        private Label lbli13;
-        private Label lbli17;
-        private Label lbli16;
-        private Label lbli11;
-        private Label lbli10;
-        private Label lbli8;
-        private Label lbli7;
-        private Label lbli5;
-        private Label lbli4;
-
-        private Label lblc35;
-        private Label lblc34;
-        private Label lblc29;
-        private Label lblc28;
-        private Label lblc32;
-        private Label lblc31;
-        private Label lblc26;
-        private Label lblc25;
-        private Label lblc23;
-        private Label lblc22;
-        private Label lblc20;
-        private Label lblc19;
-
-        private Label lbli35;
-        private Label lbli34;
-        private Label lbli29;
-        private Label lbli28;
-        private Label lbli32;
-        private Label lbli31;
-        private Label lbli26;
-        private Label lbli25;
-        private Label lbli23;
-        private Label lbli22;
-        private Label lbli20;
-        private Label lbli19;
-
-        private Label lbli1;
-        private Label lblo2;
-        private Label lblo1;
-        private Label lblo5;
-        private Label lblo4;
-        private Label lblo8;
-        private Label lblo7;
-        private Label lblo11;
-        private Label lblo10;
-        private Label lblo14;
-        private Label lblo13;
-        private Label lblo17;
-        private Label lblo16;
-        private Label lblo20;
-        private Label lblo19;
-        private Label lblo23;
-        private Label lblo22;
-        private Label lblo35;
-        private Label lblo34;
-        private Label lblo29;
-        private Label lblo28;
-        private Label lblo32;
-        private Label lblo31;
-        private Label lblo26;
-        private Label lblo25;
-        #endregion
-
-
-        private CUsageReport m_objUsagerep;
 
         #region // usage summary
         /// <summary>
@@ -340,23 +234,6 @@ namespace SynoLor
             }
         }
 
-        /// <summary>
-        /// There is one counter per booth, 1 to 12, read only by ITimerEventProcessor, and only its
-        /// parity matters there. Fields start at 0, which is even, so a booth's labels begin in the
-        /// resting colours.
-        /// </summary>
-        long ElapsedSeconds1;
-        long ElapsedSeconds2;
-        long ElapsedSeconds3;
-        long ElapsedSeconds4;
-        long ElapsedSeconds5;
-        long ElapsedSeconds6;
-        long ElapsedSeconds7;
-        long ElapsedSeconds8;
-        long ElapsedSeconds9;
-        long ElapsedSeconds10;
-        long ElapsedSeconds11;
-        long ElapsedSeconds12;
         /// <summary>
         /// Flashes the booth's other triple, with suffix 3N-1: booth 1 uses 2, booth 2 uses 5 and
         /// booth 12 uses 35. Unlike CTimerEventProcessor, it reads the count from the booth's own

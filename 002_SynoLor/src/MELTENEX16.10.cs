@@ -9,7 +9,7 @@ using System.IO;
 
 namespace SynoLor
 {
-	public partial class MELTENEX16 : Form
+	public partial class AVB16 : Form
 	{
          /// <summary>
          /// Starts or stops the timer of one booth and stores the rates it bills with. Booth IDs

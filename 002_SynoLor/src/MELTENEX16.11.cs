@@ -11,7 +11,7 @@ using RALDATEC;
 
 namespace SynoLor
 {
-    public partial class MELTENEX16 : Form
+    public partial class AVB16 : Form
     {
         //Event handler for BC1_Mid control.
         private void BC1_Mid_Click(object sender, EventArgs e)

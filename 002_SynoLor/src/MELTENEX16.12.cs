@@ -9,7 +9,7 @@ using RALDATEC;
 
 namespace SynoLor
 {
-    public partial class MELTENEX16 : Form
+    public partial class AVB16 : Form
     {
       
         #region Timer Event Handler

@@ -7,7 +7,7 @@ using RALDATEC;
 
 namespace SynoLor
 {
-    public partial class MELTENEX16 : System.Windows.Forms.Form
+    public partial class AVB16 : System.Windows.Forms.Form
     {
         /// <summary>
         /// Clears and hides the low-balance label for a booth. IDs outside 1 to 16 match no case

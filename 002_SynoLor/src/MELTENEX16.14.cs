@@ -13,7 +13,7 @@ using RALDATEC;
 
 namespace SynoLor
 {
-    public partial class MELTENEX16 : System.Windows.Forms.Form
+    public partial class AVB16 : System.Windows.Forms.Form
     {
         /// <summary>
         /// Ends the internet session on booth 10. The running seconds and the booth object's stored
@@ -448,10 +448,10 @@ namespace SynoLor
         /// </summary>
         public void ShowBlncMsg16Booths(int BoothID)
         {
-            // The argument array must match the UpdateMELTENEX16 signature in order: the booth
+            // The argument array must match the UpdateAVB16 signature in order: the booth
             // number, then a string. An empty string is passed as the message.
             Object[] objc = { BoothID, "" };
-            Delegate objx = new UpdateMELTENEX16(ShowBlncMsg16);
+            Delegate objx = new UpdateAVB16(ShowBlncMsg16);
             this.Invoke(objx, objc);
 
         }
@@ -463,7 +463,7 @@ namespace SynoLor
         /// </summary>
         private void ShowBlncMsg16(int BoothID, string msg)
         {
-            Booth objBooth = objSoftSwitch.GetBoothObjectByID(BoothID);
+            CSBooths objBooth = objSoftSwitch.GetBoothObjectByID(BoothID);
             switch (BoothID)
             {
                 case 1:

@@ -1,17 +1,10 @@
 using System;
 using System.Drawing;
 using System.Windows.Forms;
-using AVBPOSLib;
 using RALDATEC;
 using System.Timers;
 using System.Data.SqlClient;
 using System.Threading;
-using SynoLor.dataexchange;
-using SynoLor.pos.Abschluss;
-using SynoLor.pos.regitrierkasse;
-using SynoLor.DrawBox;
-using SocketServer;
-using SynoLor.Trunks;
 using Microsoft.Reporting.WinForms;
 
 
@@ -19,9 +12,9 @@ using Microsoft.Reporting.WinForms;
 namespace SynoLor
 {
     /// <summary>
-    /// MELTENEX16 form.
+    /// AVB16 form.
     /// </summary>
-    public partial class MELTENEX16 : System.Windows.Forms.Form
+    public partial class AVB16 : System.Windows.Forms.Form
     {
         /// <summary>
         /// Booth 15 payment button. It shows the clicked skin on all three button strips, closes

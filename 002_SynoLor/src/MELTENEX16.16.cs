@@ -9,7 +9,7 @@ using System.Net.Mail;
 
 namespace SynoLor
 {
-    public partial class MELTENEX16 : Form
+    public partial class AVB16 : Form
     {
         /// <summary>
         /// Flashes the order indicators for booth 7. Booth N's order labels carry the suffix 3N, so

@@ -1,17 +1,16 @@
 using System;
 using System.ComponentModel;
 using System.Windows.Forms;
-using SynoLor.RALDATECDataSetTableAdapters;
 using Timer = System.Windows.Forms.Timer;
 using System.Drawing;
 
 namespace SynoLor
 {
-    public partial class MELTENEX16 : Form
+    public partial class AVB16 : Form
     {
         void InitializeComponentPart9()
         {
-            System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(MELTENEX16));
+            System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(AVB16));
             //
             //BC12_Mid
             //

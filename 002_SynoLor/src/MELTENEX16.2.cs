@@ -13,7 +13,7 @@ using System.Security.Principal;
 
 namespace SynoLor
 {
-    public partial class MELTENEX16 : Form
+    public partial class AVB16 : Form
     {
         /// <summary>
         /// Controls must already exist before this runs; it only sets their properties and event
@@ -21,7 +21,7 @@ namespace SynoLor
         /// </summary>
         private void InitializeComponentPart2()
         {
-            System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(MELTENEX16));
+            System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(AVB16));
             MI_USAGE.Text = "Usage Reports";
             MI_REP_CONFIG.Index = 2;
             MI_REP_CONFIG.Text = "Reports Configuration";

@@ -5,7 +5,7 @@ using System.Resources;
 
 namespace SynoLor
 {
-    public partial class MELTENEX16 : Form
+    public partial class AVB16 : Form
     {
         #region "Prepaid16 Forms"
         public void LoadBooth16Type()
@@ -700,7 +700,7 @@ namespace SynoLor
 
         }
 
-        public void HideBlncMsg16Booths(int BoothID) { this.Invoke(new UpdateMELTENEX16(this.HideBlncMsg16), new object[] { BoothID, "" }); }
+        public void HideBlncMsg16Booths(int BoothID) { this.Invoke(new UpdateAVB16(this.HideBlncMsg16), new object[] { BoothID, "" }); }
         #endregion
     }
 } 

@@ -1,18 +1,17 @@
-using MELTENEXDatabase;
 using System;
 using System.Drawing;
 using System.Windows.Forms;
 
 namespace SynoLor
 {
-    public partial class MELTENEX16 : Form
+    public partial class AVB16 : Form
     {
         /// <summary>
         /// Starter, Mid and END images share handlers, acting as one button.
         /// </summary>
         private void InitializeComponentPart3()
         {
-            System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(MELTENEX16));
+            System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(AVB16));
             this.BC7_END.MouseEnter += new System.EventHandler(this.BC7_Starter_MouseEnter);
             this.BC7_Mid.Cursor = System.Windows.Forms.Cursors.Hand;
             this.BC7_Mid.Font = new System.Drawing.Font("Verdana", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));

@@ -12,14 +12,14 @@ using System.Net.Sockets;
 
 namespace SynoLor
 {
-    public partial class MELTENEX16 : Form
+    public partial class AVB16 : Form
     {
         /// <summary>
         /// Starter, mid and end images share handlers, so they act as one button.
         /// </summary>
         private void InitializeComponentPart4()
         {
-            System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(MELTENEX16));
+            System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(AVB16));
             this.lblc13.Margin = new System.Windows.Forms.Padding(0);
             this.lblc13.Name = "lblc13";
             this.lblc13.Size = new System.Drawing.Size(8, 12);

@@ -5,14 +5,14 @@ using System.Windows.Forms;
 
 namespace SynoLor
 {
-    public partial class MELTENEX16 : Form
+    public partial class AVB16 : Form
     {
         /// <summary>
         /// Starter, Mid and END pieces share handlers, acting as one Clear Booth button.
         /// </summary>
         private void InitializeComponentPart7()
         {
-            System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(MELTENEX16));
+            System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(AVB16));
             this.tabPageI16.Controls.Add(this.lblDataTimer16);
             this.tabPageI16.Controls.Add(this.lblBooth16Name);
             this.tabPageI16.Controls.Add(this.lblUser16);

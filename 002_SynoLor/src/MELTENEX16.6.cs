@@ -8,14 +8,14 @@ namespace SynoLor
     using System.Drawing;
     using System.Windows.Forms;
 
-    public partial class MELTENEX16 : Form
+    public partial class AVB16 : Form
     {
         /// <summary>
         /// Starter, Mid and END images share handlers, acting as one Clear Booth button.
         /// </summary>
         private void InitializeComponentPart10()
         {
-            ComponentResourceManager manager = new ComponentResourceManager(typeof(MELTENEX16));
+            ComponentResourceManager manager = new ComponentResourceManager(typeof(AVB16));
             this.button11.UseVisualStyleBackColor = true;
             this.button11.Click += new System.EventHandler(this.btnOrder11_Click);
             this.lblo33.AutoSize = true;

@@ -10,14 +10,14 @@ using System.Windows.Forms;
 
 namespace SynoLor
 {
-    public partial class MELTENEX16 : Form
+    public partial class AVB16 : Form
     {
         /// <summary>
         /// Timers fire on the form's thread; only tmLicense is enabled here.
         /// </summary>
         private void InitializeComponentPart11()
         {
-            var resources = new ComponentResourceManager(typeof (MELTENEX16));
+            var resources = new ComponentResourceManager(typeof (AVB16));
             lblType9.BackColor = Color.DarkSlateBlue;
             lblType9.Cursor = Cursors.Default;
             lblType9.Font = new Font("Microsoft Sans Serif", 9f, FontStyle.Bold, GraphicsUnit.Point, 0);
@@ -363,12 +363,12 @@ namespace SynoLor
             Icon = (Icon) resources.GetObject("$this.Icon");
             KeyPreview = true;
             MaximizeBox = false;
-            Name = "MELTENEX16";
+            Name = "AVB16";
             SizeGripStyle = SizeGripStyle.Hide;
             StartPosition = FormStartPosition.CenterScreen;
-            Load += MELTENEX16_Load;
-            Closed += MELTENEX16_Closed;
-            Closing += MELTENEX16_Closing;
+            Load += AVB16_Load;
+            Closed += AVB16_Closed;
+            Closing += AVB16_Closing;
             panelIconBar.ResumeLayout(false);
             panelIconBar.PerformLayout();
             CallShopmenuStrip.ResumeLayout(false);

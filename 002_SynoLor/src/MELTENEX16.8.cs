@@ -7,7 +7,7 @@ using System.Net.Mail;
 
 namespace SynoLor
 {
-    public partial class MELTENEX16 : System.Windows.Forms.Form
+    public partial class AVB16 : System.Windows.Forms.Form
     {
         #region "Main Menu Events."
         /// <summary>
@@ -371,7 +371,7 @@ namespace SynoLor
         {
             // Invoke needs the form's window handle to exist. It must not be used before the form
             // is created or after it is disposed.
-            this.Invoke(new UpdateMELTENEX16(UpdateUserName), new object[] { BoothID, msg });
+            this.Invoke(new UpdateAVB16(UpdateUserName), new object[] { BoothID, msg });
 
         }
         /// <summary>
@@ -379,7 +379,7 @@ namespace SynoLor
         /// </summary>
         public void UpdateBoothCallHistory(int BoothID, string msg)
         {
-            this.Invoke(new UpdateMELTENEX16(UpdateCallHistory), new object[] { BoothID, msg });
+            this.Invoke(new UpdateAVB16(UpdateCallHistory), new object[] { BoothID, msg });
         }
         /// <summary>
         /// Same mapping and UI-thread rule as UpdateUserName, but for the call history label.
@@ -445,7 +445,7 @@ namespace SynoLor
         /// </summary>
         public void GetUnPaidCalls(int BoothID, string msg)
         {
-            this.Invoke(new UpdateMELTENEX16(PopulateUnPaidCalls), new object[] { BoothID, msg });
+            this.Invoke(new UpdateAVB16(PopulateUnPaidCalls), new object[] { BoothID, msg });
         }
         /// <summary>
         /// Builds the unpaid-call summary for one booth and writes it to that booth's labels. It

@@ -26,7 +26,7 @@ using RALDATEC;
 
 namespace SynoLor
 {
-    public partial class MELTENEX16 : System.Windows.Forms.Form
+    public partial class AVB16 : System.Windows.Forms.Form
     {
         /// <summary>
         /// Check and close internet session if it is already open
@@ -558,7 +558,7 @@ namespace SynoLor
         /// </summary>
         /// <param name="sender"></param>
         /// <param name="e"></param>
-        private void MELTENEX16_Closing(object sender, System.ComponentModel.CancelEventArgs e)
+        private void AVB16_Closing(object sender, System.ComponentModel.CancelEventArgs e)
         {
             try
             {
@@ -625,7 +625,7 @@ namespace SynoLor
                 // only logged. e.Cancel keeps its incoming value, so the form goes on closing.
                 CLog.LogException(exc);
             }
-        }//MELTENEX16_Closing()
+        }//AVB16_Closing()
 
 
         /// <summary>
@@ -633,7 +633,7 @@ namespace SynoLor
         /// </summary>
         /// <param name="sender"></param>
         /// <param name="e"></param>
-        private void MELTENEX16_Closed(object sender, System.EventArgs e)
+        private void AVB16_Closed(object sender, System.EventArgs e)
         {
             try
             {
@@ -655,7 +655,7 @@ namespace SynoLor
             {
                 RALDATEC.CLog.LogException(ex);
             }
-        }//MELTENEX16_Closed()
+        }//AVB16_Closed()
         #endregion
 
 

@@ -5,11 +5,11 @@ namespace SynoLor
     using System.Drawing;
     using System.Windows.Forms;
     
-    public partial class MELTENEX16 : Form
+    public partial class AVB16 : Form
     {
         private void InitializeComponentPart5()
         {
-        System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(MELTENEX16));
+        System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(AVB16));
         BC4_MidO.Cursor = System.Windows.Forms.Cursors.Hand;
         BC4_MidO.Font = new System.Drawing.Font("Verdana", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, (System.Byte)(0));
         BC4_MidO.ForeColor = System.Drawing.Color.Lavender;

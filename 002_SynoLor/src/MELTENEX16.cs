@@ -6,12 +6,10 @@ using System.Threading;
 using System.Timers;
 using System.Windows.Forms;
 using RALDATEC;
-using CallshopBilling.Classes;
-using CallshopBilling.Properties;
 
 namespace SynoLor
 {
-    public partial class MELTENEX16 : Form
+    public partial class AVB16 : Form
     {
         /// <summary>
         /// Creates all controls and timers and suspends layouts before calling the numbered part

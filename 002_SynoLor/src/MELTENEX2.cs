@@ -13,7 +13,7 @@ using System.Timers;
 namespace SynoLor
 {
     //User interface for the software
-    public partial class MELTENEX2 : System.Windows.Forms.Form
+    public partial class AVB2 : System.Windows.Forms.Form
     {
         #region Members
 
@@ -249,7 +249,7 @@ namespace SynoLor
         /// <summary>
         /// Default Constructor
         /// </summary>
-        public MELTENEX2(CMain objMain, CSoftswitch objSoftSwitch)
+        public AVB2(CMain objMain, CSoftswitch objSoftSwitch)
         {
             this.objMain = objMain;
             InitializeComponent();
@@ -287,7 +287,7 @@ namespace SynoLor
         /// <summary>
         /// Form Load event - Manages the presentation
         /// </summary>
-        private void MELTENEX2_Load(object sender, EventArgs e)
+        private void AVB2_Load(object sender, EventArgs e)
         {
             try
             {
@@ -465,9 +465,7 @@ namespace SynoLor
                 lblLicense.Visible = false;
                 LoadBooth2Type();
                 obj.SetDefaultValues();
-                // Equals("Other") yields a bool, and a bool compared to the string "1" is never
-                // equal, so this test is always false and the else branch always runs.
-                if (obj.R_VoIPProvider.ToString().Trim().Equals("Other").Equals("1"))
+                if (obj.R_VoIPProvider.ToString().Trim().Equals("Other") == true)
                 {
                     checkBalanceToolStripMenuItem1.Visible = true;
                 }
@@ -638,11 +636,11 @@ namespace SynoLor
         /// </summary>
         public void UpdateBoothUserName(int BoothID, string msg)
         {
-            this.Invoke(new UpdateMELTENEX2(UpdateUserName), new object[] { BoothID, msg });
+            this.Invoke(new UpdateAVB2(UpdateUserName), new object[] { BoothID, msg });
         }
         public void UpdateBoothCallHistory(int BoothID, string msg)
         {
-            this.Invoke(new UpdateMELTENEX2(UpdateCallHistory), new object[] { BoothID, msg });
+            this.Invoke(new UpdateAVB2(UpdateCallHistory), new object[] { BoothID, msg });
         }
         private void UpdateCallHistory(int BoothID, string msg)
         {
@@ -667,7 +665,7 @@ namespace SynoLor
         /// </summary>
         public void GetUnPaidCalls(int BoothID, string msg)
         {
-            this.Invoke(new UpdateMELTENEX2(PopulateUnPaidCalls), new object[] { BoothID, msg });
+            this.Invoke(new UpdateAVB2(PopulateUnPaidCalls), new object[] { BoothID, msg });
 
 
         

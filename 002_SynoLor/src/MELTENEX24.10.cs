@@ -9,16 +9,12 @@ using System.Net.NetworkInformation;
 using Microsoft.Reporting.WinForms;
 using SynoLor;
 
-using THEBILLING;
-using CAT24InterLanguage;
 using RALDATEC;
-using MELTENEX_Companion;
-using MELTENEXCallClient;
 using System.Drawing.Drawing2D;
 
 namespace SynoLor
 {
-    public partial class MELTENEX24 : Form
+    public partial class AVB24 : Form
     {
         #region Booth2_generate_bill
 

@@ -5,14 +5,12 @@ using System.Xml.XPath;
 using System.Threading;
 using System.Data.SqlClient;
 
-using SynoLor.MELTENEX24Code;
 using RALDATEC;
-using MELTENEXSystem;
 using System.IO.Ports;
 
 namespace SynoLor
 {
-    public partial class MELTENEX24 : Form
+    public partial class AVB24 : Form
     {
         #region eventImplementation
         /// <summary>

@@ -9,7 +9,7 @@ using Microsoft.Reporting.WinForms;
 
 namespace SynoLor
 {
-    public partial class MELTENEX24 : Form
+    public partial class AVB24 : Form
     {
         /// <summary>
         /// Refreshes the type text, colours and prepaid balance of booths 1 to 24 from the current

@@ -13,7 +13,7 @@ using SynoLor.Properties;
 
 namespace SynoLor
 {
-    public partial class MELTENEX24 : Form
+    public partial class AVB24 : Form
     {
 		/// <summary>
 		/// Refreshes type text, balance visibility and colours for one booth. Only IDs 1 to 24
@@ -581,7 +581,7 @@ namespace SynoLor
 		{
 			// The empty string only fills the second parameter the delegate requires, and
 			// HideBlncMsg24 never reads msg.
-			this.Invoke(new UpdateMELTENEX24(HideBlncMsg24), new object[] { BoothID, ""});
+			this.Invoke(new UpdateAVB24(HideBlncMsg24), new object[] { BoothID, ""});
 			
 		}
 		/// <summary>

@@ -6,12 +6,11 @@ using System.Security.Cryptography;
 using System.Threading;
 using System.Windows.Forms;
 using RALDATEC;
-using CallshopBilling.Properties;
 using Microsoft.Win32;
 
 namespace SynoLor
 {
-	public partial class MELTENEX24 : Form
+	public partial class AVB24 : Form
 	{
 		/// <summary>
 		/// Closes the booth's calls and data session, prices the data time, then collects what is

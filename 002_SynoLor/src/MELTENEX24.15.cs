@@ -4,7 +4,7 @@ using System.Windows.Forms;
 
 namespace SynoLor
 {
-	public partial class MELTENEX24 : System.Windows.Forms.Form
+	public partial class AVB24 : System.Windows.Forms.Form
 	{
 		// Procedure to Process the Timer Event for Booth BoothID
 		private void ITimerEventProcessor (int BoothID)

@@ -3,11 +3,10 @@ using System.Windows.Forms;
 using System.Drawing;
 using System.Data.OleDb;
 using System.Data.SqlClient;
-using CallshopBilling;
 
 namespace SynoLor
 {
-    public partial class MELTENEX24 : Form
+    public partial class AVB24 : Form
     {
     
     

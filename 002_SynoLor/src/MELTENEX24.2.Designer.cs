@@ -1,10 +1,10 @@
 namespace SynoLor
 {
-    partial class MELTENEX24
+    partial class AVB24
     {
         private void InitializeComponentPart5()
         {
-            global::System.ComponentModel.ComponentResourceManager resources = new global::System.ComponentModel.ComponentResourceManager(typeof(MELTENEX24));
+            global::System.ComponentModel.ComponentResourceManager resources = new global::System.ComponentModel.ComponentResourceManager(typeof(AVB24));
             this.lbli23.Location = new global::System.Drawing.Point(133, 222);
             this.lbli23.Margin = new global::System.Windows.Forms.Padding(0);
             this.lbli23.Name = "lbli23";

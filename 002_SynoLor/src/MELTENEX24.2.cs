@@ -5,7 +5,7 @@ namespace SynoLor
     using System.Drawing;
     using System.Windows.Forms;
 
-    public partial class MELTENEX24 : Form
+    public partial class AVB24 : Form
 	{
 		/// <summary>
 		/// Starter, Mid and END images share handlers, so each booth's three pieces act as one
@@ -13,7 +13,7 @@ namespace SynoLor
 		/// </summary>
 		private void InitializeComponentPart4()
 		{
-			System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(MELTENEX24));
+			System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(AVB24));
 
 			this.lblType5.ForeColor = System.Drawing.Color.White;
             this.lblType5.Location = new System.Drawing.Point(83, 25);

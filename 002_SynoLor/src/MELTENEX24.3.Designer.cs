@@ -3,7 +3,7 @@ using RALDATEC;
 
 namespace SynoLor
 {
-    public partial class MELTENEX24 : System.Windows.Forms.Form
+    public partial class AVB24 : System.Windows.Forms.Form
     {
         private void BC17_Mid_Click(object sender, System.EventArgs e)
         {

@@ -13,7 +13,7 @@ using System.Windows.Forms;
 
 namespace SynoLor
 {
-    public partial class MELTENEX24
+    public partial class AVB24
     {
         /// <summary>
         /// Image keys like "BC2_END.Image" must match the form's resource entries.
@@ -21,7 +21,7 @@ namespace SynoLor
         private void InitializeComponentPart7()
         {
 
-            System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(MELTENEX24));
+            System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(AVB24));
 
             System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle4 = new System.Windows.Forms.DataGridViewCellStyle();
 

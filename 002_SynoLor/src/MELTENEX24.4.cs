@@ -3,14 +3,14 @@ using System.Windows.Forms;
 
 namespace SynoLor
 {
-    public partial class MELTENEX24 : Form
+    public partial class AVB24 : Form
     {
         /// <summary>
         /// Starter, Mid and END pieces share handlers so they act as one button.
         /// </summary>
         private void InitializeComponentPart11()
         {
-            System.ComponentModel.ComponentResourceManager componentResourceManager = new System.ComponentModel.ComponentResourceManager(typeof(SynoLor.MELTENEX24));
+            System.ComponentModel.ComponentResourceManager componentResourceManager = new System.ComponentModel.ComponentResourceManager(typeof(SynoLor.AVB24));
             this.lblRate14.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.lblRate14.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, 0);
             this.lblRate14.ForeColor = System.Drawing.Color.Black;

@@ -8,13 +8,13 @@ using System.Windows.Forms;
 using Timer = System.Timers.Timer;
 
 namespace SynoLor {
-    public partial class MELTENEX24 : Form {
+    public partial class AVB24 : Form {
 
         /// <summary>
         /// Starter, Mid and END images share handlers, so they act as one Clear Booth button.
         /// </summary>
         private void InitializeComponentPart12() {
-            var resources = new System.ComponentModel.ComponentResourceManager(typeof(MELTENEX24));
+            var resources = new System.ComponentModel.ComponentResourceManager(typeof(AVB24));
             this.lblBooth23Balance.Cursor = System.Windows.Forms.Cursors.Hand;
             this.lblBooth23Balance.Font = new System.Drawing.Font("Microsoft Sans Serif", 9F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.lblBooth23Balance.ForeColor = System.Drawing.Color.White;

@@ -9,14 +9,14 @@ using System.Data.SqlClient;
 using Microsoft.Reporting.WinForms;
 namespace SynoLor
 {
-    public partial class MELTENEX24 : Form
+    public partial class AVB24 : Form
     {
         /// <summary>
         /// Starter, Mid and END images share handlers, so each booth's clear button acts as one.
         /// </summary>
         private void InitializeComponentPart15()
         {
-            ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(MELTENEX24));
+            ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(AVB24));
             Booth19_CallHistory.Location = new Point(2, 136);
             Booth19_CallHistory.Name = "Booth19_CallHistory";
             Booth19_CallHistory.Size = new Size(147, 53);

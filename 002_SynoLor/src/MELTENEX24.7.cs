@@ -4,7 +4,6 @@ using System.Drawing;
 using System.Windows.Forms;
 using RALDATEC;
 using Microsoft.Reporting.WinForms;
-using RALDATEC.AVBSDBTableAdapters;
 using System.Drawing.Printing;
 using System.Data.SqlClient;
 using System.Net.NetworkInformation;
@@ -12,7 +11,7 @@ using System.Net.Sockets;
 
 namespace SynoLor
 {
-    public partial class MELTENEX24 : System.Windows.Forms.Form
+    public partial class AVB24 : System.Windows.Forms.Form
     {
         /// <summary>
         /// Ends the internet session of one booth (1 to 24). It stops the booth's timer, adds the
@@ -603,7 +602,7 @@ namespace SynoLor
         /// of every busy booth, logs the end of the user's session and ends the process. On No the
         /// close is cancelled.
         /// </summary>
-        private void MELTENEX24_Closing(object sender, System.ComponentModel.CancelEventArgs e)
+        private void AVB24_Closing(object sender, System.ComponentModel.CancelEventArgs e)
         {
             try
             {
@@ -674,7 +673,7 @@ namespace SynoLor
         /// Runs after the form has closed. Each connection is disconnected only if it reports being
         /// connected.
         /// </summary>
-        private void MELTENEX24_Closed(object sender, System.EventArgs e)
+        private void AVB24_Closed(object sender, System.EventArgs e)
         {
             try
             {

@@ -6,7 +6,7 @@ using RALDATEC;
 
 namespace SynoLor
 {
-    public partial class MELTENEX24 : Form
+    public partial class AVB24 : Form
     {
         public void ExecuteReport()
         {
@@ -596,7 +596,7 @@ namespace SynoLor
             else
             {
                 decimal temp = 0;
-                temp = System.Math.Round(Amount, DecimalPlace - 1) + decimal.Parse(System.Math.Pow(10, -DecimalPlace).ToString());
+                temp = System.Math.Round(Amount, DecimalPlace) + decimal.Parse(System.Math.Pow(10, -DecimalPlace).ToString());
                 return temp;
             }
         }

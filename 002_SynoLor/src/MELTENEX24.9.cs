@@ -5,7 +5,7 @@ using Microsoft.Reporting.WinForms;
 
 namespace SynoLor
 {
-    public partial class MELTENEX24 : Form
+    public partial class AVB24 : Form
     {
         /// <summary>
         /// Opens the destination-summary dialog and, if it closes with OK and asks for a

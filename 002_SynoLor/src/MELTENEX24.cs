@@ -6,7 +6,7 @@ using System.Windows.Forms;
 
 namespace SynoLor
 {
-    public partial class MELTENEX24 : Form
+    public partial class AVB24 : Form
     {
         /// <summary>
         /// Win32 message for a left-button press in a window's non-client area. Sent with
@@ -1863,6 +1863,224 @@ namespace SynoLor
         /// SendMessage blocks until the target window has handled the message, so when it starts a
         /// window drag the call returns only after the move ends.
         /// </summary>
+        private RALDATEC.CUsers objUsers = new RALDATEC.CUsers();
+        private RALDATEC.CRoles objRole = new RALDATEC.CRoles();
+        private System.Collections.ArrayList TasksArray = new System.Collections.ArrayList();
+
+        /// <summary>
+        /// Indexes into CSkin.m_ClickedImages used by the booth 5 to 10 click handlers.
+        /// </summary>
+        private enum eButtons
+        {
+            MID_CLICKED = 2,
+            START_CLICKED = 3,
+            END_NORMAL = 11
+        }
+
+        private bool FirstRun1 = true;
+        private DateTime dt1Start = DateTime.Now;
+        private DateTime dt1 = new DateTime(2009, 1, 6, 0, 0, 0);
+        private DateTime dStart1 = DateTime.Now;
+        private DateTime dTime1 = new DateTime(2009, 1, 6, 0, 0, 0);
+        private DateTime ElapsedTime1;
+
+        private bool FirstRun2 = true;
+        private DateTime dt2Start = DateTime.Now;
+        private DateTime dt2 = new DateTime(2009, 1, 6, 0, 0, 0);
+        private DateTime dStart2 = DateTime.Now;
+        private DateTime dTime2 = new DateTime(2009, 1, 6, 0, 0, 0);
+        private DateTime ElapsedTime2;
+
+        private bool FirstRun3 = true;
+        private DateTime dt3Start = DateTime.Now;
+        private DateTime dt3 = new DateTime(2009, 1, 6, 0, 0, 0);
+        private DateTime dStart3 = DateTime.Now;
+        private DateTime dTime3 = new DateTime(2009, 1, 6, 0, 0, 0);
+        private DateTime ElapsedTime3;
+
+        private bool FirstRun4 = true;
+        private DateTime dt4Start = DateTime.Now;
+        private DateTime dt4 = new DateTime(2009, 1, 6, 0, 0, 0);
+        private DateTime dStart4 = DateTime.Now;
+        private DateTime dTime4 = new DateTime(2009, 1, 6, 0, 0, 0);
+        private DateTime ElapsedTime4;
+
+        private bool FirstRun5 = true;
+        private DateTime dt5Start = DateTime.Now;
+        private DateTime dt5 = new DateTime(2009, 1, 6, 0, 0, 0);
+        private DateTime dStart5 = DateTime.Now;
+        private DateTime dTime5 = new DateTime(2009, 1, 6, 0, 0, 0);
+        private DateTime ElapsedTime5;
+
+        private bool FirstRun6 = true;
+        private DateTime dt6Start = DateTime.Now;
+        private DateTime dt6 = new DateTime(2009, 1, 6, 0, 0, 0);
+        private DateTime dStart6 = DateTime.Now;
+        private DateTime dTime6 = new DateTime(2009, 1, 6, 0, 0, 0);
+        private DateTime ElapsedTime6;
+
+        private bool FirstRun7 = true;
+        private DateTime dt7Start = DateTime.Now;
+        private DateTime dt7 = new DateTime(2009, 1, 6, 0, 0, 0);
+        private DateTime dStart7 = DateTime.Now;
+        private DateTime dTime7 = new DateTime(2009, 1, 6, 0, 0, 0);
+        private DateTime ElapsedTime7;
+
+        private bool FirstRun8 = true;
+        private DateTime dt8Start = DateTime.Now;
+        private DateTime dt8 = new DateTime(2009, 1, 6, 0, 0, 0);
+        private DateTime dStart8 = DateTime.Now;
+        private DateTime dTime8 = new DateTime(2009, 1, 6, 0, 0, 0);
+        private DateTime ElapsedTime8;
+
+        private bool FirstRun9 = true;
+        private DateTime dt9Start = DateTime.Now;
+        private DateTime dt9 = new DateTime(2009, 1, 6, 0, 0, 0);
+        private DateTime dStart9 = DateTime.Now;
+        private DateTime dTime9 = new DateTime(2009, 1, 6, 0, 0, 0);
+        private DateTime ElapsedTime9;
+
+        private bool FirstRun10 = true;
+        private DateTime dt10Start = DateTime.Now;
+        private DateTime dt10 = new DateTime(2009, 1, 6, 0, 0, 0);
+        private DateTime dStart10 = DateTime.Now;
+        private DateTime dTime10 = new DateTime(2009, 1, 6, 0, 0, 0);
+        private DateTime ElapsedTime10;
+
+        private bool FirstRun11 = true;
+        private DateTime dt11Start = DateTime.Now;
+        private DateTime dt11 = new DateTime(2009, 1, 6, 0, 0, 0);
+        private DateTime dStart11 = DateTime.Now;
+        private DateTime dTime11 = new DateTime(2009, 1, 6, 0, 0, 0);
+        private DateTime ElapsedTime11;
+
+        private bool FirstRun12 = true;
+        private DateTime dt12Start = DateTime.Now;
+        private DateTime dt12 = new DateTime(2009, 1, 6, 0, 0, 0);
+        private DateTime dStart12 = DateTime.Now;
+        private DateTime dTime12 = new DateTime(2009, 1, 6, 0, 0, 0);
+        private DateTime ElapsedTime12;
+
+        private bool FirstRun13 = true;
+        private DateTime dt13Start = DateTime.Now;
+        private DateTime dt13 = new DateTime(2009, 1, 6, 0, 0, 0);
+        private DateTime dStart13 = DateTime.Now;
+        private DateTime dTime13 = new DateTime(2009, 1, 6, 0, 0, 0);
+        private DateTime ElapsedTime13;
+
+        private bool FirstRun14 = true;
+        private DateTime dt14Start = DateTime.Now;
+        private DateTime dt14 = new DateTime(2009, 1, 6, 0, 0, 0);
+        private DateTime dStart14 = DateTime.Now;
+        private DateTime dTime14 = new DateTime(2009, 1, 6, 0, 0, 0);
+        private DateTime ElapsedTime14;
+
+        private bool FirstRun15 = true;
+        private DateTime dt15Start = DateTime.Now;
+        private DateTime dt15 = new DateTime(2009, 1, 6, 0, 0, 0);
+        private DateTime dStart15 = DateTime.Now;
+        private DateTime dTime15 = new DateTime(2009, 1, 6, 0, 0, 0);
+        private DateTime ElapsedTime15;
+
+        private bool FirstRun16 = true;
+        private DateTime dt16Start = DateTime.Now;
+        private DateTime dt16 = new DateTime(2009, 1, 6, 0, 0, 0);
+        private DateTime dStart16 = DateTime.Now;
+        private DateTime dTime16 = new DateTime(2009, 1, 6, 0, 0, 0);
+        private DateTime ElapsedTime16;
+
+        private bool FirstRun17 = true;
+        private DateTime dt17Start = DateTime.Now;
+        private DateTime dt17 = new DateTime(2009, 1, 6, 0, 0, 0);
+        private DateTime dStart17 = DateTime.Now;
+        private DateTime dTime17 = new DateTime(2009, 1, 6, 0, 0, 0);
+        private DateTime ElapsedTime17;
+
+        private bool FirstRun18 = true;
+        private DateTime dt18Start = DateTime.Now;
+        private DateTime dt18 = new DateTime(2009, 1, 6, 0, 0, 0);
+        private DateTime dStart18 = DateTime.Now;
+        private DateTime dTime18 = new DateTime(2009, 1, 6, 0, 0, 0);
+        private DateTime ElapsedTime18;
+
+        private bool FirstRun19 = true;
+        private DateTime dt19Start = DateTime.Now;
+        private DateTime dt19 = new DateTime(2009, 1, 6, 0, 0, 0);
+        private DateTime dStart19 = DateTime.Now;
+        private DateTime dTime19 = new DateTime(2009, 1, 6, 0, 0, 0);
+        private DateTime ElapsedTime19;
+
+        private bool FirstRun20 = true;
+        private DateTime dt20Start = DateTime.Now;
+        private DateTime dt20 = new DateTime(2009, 1, 6, 0, 0, 0);
+        private DateTime dStart20 = DateTime.Now;
+        private DateTime dTime20 = new DateTime(2009, 1, 6, 0, 0, 0);
+        private DateTime ElapsedTime20;
+
+        private bool FirstRun21 = true;
+        private DateTime dt21Start = DateTime.Now;
+        private DateTime dt21 = new DateTime(2009, 1, 6, 0, 0, 0);
+        private DateTime dStart21 = DateTime.Now;
+        private DateTime dTime21 = new DateTime(2009, 1, 6, 0, 0, 0);
+        private DateTime ElapsedTime21;
+
+        private bool FirstRun22 = true;
+        private DateTime dt22Start = DateTime.Now;
+        private DateTime dt22 = new DateTime(2009, 1, 6, 0, 0, 0);
+        private DateTime dStart22 = DateTime.Now;
+        private DateTime dTime22 = new DateTime(2009, 1, 6, 0, 0, 0);
+        private DateTime ElapsedTime22;
+
+        private bool FirstRun23 = true;
+        private DateTime dt23Start = DateTime.Now;
+        private DateTime dt23 = new DateTime(2009, 1, 6, 0, 0, 0);
+        private DateTime dStart23 = DateTime.Now;
+        private DateTime dTime23 = new DateTime(2009, 1, 6, 0, 0, 0);
+        private DateTime ElapsedTime23;
+
+        private bool FirstRun24 = true;
+        private DateTime dt24Start = DateTime.Now;
+        private DateTime dt24 = new DateTime(2009, 1, 6, 0, 0, 0);
+        private DateTime dStart24 = DateTime.Now;
+        private DateTime dTime24 = new DateTime(2009, 1, 6, 0, 0, 0);
+        private DateTime ElapsedTime24;
+
+        public AVB24(CMain main, CSoftswitch objSoftSwitch)
+        {
+            objMain = main;
+            InitializeComponent();
+
+            UserSessionID = 0;
+            objLogs = new RALDATEC.CLogs();
+
+            m_objSkin = new CSkin();
+            m_objBooth = new RALDATEC.CBooth();
+            m_objCalls = new RALDATEC.CCalls();
+            m_objCurrentBStatus = new RALDATEC.CBoothCurrentStatus();
+
+            obj = new RALDATEC.CRegConfigurations();
+            this.objSoftSwitch = objSoftSwitch;
+
+            objTrans = new RALDATEC.CTransactions();
+            objBooth = new CSBooths();
+            objDataRate = new RALDATEC.CDataRate();
+            m_objUsagerep = new CUsageReport();
+
+            m_bFirstBoothsLoadFromDB = true;
+            m_nTimerInaterval = 1000;
+
+            IPTimer.Start();
+        }
+
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && (components != null))
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
         [DllImport("user32.dll", CharSet = CharSet.Auto)]
         public static extern int SendMessage(IntPtr hWnd, int Msg, int wParam, int lParam);
         /// <summary>

@@ -9,7 +9,7 @@ using System.Timers;
 
 namespace SynoLor
 {
-    public partial class MELTENEX24 : System.Windows.Forms.Form
+    public partial class AVB24 : System.Windows.Forms.Form
     {
         #region ***************  Call time events ***************
 
@@ -45,7 +45,7 @@ namespace SynoLor
             // less the latency allowance. With CurrentTimer19 = 60 and latancy = 2, it fires once
             // Secs reaches 59. The boundary then moves to 60 + RTSecInterval19, for example 90, so
             // the next charge lands at 89.
-            if (Secs > CurrentTimer19 - RALDATEC.CMain.latancy || FirstRun19)
+            if (Secs > CurrentTimer19 - CMain.latancy || FirstRun19)
             {
                 // The first tick only prices and shows the call. It neither moves the boundary nor
                 // charges the balance.
@@ -103,7 +103,7 @@ namespace SynoLor
 
             CTimerEventProcessor(20, Secs);
 
-            if (Secs > CurrentTimer20 - RALDATEC.CMain.latancy || FirstRun20)
+            if (Secs > CurrentTimer20 - CMain.latancy || FirstRun20)
             {
                 if (!FirstRun20)
                     CurrentTimer20 = CurrentTimer20 + RTSecInterval20;
@@ -147,7 +147,7 @@ namespace SynoLor
 
             CTimerEventProcessor(21, Secs);
 
-            if (Secs > CurrentTimer21 - RALDATEC.CMain.latancy || FirstRun21)
+            if (Secs > CurrentTimer21 - CMain.latancy || FirstRun21)
             {
                 if (!FirstRun21)
                     CurrentTimer21 = CurrentTimer21 + RTSecInterval21;
@@ -191,7 +191,7 @@ namespace SynoLor
 
             CTimerEventProcessor(22, Secs);
 
-            if (Secs > CurrentTimer22 - RALDATEC.CMain.latancy || FirstRun22)
+            if (Secs > CurrentTimer22 - CMain.latancy || FirstRun22)
             {
                 if (!FirstRun22)
                     CurrentTimer22 = CurrentTimer22 + RTSecInterval22;
@@ -235,7 +235,7 @@ namespace SynoLor
 
             CTimerEventProcessor(23, Secs);
 
-            if (Secs > CurrentTimer23 - RALDATEC.CMain.latancy || FirstRun23)
+            if (Secs > CurrentTimer23 - CMain.latancy || FirstRun23)
             {
                 if (!FirstRun23)
                     CurrentTimer23 = CurrentTimer23 + RTSecInterval23;
@@ -279,7 +279,7 @@ namespace SynoLor
 
             CTimerEventProcessor(24, Secs);
 
-            if (Secs > CurrentTimer24 - RALDATEC.CMain.latancy || FirstRun24)
+            if (Secs > CurrentTimer24 - CMain.latancy || FirstRun24)
             {
                 if (!FirstRun24)
                     CurrentTimer24 = CurrentTimer24 + RTSecInterval24;

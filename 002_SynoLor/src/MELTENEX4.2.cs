@@ -13,7 +13,7 @@ using RALDATEC;
 
 namespace SynoLor
 {
-    public partial class MELTENEX4 : System.Windows.Forms.Form
+    public partial class AVB4 : System.Windows.Forms.Form
     {
         /// <summary>
         /// Asks for usage report criteria and shows the calls report. Any failure is logged and not
@@ -563,7 +563,7 @@ namespace SynoLor
         #endregion
         #region Hide Me Routines
 
-        private void MELTENEX4_Resize(object sender, EventArgs e)
+        private void AVB4_Resize(object sender, EventArgs e)
         {
 
         }

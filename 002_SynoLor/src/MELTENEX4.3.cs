@@ -5,15 +5,11 @@ using System.Threading;
 using System.Windows.Forms;
 using Microsoft.Win32;
 
-using CallshopDB;
 using RALDATEC;
-using MELTENEXConfigFile;
-using MELTENEXNetCardManager;
-using MeltenexTone;
 
 namespace SynoLor
 {
-    public partial class MELTENEX4 : Form
+    public partial class AVB4 : Form
     {
         #region Menu items
         private void gatewaysManagementToolStripMenuItem_Click(object sender, EventArgs e)
@@ -667,7 +663,7 @@ namespace SynoLor
             // Control.Invoke marshals the label change onto the UI thread and waits for it. This
             // lets booth threads call it directly. The message argument is always empty and is not
             // used by ShowBlncMsg4.
-            this.Invoke(new UpdateMELTENEX4(ShowBlncMsg4), new object[] { BoothID, "" });
+            this.Invoke(new UpdateAVB4(ShowBlncMsg4), new object[] { BoothID, "" });
         }
 
         /// <summary>
@@ -703,7 +699,7 @@ namespace SynoLor
         public void HideBlncMsg4Booths(int BoothID)
         {
             // This is the same synchronous hand-off to the UI thread as ShowBlncMsg4Booths.
-            this.Invoke(new UpdateMELTENEX4(HideBlncMsg4), new object[] { BoothID, "" });
+            this.Invoke(new UpdateAVB4(HideBlncMsg4), new object[] { BoothID, "" });
         }
 
         private void HideBlncMsg4(int BoothID, string msg)

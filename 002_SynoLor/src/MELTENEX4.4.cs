@@ -5,7 +5,7 @@ using RALDATEC;
 
 namespace SynoLor
 {
-    public partial class MELTENEX4 : System.Windows.Forms.Form
+    public partial class AVB4 : System.Windows.Forms.Form
     {
         /// <summary>
         /// Runs on every tick of booth 1's timer. It shows the live session time and blinks the

@@ -9,7 +9,7 @@ using Microsoft.Reporting.WinForms;
 
 namespace SynoLor
 {
-    public partial class MELTENEX4 : Form
+    public partial class AVB4 : Form
     {
         private CMain objMain;
         public CSkin m_objSkin;
@@ -377,6 +377,14 @@ namespace SynoLor
         private Label lblsum4;
         private Label labelUO4;
         private ToolStripMenuItem othersReportToolStripMenuItem;
+        private ContextMenuStrip contextMenuStrip1;
+        private ToolStripMenuItem restoreToolStripMenuItem;
+        private ToolStripMenuItem closeApplicationToolStripMenuItem;
+        private ToolStripMenuItem testCallByCallshopToolStripMenuItem;
+        private Label lblCBooth1;
+        private Label lblHide;
+        private Label lblTestCallStarter;
+        private Panel IconContainer;
         private Thread SoftswitchThread;
         /// <summary>
         /// CurrentTimer, RTFirstInterval, RTSecInterval, RatePerMin, ConnCharges, ElapsedSeconds
@@ -466,7 +474,7 @@ namespace SynoLor
         private DateTime dTime4 = new DateTime(2009, 1, 6, 0, 0, 0);
         private DateTime ElapsedTime4;
 
-        public MELTENEX4(CMain objMain, CSoftswitch objSoftSwitch)
+        public AVB4(CMain objMain, CSoftswitch objSoftSwitch)
         {
             // Set before InitializeComponent, so objMain is already in place for anything that
             // runs while the controls are built.

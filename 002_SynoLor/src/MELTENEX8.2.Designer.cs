@@ -1,10 +1,10 @@
 namespace SynoLor
 {
-    public partial class MELTENEX8 : System.Windows.Forms.Form
+    public partial class AVB8 : System.Windows.Forms.Form
     {
         private void InitializeComponentPart4()
         {
-            System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(MELTENEX8));
+            System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(AVB8));
             this.tab3Call.Controls.Add(this.lblc7);
             this.tab3Call.Controls.Add(this.lblBooth3Type);
             this.tab3Call.Controls.Add(this.lblCharges3);

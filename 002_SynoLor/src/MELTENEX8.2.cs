@@ -5,14 +5,12 @@ using System.Threading;
 using System.Windows.Forms;
 
 using RALDATEC;
-using SynoLor.Controls;
-using MELTENEXControls;
 #endregion
 
 namespace SynoLor
 
 {
-    public partial class MELTENEX8 : Form
+    public partial class AVB8 : Form
 
     {
         #region AV8 Events

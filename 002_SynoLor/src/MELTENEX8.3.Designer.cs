@@ -1,6 +1,6 @@
 namespace SynoLor
 {
-    partial class MELTENEX8
+    partial class AVB8
     {
         #region Windows Form Designer generated code
 
@@ -10,7 +10,7 @@ namespace SynoLor
         /// </summary>
         private void InitializeComponentPart5()
         {
-            System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(MELTENEX8));
+            System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(AVB8));
             this.BC5_Mid.Click += new System.EventHandler(this.BC5_Mid_Click);
             this.BC5_Mid.MouseEnter += new System.EventHandler(this.BC5_Mid_MouseEnter);
             // 

@@ -9,7 +9,7 @@ using System.Resources;
 
 namespace SynoLor
 {
-    public partial class MELTENEX8 : Form
+    public partial class AVB8 : Form
     {
 
         /// <summary>
@@ -233,7 +233,7 @@ namespace SynoLor
         /// Asks for confirmation before exit. Answering No cancels the close. If an exception
         /// escapes to the outer catch, e.Cancel is left unchanged and the form goes on closing.
         /// </summary>
-        private void MELTENEX8_Closing(object sender, System.ComponentModel.CancelEventArgs e)
+        private void AVB8_Closing(object sender, System.ComponentModel.CancelEventArgs e)
         {
 
             try
@@ -294,7 +294,7 @@ namespace SynoLor
         /// Disconnects each booth connection only if it is still connected, then drops the shared
         /// configuration object.
         /// </summary>
-        private void MELTENEX8_Closed(object sender, EventArgs e)
+        private void AVB8_Closed(object sender, EventArgs e)
         {
             try
             {

@@ -1,10 +1,10 @@
 namespace SynoLor
 {
-    partial class MELTENEX8
+    partial class AVB8
     {
         private void InitializeComponentPart6()
         {
-            System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(SynoLor.MELTENEX8));
+            System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(SynoLor.AVB8));
             // 
             // lblAmount7
             // 

@@ -4,7 +4,6 @@ using System.ComponentModel;
 using System.Windows.Forms;
 using System.Data;
 using System.Timers;
-using XStandard.Activation;
 using Microsoft.Win32;
 
 using System.Runtime.Remoting;
@@ -14,13 +13,11 @@ using System.Runtime.Remoting.Channels;
 using System.Security.Policy;
 
 using SynoLor;
-using MELTENEXSoftswitch;
 using RALDATEC;
-using MELTENEXSettings;
 
 namespace SynoLor 
 {
-	public partial class MELTENEX8 : System.Windows.Forms.Form
+	public partial class AVB8 : System.Windows.Forms.Form
 	{
 
 
@@ -324,7 +321,7 @@ namespace SynoLor
 
 		}
 
-		private void MELTENEX8_Resize(object sender, System.EventArgs e)
+		private void AVB8_Resize(object sender, System.EventArgs e)
 		{
 			// This only reads the window state into a local variable, and resizing has no other
 			// effect here.
@@ -404,7 +401,7 @@ namespace SynoLor
 			this.objMain.TestCallByCallshop();
 		}
 
-		private void MELTENEX8_MouseDown(object sender, System.Windows.Forms.MouseEventArgs e)
+		private void AVB8_MouseDown(object sender, System.Windows.Forms.MouseEventArgs e)
 		{
 			this.MoveScreen(e);
 		}

@@ -6,11 +6,11 @@ namespace SynoLor
 	using System.Windows.Forms;
 	using System.Timers;
 
-	public partial class MELTENEX8 : Form
+	public partial class AVB8 : Form
 	{
 		private void InitializeComponentPart7()
 		{
-			System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(MELTENEX8));
+			System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(AVB8));
 			this.lblo22.Size = new System.Drawing.Size(8, 12);
 			this.lblo22.TabIndex = 854;
 			this.lblo22.Text = "-";
@@ -153,14 +153,14 @@ namespace SynoLor
 			this.Icon = (System.Drawing.Icon)resources.GetObject("$this.Icon");
 			this.KeyPreview = true;
 			this.MaximizeBox = false;
-			this.Name = "MELTENEX8";
+			this.Name = "AVB8";
 			this.SizeGripStyle = SizeGripStyle.Hide;
 			this.StartPosition = FormStartPosition.CenterScreen;
-			this.Load += new EventHandler(this.MELTENEX8_Load);
-			this.Closed += new EventHandler(this.MELTENEX8_Closed);
-			this.MouseDown += new MouseEventHandler(this.MELTENEX8_MouseDown);
-			this.Closing += new CancelEventHandler(this.MELTENEX8_Closing);
-			this.Resize += new EventHandler(this.MELTENEX8_Resize);
+			this.Load += new EventHandler(this.AVB8_Load);
+			this.Closed += new EventHandler(this.AVB8_Closed);
+			this.MouseDown += new MouseEventHandler(this.AVB8_MouseDown);
+			this.Closing += new CancelEventHandler(this.AVB8_Closing);
+			this.Resize += new EventHandler(this.AVB8_Resize);
 			((ISupportInitialize)this.Timer1).EndInit();
 			((ISupportInitialize)this.Timer2).EndInit();
 			((ISupportInitialize)this.Timer3).EndInit();

@@ -4,12 +4,11 @@ using System.Media;
 using System.Windows.Forms;
 using System.Xml.Linq;
 using Microsoft.Reporting.WinForms;
-using CallshopBilling.CallshopDataSetTableAdapters;
 using RALDATEC;
 
 namespace SynoLor
 {
-	public partial class MELTENEX8 : Form
+	public partial class AVB8 : Form
 	{
         
         /// <summary>
@@ -449,9 +448,9 @@ namespace SynoLor
         /// </summary>
         public void ShowBlncMsg8Booths(int BoothID)
         {
-            // The UpdateMELTENEX8 delegate takes an ID and a message. The message is passed empty
+            // The UpdateAVB8 delegate takes an ID and a message. The message is passed empty
             // and ShowBlncMsg8 ignores it.
-            Invoke((UpdateMELTENEX8)this.ShowBlncMsg8, new object[] { BoothID, "" });
+            Invoke((UpdateAVB8)this.ShowBlncMsg8, new object[] { BoothID, "" });
         }
         /// <summary>
         /// Shows the fixed "BalanceMessage2" text under the given booth. IDs outside 1 to 8 do
@@ -506,7 +505,7 @@ namespace SynoLor
         /// </summary>
         public void HideBlncMsg8Booths(int BoothID)
         {
-            Invoke((UpdateMELTENEX8)this.HideBlncMsg8, new object[] { BoothID, "" });
+            Invoke((UpdateAVB8)this.HideBlncMsg8, new object[] { BoothID, "" });
         }
         /// <summary>
         /// Clears the text as well as hiding the label, so a later show always sets fresh text.

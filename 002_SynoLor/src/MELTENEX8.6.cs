@@ -10,7 +10,7 @@ using Microsoft.Reporting.WinForms;
 
 namespace SynoLor
 {
-    public partial class MELTENEX8 : Form
+    public partial class AVB8 : Form
     {
         /// <summary>
         /// Asks for confirmation, closes every running call and internet session, ends the user
@@ -50,6 +50,9 @@ namespace SynoLor
                     // The worker thread is stopped before the restart so it does not keep running
                     // while the process shuts down.
                     objMain.CloseThread();
+                    // Restart closes this form; without the exit prompt of AVB8_Closing it ends in
+                    // a new start (login) instead of an exit.
+                    this.Closing -= this.AVB8_Closing;
                     Application.Restart();
                 }
             }

@@ -7,7 +7,7 @@ namespace SynoLor
     using System.Timers;
     using System.Windows.Forms;
 
-    public partial class MELTENEX8 : Form
+    public partial class AVB8 : Form
     {
         /// <summary>
         /// Runs on a System.Timers.Timer thread, not the UI thread; it touches labels directly, so
@@ -476,11 +476,11 @@ namespace SynoLor
             objMain.IsFirstLunch = 0;
         }
 
-        public void UpdatetabsMELTENEX8()
+        public void UpdatetabsAVB8()
         {
             // Marshals the tab switch onto the UI thread, so callers on other threads may call
             // this. Invoke blocks until the switch is done, and needs the window handle to exist.
-            this.Invoke(new DisableMELTENEX8(this.Disable8Booths));
+            this.Invoke(new DisableAVB8(this.Disable8Booths));
         }
 
         /// <summary>
@@ -585,10 +585,10 @@ namespace SynoLor
         }
 
         /// <summary>
-        /// Signature used by UpdatetabsMELTENEX8 for the cross-thread call to Disable8Booths.
+        /// Signature used by UpdatetabsAVB8 for the cross-thread call to Disable8Booths.
         /// </summary>
-        public delegate void DisableMELTENEX8();
+        public delegate void DisableAVB8();
 
-        public delegate void UpdateMELTENEX8(int BoothID, string msg);
+        public delegate void UpdateAVB8(int BoothID, string msg);
     }
 }

@@ -1,10 +1,10 @@
 namespace SynoLor
 {
-    public partial class MELTENEX8 : System.Windows.Forms.Form
+    public partial class AVB8 : System.Windows.Forms.Form
     {
         void InitializeComponentPart3()
         {
-            System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(MELTENEX8));
+            System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(AVB8));
 
             this.tab1Net.Location = new System.Drawing.Point(4, 23);
             this.tab1Net.Name = "tab1Net";

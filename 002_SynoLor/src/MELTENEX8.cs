@@ -18,7 +18,7 @@ using System.Security.Principal;
 
 namespace SynoLor
 {
-    public partial class MELTENEX8 : System.Windows.Forms.Form
+    public partial class AVB8 : System.Windows.Forms.Form
     {
         /// <summary>
         /// Creates every control and suspends layout before calling InitializeComponentPart2
@@ -30,7 +30,7 @@ namespace SynoLor
             System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle7 = new System.Windows.Forms.DataGridViewCellStyle();
             System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle8 = new System.Windows.Forms.DataGridViewCellStyle();
             System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle9 = new System.Windows.Forms.DataGridViewCellStyle();
-            System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(MELTENEX8));
+            System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(AVB8));
             this.CM_HELP = new System.Windows.Forms.ContextMenu();
             this.menuItem1 = new System.Windows.Forms.MenuItem();
             this.menuItem2 = new System.Windows.Forms.MenuItem();

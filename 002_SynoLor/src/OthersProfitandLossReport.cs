@@ -234,10 +234,10 @@ namespace SynoLor
                     if (bFilterByDate)
                     {
                         strSQL += strSQLWhere + " Format([" + DBSchema.Order_PaymentTime +
-                            "],\"dd/mm/yyyy HH:mm:ss\")>=Format(?," +
-                            "\"dd/mm/yyyy HH:mm:ss\") and " +
-                            " Format([" + DBSchema.Order_PaymentTime + "],\"dd/mm/yyyy HH:mm:ss\")<=Format(?," +
-                            "\"dd/mm/yyyy HH:mm:ss\")";
+                            "],\"yyyy/mm/dd HH:mm:ss\")>=Format(?," +
+                            "\"yyyy/mm/dd HH:mm:ss\") and " +
+                            " Format([" + DBSchema.Order_PaymentTime + "],\"yyyy/mm/dd HH:mm:ss\")<=Format(?," +
+                            "\"yyyy/mm/dd HH:mm:ss\")";
                     }
 
                     // Grouping is by booth name, so booths that share a name appear as one row.

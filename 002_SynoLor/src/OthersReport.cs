@@ -102,10 +102,9 @@ namespace SynoLor
             FilllistUsers();
             fillTimeZone();
 
-            // This needs fillTimeZone to have selected an item. That only happens when the local
-            // zone's display string is one of the hashtable keys; otherwise SelectedItem is null
-            // here.
-            m_objUsageRep.SelectedZone = ddlTimeZone1.SelectedItem.ToString();
+            // Empty when fillTimeZone selected no item (the local zone is not one of the keys);
+            // the report then applies no zone offset.
+            m_objUsageRep.SelectedZone = System.Convert.ToString(ddlTimeZone1.SelectedItem);
 
             // Operators cannot filter by operator name. The box stays unchecked, so OperatorName
             // is always sent empty for them.

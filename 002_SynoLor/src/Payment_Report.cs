@@ -533,10 +533,9 @@ namespace SynoLor
             //To Fill TIMEZONE
             ddlTimeZone1.Items.Clear();
             fillTimeZone();
-            // This needs fillTimeZone to have selected an item. That happens only when the local
-            // zone's display string is one of the hashtable keys; otherwise SelectedItem stays
-            // null here.
-            m_objUsageRep.SelectedZone = this.ddlTimeZone1.SelectedItem.ToString();
+            // Empty when fillTimeZone selected no item (the local zone is not one of the keys);
+            // the report then applies no zone offset.
+            m_objUsageRep.SelectedZone = System.Convert.ToString(this.ddlTimeZone1.SelectedItem);
             DateTime curDate = DateTime.Now;
             DateTime datevalue;
             // The range defaults to the first of the current month through now. For example,

@@ -40,9 +40,9 @@ namespace SynoLor
             ddlTimeZone1.Items.Clear();
             fillTimeZone();
             FilllistUsers();
-            // fillTimeZone must leave an item selected here, because SelectedItem is null when the
-            // local zone's display name is not one of the keys.
-            this.m_objUsageRep.SelectedZone = ddlTimeZone1.SelectedItem.ToString();
+            // Empty when fillTimeZone selected no item (the local zone is not one of the keys);
+            // the report then applies no zone offset.
+            this.m_objUsageRep.SelectedZone = System.Convert.ToString(ddlTimeZone1.SelectedItem);
             DateTime dtFrom = DateTime.Now;
             // With day fixed at 1 this is the first of the current month; run on 17 March, the
             // range starts at 1 March.

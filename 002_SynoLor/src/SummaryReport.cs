@@ -60,9 +60,9 @@ namespace SynoLor
             LBL_TIMETO.Text = CMain.ParseXMLTag("DateTo");
             ddlTimeZone1.Items.Clear();
             fillTimeZone();
-            // Must follow fillTimeZone, since the value copied into the report settings is the
-            // item that call selected.
-            m_objUsageRep.SelectedZone = ddlTimeZone1.SelectedItem.ToString();
+            // Empty when fillTimeZone selected no item (the local zone is not one of the keys);
+            // the report then applies no zone offset.
+            m_objUsageRep.SelectedZone = System.Convert.ToString(ddlTimeZone1.SelectedItem);
             dtFrom = DateTime.Now;
             // The From picker defaults to the first day of the current month, e.g. on 17 March it
             // shows 1 March.

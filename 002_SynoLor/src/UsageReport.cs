@@ -683,9 +683,9 @@ namespace SynoLor
 			// begin the time zone changes
 			ddlTimeZone1.Items.Clear ();
 			fillTimeZone ();
-            // Reads the default chosen by fillTimeZone. SelectedItem is non-null only if some key
-            // equalled the local zone's display string and no exception cut the fill short.
-            m_objUsageRep.SelectedZone = ddlTimeZone1 .SelectedItem.ToString ();
+            // Empty when fillTimeZone selected no item (the local zone is not one of the keys);
+            // the report then applies no zone offset.
+            m_objUsageRep.SelectedZone = System.Convert.ToString(ddlTimeZone1.SelectedItem);
 			// end the time zone changes
 
 			LBL_TIMEFROM.Enabled = false;

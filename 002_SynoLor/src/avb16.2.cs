@@ -9,7 +9,6 @@ using System.Net.NetworkInformation;
 using System.Net.Sockets;
 
 using RALDATEC;
-using AVBClass;
 using System.Resources;
 
 namespace SynoLor

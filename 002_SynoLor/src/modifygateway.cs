@@ -140,7 +140,6 @@ namespace SynoLor
             txtGWIP.Size = new Size(196, 20);
             txtGWIP.TabIndex = 1;
 
-            btnSave.DialogResult = DialogResult.OK;
             btnSave.Location = new Point(99, 167);
             btnSave.Name = "btnSave";
             btnSave.Size = new Size(79, 23);
@@ -190,8 +189,10 @@ namespace SynoLor
 
         private void btnSave_Click(object sender, EventArgs e)
         {
+            // Setting the result closes the dialog through the closing checks, which need the
+            // flag already set.
             m_bIsOk = true;
-            this.Close();
+            this.DialogResult = DialogResult.OK;
         }
         private string GetIPfromURL(string BillingURL)
         {
@@ -407,7 +408,7 @@ namespace SynoLor
                 // Each group matches 0–255, and three-digit forms may start with 0 or 1, as in
                 // "010". A dot is required only when more digits follow, so the pattern needs
                 // exactly four dotted octets with no trailing dot.
-                string ipV4Pattern = string.Format(@"^{0}{0}{0}{0}$", @"(?:(?:25[0-5]|2[0-4]\d|[01]\d\d|\d?\d)(?(?=\.?\d)\.)").Trim();
+                string ipV4Pattern = string.Format(@"^{0}{0}{0}{0}$", @"(?:(?:25[0-5]|2[0-4]\d|[01]\d\d|\d?\d)(?(?=\.?\d)\.))").Trim();
                 return System.Text.RegularExpressions.Regex.IsMatch(addrString, ipV4Pattern);
 
             }

@@ -137,11 +137,11 @@ namespace SynoLor
             try
             {
                 setupKey.SetValue("DisplayVersion", version, RegistryValueKind.String);
+                setupKey.Close();
             }
             catch
             {
             }
-            setupKey.Close();
         }
     }
 }

@@ -2,7 +2,7 @@ using System;
 using System.Data;
 using System.Data.OleDb;
 
-namespace Rollback
+namespace RALDATEC
 {
 	/// <summary>
 	/// Summary description for CConnection.

@@ -1,0 +1,8 @@
+using System.Windows.Forms;
+
+namespace SynoLor
+{
+    public class lblupgrade : Label
+    {
+    }
+}

@@ -1,0 +1,96 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Reflection;
+using System.Runtime.Serialization;
+using System.Xml;
+using Xunit;
+
+namespace Tests
+{
+    public class StartTests
+    {
+        static string BinFolder { get { return Path.GetDirectoryName(typeof(SynoLor.CMain).Assembly.Location); } }
+
+        static void LoadDefaultXml()
+        {
+            SynoLor.CMain.xDoc = new XmlDocument();
+            SynoLor.CMain.xDoc.Load(Path.Combine(BinFolder, "Default.xml"));
+        }
+
+        [Fact]
+        public void TheAllChoiceOfTheReportDialogsCoversAllDays()
+        {
+            var report = new SynoLor.CUsageReport();
+            report.TimeSpan = SynoLor.GeneralDefs.eTimeSpan.E_ALL;
+            Assert.True(report.setDateToAndDateFrom());
+            Assert.Equal("5000", report.AllDays);
+            Assert.True(report.DateFrom < DateTime.Now.AddDays(-4999));
+        }
+
+        [Fact]
+        public void OnlyTheFirstCopyOfTheProgramRuns()
+        {
+            Assert.False(SynoLor.SingleApplication.IsAlreadyRunning());
+            Assert.True(SynoLor.SingleApplication.IsAlreadyRunning());
+            Assert.False(SynoLor.SingleApplication.Run(null));
+        }
+
+        [Fact]
+        public void EverySkinImageLoads()
+        {
+            var skin = new SynoLor.CSkin();
+            Assert.True(skin.LoadB2() && skin.LoadB4() && skin.LoadB8() && skin.LoadB12() && skin.LoadB16());
+            Assert.True(skin.LoadClickedImages() && skin.LoadOverImages() && skin.Loadrd8boothImages() && skin.LoadArrowImages());
+        }
+
+        [Fact]
+        public void DefaultXmlHoldsTheTextsTheCodeCompares()
+        {
+            LoadDefaultXml();
+            // booth types as the database stores them; the wizard's own "no rate sheet" test
+            Assert.Equal("Prepaid", SynoLor.CMain.ParseXMLTag("Prepaid"));
+            Assert.Equal("Postpaid", SynoLor.CMain.ParseXMLTag("Postpaid"));
+            Assert.Equal("No RateSheet found", SynoLor.CMain.ParseXMLTag("RateMessage"));
+            // texts used as grid column names: present and distinct
+            var columns = new List<string>();
+            foreach (string tag in new[] { "CalledNumber", "Destination", "Duration", "Charges", "TimeClose", "CallID", "DisconnectTime",
+                "Prefix", "DestinationName", "ConnectionCharges", "FirstIntervalLength", "SecondIntervalLength", "VoIPProviderRate", "SellingRate" })
+            {
+                string text = SynoLor.CMain.ParseXMLTag(tag);
+                Assert.NotEqual("", text);
+                Assert.DoesNotContain(text, columns);
+                columns.Add(text);
+            }
+        }
+
+        [Fact]
+        public void ActivateHandsNameAndKeyToTheCaller()
+        {
+            LoadDefaultXml();
+            var main = (SynoLor.CMain)FormatterServices.GetUninitializedObject(typeof(SynoLor.CMain));
+            main.RegName = "";
+            main.LicenseKey = "";
+            var form = new SynoLor.Activate(main);
+            Field<System.Windows.Forms.TextBox>(form, "txtName").Text = " Shop ";
+            Field<System.Windows.Forms.TextBox>(form, "txtKey").Text = " KEY-1 ";
+            Invoke(form, "btnActivate_Click");
+            Assert.Equal(System.Windows.Forms.DialogResult.OK, form.DialogResult);
+            Assert.Equal("Shop", main.RegName);
+            Assert.Equal("KEY-1", main.LicenseKey);
+        }
+
+        static T Field<T>(object o, string name)
+        {
+            return (T)o.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance).GetValue(o);
+        }
+
+        static object Invoke(object o, string name, params object[] args)
+        {
+            MethodInfo m = o.GetType().GetMethod(name, BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance | BindingFlags.Static);
+            if (args.Length == 0 && m.GetParameters().Length == 2)
+                args = new object[] { null, EventArgs.Empty };
+            return m.Invoke(o, args);
+        }
+    }
+}
