@@ -620,6 +620,11 @@ namespace RALDATEC
                 string strSQL = "UPDATE " + DBSchema.TBLBOOTHS
                     + " SET ";
                 bool bComma = false;
+                if (m_strBoothName != null)
+                {
+                    strSQL += DBSchema.BOOTH_NAME + "=?";
+                    bComma = true;
+                }
                 if (m_strBoothUserName != null)
                 {
                     if (bComma == true)
@@ -662,6 +667,8 @@ namespace RALDATEC
                 strSQL += " WHERE (" + DBSchema.BOOTH_NAME + "='" + EscapeSql(strBoothNumber) + "')";
                 CLog.LogSQL("Query :" + strSQL);
                 m_boothConnection.CreateSQLCommand(strSQL);
+                if (m_strBoothName != null)
+                    this.getCommand().Parameters.AddWithValue("?", m_strBoothName);
                 int nRet = this.getCommand().ExecuteNonQuery();
                 if ((nRet == 0) || (nRet < 0))
                     return false;

@@ -740,6 +740,9 @@ namespace SynoLor
                     }
 
                     m_dbBooth.IsActive = true;
+                    // The stored balance follows the in-memory one set above; m_dbBooth still holds
+                    // the values of the last booth the list was filled with.
+                    m_dbBooth.PrepaidBalance = objMain.softswitch.GetBoothObjectByName(strListBoothName).PrepaidBalance;
 
                     // Name uniqueness is checked only when the name was changed, so a booth never
                     // conflicts with itself.

@@ -1803,11 +1803,9 @@ namespace SynoLor
 				decimal nPaid=decimal.Parse(TXT_PAYMENT_RECIEVED.Text.Trim());
 				decimal nPaidByCust=decimal.Parse(TXT_AMNT_RECVD_FROM_CUSTOMER.Text.Trim());
                 
-                decimal nTotal = decimal.Parse(TXT_TAXES1.Text.Trim()) + decimal.Parse(TXT_TAXES2.Text.Trim());
-                // The change is cash given, minus both tax boxes, minus the amount due. With due
-                // 10.75, taxes 0.75 and 20 given, it is 20 − 0.75 − 10.75 = 8.50. A negative
-                // result shows as 0.
-                decimal nBalance = nPaidByCust - nTotal - nPaid;
+                // The change is cash given minus the amount due, which already holds both taxes.
+                // With due 10.75 and 20 given, it is 9.25. A negative result shows as 0.
+                decimal nBalance = nPaidByCust - nPaid;
                 if (nBalance < 0)
 				{
 					nBalance=0;

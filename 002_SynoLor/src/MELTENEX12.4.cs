@@ -536,8 +536,8 @@ namespace SynoLor
         }
         /// <summary>
         /// Enables Test Call only when the role's task list has an exact, case-sensitive "TestCall"
-        /// or "All" entry. Otherwise the item is disabled. It fails if TasksArray has not been
-        /// filled yet.
+        /// or "All" entry. Otherwise the item is disabled, as it is while TasksArray is still
+        /// empty.
         /// </summary>
         public void EnableTestCall12Booths()
         {
