@@ -11,6 +11,11 @@ using Xunit;
 
 namespace Tests
 {
+    /// <summary>
+    /// The settings jobs through the dialogs' own save paths and the RALDATEC classes they call,
+    /// on a fresh database; message boxes the code shows are closed and their captions kept.
+    /// </summary>
+    [Collection("Database")]
     public class SettingsTests
     {
         static string BinFolder { get { return AppDomain.CurrentDomain.BaseDirectory; } }
@@ -64,6 +69,8 @@ namespace Tests
             var closing = new FormClosingEventArgs(CloseReason.UserClosing, false);
             FieldInfo ok = dialog.GetType().GetField("m_bIsOk") ?? dialog.GetType().GetField("u_bIsOk");
             ok.SetValue(dialog, true);
+            Invoke(dialog, "OnClosing", closing);
+            if (!closing.Cancel) ok.SetValue(dialog, true);
             Invoke(dialog, "OnFormClosing", closing);
             return closing;
         }
@@ -141,6 +148,289 @@ namespace Tests
             Assert.StartsWith(SynoLor.CMain.ParseXMLTag("DestinationName"), check(new object[] { "44", " ", "0", "60", "60", "0.05", "0.10" }));
             Assert.StartsWith(SynoLor.CMain.ParseXMLTag("SellingRate"), check(new object[] { "44", "UK", "0", "60", "60", "0.05", "ten" }));
             Assert.StartsWith(SynoLor.CMain.ParseXMLTag("SecondIntervalLength"), check(new object[] { "44", "UK", "0", "60", "0", "0.05", "0.10" }));
+        }
+
+        [Fact]
+        public void AFileWithFewerThanThreeColumnsIsNoRateSheet()
+        {
+            LoadDefaultXml();
+            string file = Path.GetTempFileName();
+            File.WriteAllText(file, "Prefix,Rate\n44,0.10\n");
+            string error = "";
+            int columns = 0;
+            ReadSheet(file, ref columns, ref error);
+            Assert.Equal(SynoLor.CMain.ParseXMLTag("ParserMessage1"), error);
+        }
+
+        [Fact]
+        public void ASavedRateSheetReplacesTheDestinationsAndRatesTheCallsAreRatedWith()
+        {
+            LoadDefaultXml();
+            using (var db = new TestDb())
+            {
+                string error = "";
+                int columns = 0;
+                string file = Path.Combine(BinFolder, "SampleRateSheet_dot.csv");
+                ReadSheet(file, ref columns, ref error);
+                Assert.True(SynoLor.DestRatest.SaveRateSheet(ParseSheet(file, columns, 1, 2, 3, 4, 5, ref error), "127.0.0.1"));
+
+                Assert.Equal(5L, Convert.ToInt64(db.Scalar("SELECT COUNT(*) FROM tblDestinations")));
+                decimal rate = 0, conn = 0;
+                int first = 0, incr = 0;
+                Assert.True(new RALDATEC.CRates().GetRateByCalledNumber("12135550100", ref rate, ref first, ref incr, ref conn));
+                Assert.Equal(0.04m, rate);
+                DataTable stored = SynoLor.DestRatest.LoadRateSheet();
+                Assert.Equal(5, stored.Rows.Count);
+                Assert.Contains(stored.Rows.Cast<DataRow>(), r => (string)r[0] == "91" && (string)r[1] == "India" && decimal.Parse((string)r[6]) == 0.12m);
+            }
+        }
+
+        [Fact]
+        public void TheGatewayDialogTakesDottedQuadsOnly()
+        {
+            LoadDefaultXml();
+            var dialog = new SynoLor.ModifyGateway();
+            Assert.True(dialog.IsAddressValid("192.168.10.20"));
+            Assert.False(dialog.IsAddressValid("300.1.2.3"));
+            Assert.False(dialog.IsAddressValid("1.2.3"));
+        }
+
+        [Fact]
+        public void AnAddedGatewayIsListedAndABadPortKeepsTheDialogOpen()
+        {
+            LoadDefaultXml();
+            using (new TestDb())
+            {
+                var bad = new SynoLor.AddGateway();
+                bad.txtGWName.Text = "GW2";
+                bad.txtGWIP.Text = "192.168.10.20";
+                bad.txtPort.Text = "50a0";
+                FormClosingEventArgs refused = null;
+                List<string> shown = ClosingMessageBoxes(() => refused = Save(bad));
+                Assert.True(refused.Cancel);
+                Assert.Equal(new[] { SynoLor.CMain.ParseXMLTag("DataRequired") }, shown);
+                Assert.Null(new RALDATEC.CConfiguration().GetLoacalAndDefaultGateway().Select("Name='GW2'").FirstOrDefault());
+
+                bad.txtPort.Text = "5080";
+                Assert.False(Save(bad).Cancel);
+                DataRow row = new RALDATEC.CConfiguration().GetLoacalAndDefaultGateway().Select("Name='GW2'").Single();
+                Assert.Equal("192.168.10.20", row["GWIP"].ToString());
+                Assert.Equal("5080", row["Port"].ToString());
+            }
+        }
+
+        [Fact]
+        public void AnEditedGatewayKeepsItsRowUnderTheNewNameAndPort()
+        {
+            LoadDefaultXml();
+            using (new TestDb())
+            {
+                string err = "";
+                Assert.True(new RALDATEC.CConfiguration().AddGWIP_Port("GW2", "192.168.10.20", "5080", "false", 1, ref err));
+                var dialog = new SynoLor.ModifyGateway();
+                dialog.txtGWName.Text = "GW2-LAN";
+                dialog.txtGWIP.Text = "192.168.10.20";
+                dialog.txtPort.Text = "5090";
+                Assert.False(Save(dialog).Cancel);
+                // as the settings form's gateway edit stores it
+                var gateway = new RALDATEC.CGateway { GWName = dialog.txtGWName.Text, GWIP = dialog.txtGWIP.Text, GWPort = dialog.txtPort.Text };
+                Assert.True(gateway.Edit("GW2"));
+                DataRow row = new RALDATEC.CConfiguration().GetLoacalAndDefaultGateway().Select("Name='GW2-LAN'").Single();
+                Assert.Equal("5090", row["Port"].ToString());
+            }
+        }
+
+        // The settings form for the logged-in user, with its values loaded as its Load does for
+        // the fields the tests set.
+        static SynoLor.CSSettings SettingsFor(string user)
+        {
+            var main = (SynoLor.CMain)FormatterServices.GetUninitializedObject(typeof(SynoLor.CMain));
+            main.TasksList = new System.Collections.ArrayList();
+            SynoLor.CMain.UserLoginID = user;
+            var form = new SynoLor.CSSettings(main);
+            Field<RALDATEC.CRegConfigurations>(form, "obj").SetDefaultValues();
+            Field<RALDATEC.CDataRate>(form, "objDataRate").LoadValues();
+            Field<RALDATEC.CCompanyDetails>(form, "objComp").SetDefaultValues();
+            return form;
+        }
+
+        static void Type(object form, string box, string text)
+        {
+            Field<Control>(form, box).Text = text;
+        }
+
+        [Fact]
+        public void SaveWritesEveryTabBackAndABadPortSavesNothing()
+        {
+            LoadDefaultXml();
+            using (var db = new TestDb())
+            {
+                var sheet = SynoLor.DestRatest.NewRateSheet();
+                sheet.Rows.Add("44", "United Kingdom", "0", "60", "60", "0.05", "0.10");
+                Assert.True(SynoLor.DestRatest.SaveRateSheet(sheet, "127.0.0.1"));
+                var form = SettingsFor("admin");
+                var values = new Dictionary<string, string> {
+                    { "txtIPAddress", "127.0.0.1" }, { "txtdomainport", "27070" }, { "txtSIPListenPort", "27050" }, { "txtOutPort", "27051" },
+                    { "txtusername", "shop1" }, { "txtpassword", "secret" }, { "txtTechPrefix", "" }, { "txtcurrency", "EUR" },
+                    { "decimalBox", "2" }, { "tax1Box", "10" }, { "tax2Box", "5" }, { "txtminDuration", "3" },
+                    { "txtProviderRate", "1.00" }, { "txtrateperhour", "2.50" }, { "txtFInterval", "5" }, { "txtSInterval", "1" },
+                    { "txtIDP", "00" }, { "txtLCC", "44" }, { "txtLDP", "0" }, { "txtLCP", "113" }, { "txtLDL", "10" },
+                    { "txtCompName", "Corner Call Shop" }, { "txtCompAddress", "12 High Street" }, { "txtCompTel", "0113 4960000" },
+                    { "txtCompFax", "0113 4960001" }, { "txtCompWebsite", "www.shop.example" } };
+                foreach (var v in values) Type(form, v.Key, v.Value);
+                Field<RadioButton>(form, "rd4booth").Checked = true;
+
+                Type(form, "txtSIPListenPort", "27a50");
+                List<string> shown = ClosingMessageBoxes(() => Invoke(form, "btnsave_Click", form, EventArgs.Empty));
+                Assert.Equal(new[] { SynoLor.CMain.ParseXMLTag("InvalidData") }, shown);
+                Assert.Equal("USD", db.Scalar("SELECT Curncy FROM tblRegConfigurations"));
+
+                Type(form, "txtSIPListenPort", "27050");
+                shown = ClosingMessageBoxes(() => Invoke(form, "btnsave_Click", form, EventArgs.Empty));
+                // saved, then the restart question for the new booth count (closed: no restart)
+                Assert.Equal(new[] { SynoLor.CMain.ParseXMLTag("Saved"), SynoLor.CMain.ParseXMLTag("Settings") }, shown);
+                Assert.True(form.IsStartSipApp);
+
+                var reg = new RALDATEC.CRegConfigurations();
+                reg.SetDefaultValues();
+                Assert.Equal(new object[] { "EUR", 10m, 5m, 3, "rd4booth", "shop1", "27050", "00", "44", 10 },
+                    new object[] { reg.R_Currency, reg.R_Tax1, reg.R_Tax2, reg.R_MinDuration, reg.R_Booths, reg.R_UserName, reg.R_SIPListenPort, reg.R_DiallingPrefix, reg.R_CountryCode, reg.R_NumberLength });
+                Assert.Equal("secret", new RALDATEC.CConfiguration().GetDecryptedText(reg.R_Password));
+                var rate = new RALDATEC.CDataRate();
+                rate.LoadValues();
+                Assert.Equal(new object[] { 2.50m, 1.00m, 5, 1 }, new object[] { rate.DataRate_RatePerHour, rate.DataRate_ProviderRate, rate.DataRate_FirstInterval, rate.DataRate_SecondInterval });
+                var company = new RALDATEC.CCompanyDetails();
+                company.SetDefaultValues();
+                Assert.Equal(new[] { "Corner Call Shop", "12 High Street", "0113 4960000", "0113 4960001", "www.shop.example" },
+                    new[] { company.R_COMPNAME, company.R_COMPADDRESS, company.R_COMPTEL, company.R_COMPFAX, company.R_COMPWEBSITE });
+            }
+        }
+
+        [Fact]
+        public void AnItemNeedsANameAndANumberPriceAndIsAddedEditedAndDeleted()
+        {
+            LoadDefaultXml();
+            using (new TestDb())
+            {
+                var dialog = new SynoLor.AddItem();
+                dialog.txtItemPrice.Text = "1.50";
+                FormClosingEventArgs closing = null;
+                Assert.Equal(new[] { SynoLor.CMain.ParseXMLTag("DataRequired") }, ClosingMessageBoxes(() => closing = Save(dialog)));
+                Assert.True(closing.Cancel);
+                dialog.txtItemName.Text = "Coffee";
+                dialog.txtItemPrice.Text = "cheap";
+                Assert.Equal(new[] { SynoLor.CMain.ParseXMLTag("InvalidData") }, ClosingMessageBoxes(() => closing = Save(dialog)));
+                Assert.True(closing.Cancel);
+                dialog.txtItemPrice.Text = "1.50";
+                Assert.False(Save(dialog).Cancel);
+
+                // what the settings form does with the dialogs' values
+                var items = new RALDATEC.COthers();
+                Assert.True(items.AddItem(dialog.txtItemName.Text, decimal.Parse(dialog.txtItemPrice.Text)));
+                int id = items.GetIDbyItemName("Coffee");
+                items.Other_Type = "Coffee";
+                items.Other_Price = 1.75m;
+                items.Other_ID = id;
+                Assert.True(items.Edit(id));
+                Assert.Equal(1.75m, items.GetPricebyItemName("Coffee"));
+                Assert.True(items.DeleteItem(id));
+                Assert.False(items.SearchByItemName("Coffee"));
+            }
+        }
+
+        [Fact]
+        public void ABoothIsRenamedAndMadePrepaidWithItsBalance()
+        {
+            LoadDefaultXml();
+            using (var db = new TestDb())
+            {
+                var dialog = new SynoLor.ModifyBooth();
+                dialog.TXT_BOOTH_NAME.Text = " ";
+                FormClosingEventArgs closing = null;
+                Assert.Equal(new[] { SynoLor.CMain.ParseXMLTag("DataRequired") }, ClosingMessageBoxes(() => closing = Save(dialog)));
+                Assert.True(closing.Cancel);
+                dialog.TXT_BOOTH_NAME.Text = "Window3";
+                dialog.rdprepaid.Checked = true;
+                dialog.txtbalance.Text = "20";
+                Assert.False(Save(dialog).Cancel);
+
+                // as the booth views store the dialog's values
+                var booth = new RALDATEC.CBooth();
+                booth.Connect();
+                booth.BoothName = dialog.TXT_BOOTH_NAME.Text;
+                booth.BoothUserName = "";
+                booth.Description = "By the window";
+                booth.BoothType = dialog.rdprepaid.Text;
+                booth.PrepaidBalance = decimal.Parse(dialog.txtbalance.Text);
+                booth.IsActive = true;
+                Assert.True(booth.Edit("Booth3"));
+                Assert.Equal("Window3|Prepaid|20", db.Scalar("SELECT ExtensionName || '|' || BoothType || '|' || PrepaidBalance FROM tblExtensions WHERE ExtensionId=3"));
+            }
+        }
+
+        [Fact]
+        public void AnAccountIsAddedItsPasswordChangedAndItIsDeleted()
+        {
+            LoadDefaultXml();
+            using (new TestDb())
+            {
+                var add = new SynoLor.AddEditUser();
+                add.txtUserName.Text = "clerk";
+                add.txtAppNewPassword.Text = "pw1";
+                add.txtCpassword.Text = "pw9";
+                FormClosingEventArgs closing = null;
+                Assert.Equal(new[] { SynoLor.CMain.ParseXMLTag("Error") }, ClosingMessageBoxes(() => closing = Save(add)));
+                Assert.True(closing.Cancel);
+
+                var users = new RALDATEC.CUsers();
+                Assert.True(users.AddUser("clerk", "pw1", 1));
+                var edit = new SynoLor.EditUser();
+                edit.FillList();
+                Assert.Contains("Admin", edit.cbRolee.Items.Cast<string>());
+                int id = users.GetIDbyUserName("clerk");
+                users.U_Name = "clerk";
+                users.U_Role = 1;
+                users.U_Password = "pw2";
+                Assert.True(users.Edit(id));
+                users.GetPasssword("clerk");
+                Assert.Equal("pw2", new RALDATEC.CConfiguration().GetDecryptedText(users.U_Password));
+                Assert.True(users.DeleteUser(id));
+                Assert.False(users.SearchByUserName("clerk"));
+            }
+        }
+
+        [Fact]
+        public void AUserOfANewRoleGetsOnlyTheTabsOfItsTasks()
+        {
+            LoadDefaultXml();
+            using (new TestDb())
+            {
+                // as the settings form's Add Role does: look for the name, add, give it task 1
+                var roles = new RALDATEC.CRoles();
+                Assert.False(roles.SearchRolebyName("Cashier"));
+                Assert.True(roles.AddRole("Cashier", "Front desk"));
+                roles.EditTasks(roles.getRoleIDByName("Cashier"), 1);
+                var addRole = new SynoLor.AddRole();
+                addRole.FillRoleslistview();
+                Assert.Contains(Field<ListView>(addRole, "listViewRoles").Items.Cast<ListViewItem>(), i => i.Text == "Cashier");
+                Assert.True(new RALDATEC.CUsers().AddUser("clerk", "pw1", roles.getRoleIDByName("Cashier")));
+
+                // the task dialog opened on the new role: "All" off, two tasks on, Save
+                var tasks = new SynoLor.Tasks { RoleN = "Cashier" };
+                Invoke(tasks, "Tasks_Load", tasks, EventArgs.Empty);
+                Assert.True(Field<CheckBox>(tasks, "c1").Checked);
+                Field<CheckBox>(tasks, "c1").Checked = false;
+                Field<CheckBox>(tasks, "c7").Checked = true;   // RatesManagement
+                Field<CheckBox>(tasks, "c11").Checked = true;  // CompanyDetails
+                Invoke(tasks, "SaveTasks");
+
+                var form = SettingsFor("clerk");
+                Invoke(form, "EnableTasks");
+                Assert.True(Field<TabPage>(form, "Ratestab").Enabled);
+                Assert.True(Field<TabPage>(form, "companytab").Enabled);
+                Assert.False(Field<TabPage>(form, "gatewaystab").Enabled);
+                Assert.False(Field<TabPage>(form, "Admintab").Enabled);
+            }
         }
     }
 }

@@ -8,6 +8,11 @@ using Xunit;
 
 namespace Tests
 {
+    /// <summary>
+    /// The program's start: single copy, login, first-start wizard, licence activation form,
+    /// booth assignment, report time spans, skin images and the UI text file.
+    /// </summary>
+    [Collection("Database")]
     public class StartTests
     {
         static string BinFolder { get { return Path.GetDirectoryName(typeof(SynoLor.CMain).Assembly.Location); } }
@@ -80,17 +85,78 @@ namespace Tests
             Assert.Equal("KEY-1", main.LicenseKey);
         }
 
+        [Fact]
+        public void LoginAdmitsTheAdminAndRefusesAWrongPassword()
+        {
+            LoadDefaultXml();
+            using (new TestDb())
+            {
+                Assert.False((bool)Invoke(typeof(SynoLor.Authentication), "IsValidUser", "admin", "wrong"));
+                Assert.False((bool)Invoke(typeof(SynoLor.Authentication), "IsValidUser", "nobody", ""));
+                SynoLor.CMain.UserLoginID = null;
+                var form = new SynoLor.Authentication();
+                form.txtUserName.Text = "admin";
+                form.txtPassword.Text = "admin";
+                Invoke(form, "btnLogin_Click");
+                Assert.True(form.m_bIsOk);
+                Assert.Equal(System.Windows.Forms.DialogResult.OK, form.DialogResult);
+                Assert.Equal("admin", SynoLor.CMain.UserLoginID);
+            }
+        }
+
+        [Fact]
+        public void FinishingTheWizardEndsTheFirstStartAndTurnsTheLoginOn()
+        {
+            LoadDefaultXml();
+            using (new TestDb())
+            {
+                var config = new RALDATEC.CRegConfigurations();
+                config.SetDefaultValues();
+                Assert.Equal("1", config.R_ShowSettings);   // a fresh database starts with the wizard
+
+                var main = (SynoLor.CMain)FormatterServices.GetUninitializedObject(typeof(SynoLor.CMain));
+                var wizard = new SynoLor.Configuration_Wizard(main);
+                Field<RALDATEC.CRegConfigurations>(wizard, "obj").SetDefaultValues();
+                Field<System.Windows.Forms.TextBox>(wizard, "txtAppUserName").Text = "owner";
+                Field<System.Windows.Forms.TextBox>(wizard, "txtAppNewPassword").Text = "secret";
+                Assert.True((bool)Invoke(wizard, "SaveAllSettings"));
+
+                config = new RALDATEC.CRegConfigurations();
+                config.SetDefaultValues();
+                Assert.Equal("0", config.R_ShowSettings);
+                Assert.Equal("1", config.R_LoginRequired);
+                Assert.True((bool)Invoke(typeof(SynoLor.Authentication), "IsValidUser", "owner", "secret"));
+            }
+        }
+
+        [Fact]
+        public void APhoneTakesTheFirstBoothWithoutUserName()
+        {
+            LoadDefaultXml();
+            using (TestDb db = new TestDb())
+            {
+                var main = (SynoLor.CMain)FormatterServices.GetUninitializedObject(typeof(SynoLor.CMain));
+                var assign = new SynoLor.AssignUserNameToBooth(main);
+                Assert.Equal(1, assign.AssignUserNameToEmptyBooth("1001"));
+                Assert.Equal(2, assign.AssignUserNameToEmptyBooth("1002"));
+                Assert.Equal("1001", db.Scalar("SELECT UserName FROM tblExtensions WHERE ExtensionId=1"));
+            }
+        }
+
         static T Field<T>(object o, string name)
         {
             return (T)o.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance).GetValue(o);
         }
 
+        // A private method of the program: an event handler (sender, e), an instance method or,
+        // given a Type, a static one.
         static object Invoke(object o, string name, params object[] args)
         {
-            MethodInfo m = o.GetType().GetMethod(name, BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance | BindingFlags.Static);
+            Type type = o as Type ?? o.GetType();
+            MethodInfo m = type.GetMethod(name, BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance | BindingFlags.Static);
             if (args.Length == 0 && m.GetParameters().Length == 2)
                 args = new object[] { null, EventArgs.Empty };
-            return m.Invoke(o, args);
+            return m.Invoke(o is Type ? null : o, args);
         }
     }
 }

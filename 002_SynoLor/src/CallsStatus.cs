@@ -2072,22 +2072,21 @@ namespace SynoLor
 
                     TXT_NET_PAYMENT.Text = nCallCharges.ToString();
                     
-                // With only calls outstanding, the tax boxes show the selected calls' taxes. When
-                // internet, calls and other charges are all positive, the call taxes are added to
-                // the current tax boxes. In any other mix the tax boxes keep their current values.
+                // With only calls outstanding, the tax boxes show the selected calls' taxes.
+                // Otherwise they show the internet and order taxes plus the selected calls' taxes,
+                // recomputed on each selection change.
                 if (UnpaidDataAmount <= 0 && UnpaidOrders <= 0)
                 {
                     TXT_TAXES1.Text = nTax1.ToString();
                     TXT_TAXES2.Text = nTax2.ToString();
                     
                 }
-                else if (UnpaidDataAmount > 0 && nCallCharges > 0 && UnpaidOrders > 0)
+                else
                 {
-                    decimal nTot1 = (decimal.Parse(TXT_TAXES1.Text.Trim())) + nTax1;
-                    decimal nTot2 = (decimal.Parse(TXT_TAXES2.Text.Trim())) + nTax2;
-                    
-                    TXT_TAXES1.Text = nTot1.ToString();
-                    TXT_TAXES2.Text = nTot2.ToString();
+                    objTranz.SelectTaxValues(nBoothNumber);
+                    ObjOrders.SelectTaxValues(nBoothNumber);
+                    TXT_TAXES1.Text = (objTranz.Trans_Tax1 + ObjOrders.Order_Tax1 + nTax1).ToString();
+                    TXT_TAXES2.Text = (objTranz.Trans_Tax2 + ObjOrders.Order_Tax2 + nTax2).ToString();
                 }
 
                 

@@ -284,7 +284,7 @@ namespace SynoLor
                 return Amount;
 
             else
-                return (Math.Round(Amount, DecimalPlace - 1)
+                return (Math.Round(Amount, DecimalPlace)
                 + decimal.Parse(Math.Pow(10, -DecimalPlace).ToString()));
         }
 

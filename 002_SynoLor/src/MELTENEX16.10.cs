@@ -252,7 +252,7 @@ namespace SynoLor
         /// <summary>
         /// Returns Amount unchanged when rounding it to DecimalPlace digits does not make it
         /// smaller, for example 1.235 at 2 places rounds to 1.24, the difference is negative, and
-        /// 1.235 comes back. Otherwise the result is built from a rounding at one place fewer plus
+        /// 1.235 comes back. Otherwise the result is built from a rounding at DecimalPlace plus
         /// one unit of the last place (0.01 when DecimalPlace is 2).
         /// </summary>
         private decimal RoundOff(decimal Amount, int DecimalPlace)
@@ -261,7 +261,7 @@ namespace SynoLor
                 return Amount;
             // The unit of the last place is made by turning a double power of ten into text and
             // parsing it back as a decimal.
-            return Math.Round(Amount, DecimalPlace - 1) + decimal.Parse(Math.Pow(10, -DecimalPlace).ToString());
+            return Math.Round(Amount, DecimalPlace) + decimal.Parse(Math.Pow(10, -DecimalPlace).ToString());
         }
         private void setDefaultPrinterToolStripMenuItem_Click(object sender, EventArgs e)
         {

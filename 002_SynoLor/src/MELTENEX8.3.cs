@@ -804,7 +804,7 @@ namespace SynoLor
         {
             if ((Amount - Math.Round(Amount, DecimalPlace)) > 0)
             {
-                return (Math.Round(Amount, DecimalPlace - 1) + decimal.Parse(Math.Pow(10, -DecimalPlace).ToString()));
+                return (Math.Round(Amount, DecimalPlace) + decimal.Parse(Math.Pow(10, -DecimalPlace).ToString()));
             }
             return Amount;
         }
