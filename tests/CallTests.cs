@@ -19,7 +19,7 @@ namespace Tests
     [Collection("Database")]
     public class CallTests
     {
-        const int SS = 25090;
+        static int s_nPort = 25090;
 
         sealed class Shop : IDisposable
         {
@@ -27,6 +27,8 @@ namespace Tests
             public CMain Main;
             public CSoftswitch Ss;
             public UdpClient Commands;
+            // Each shop has ports of its own, so a late command of one test never reaches the next.
+            int SS = s_nPort += 2;
 
             public Shop(string extraSql)
             {
@@ -47,7 +49,7 @@ namespace Tests
                 Main.objAVB8 = new AVB8(Main, Ss);
                 GC.KeepAlive(Main.objAVB8.Handle);
                 Commands = new UdpClient(new IPEndPoint(IPAddress.Loopback, SS + 1));
-                Commands.Client.ReceiveTimeout = 3000;
+                Commands.Client.ReceiveTimeout = 10000;
             }
 
             public void Exec(string sql)

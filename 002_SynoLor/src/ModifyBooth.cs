@@ -114,15 +114,15 @@ namespace SynoLor
             lblBoothType.Name = "lblBoothType";
             lblBoothType.Text = "Booth Type";
 
-            rdprepaid.AutoSize = true;
             rdprepaid.Location = new Point(120, 122);
+            rdprepaid.Size = new Size(85, 17);
             rdprepaid.Name = "rdprepaid";
             rdprepaid.TabIndex = 3;
             rdprepaid.Text = "Prepaid";
             rdprepaid.UseVisualStyleBackColor = true;
 
-            rdpostpaid.AutoSize = true;
             rdpostpaid.Location = new Point(210, 122);
+            rdpostpaid.Size = new Size(85, 17);
             rdpostpaid.Name = "rdpostpaid";
             rdpostpaid.TabIndex = 4;
             rdpostpaid.Text = "Postpaid";
