@@ -325,6 +325,7 @@ namespace SynoLor
                     // old instance.
                     objMain.CloseThread();
                     // A restart brings back the login flow instead of just closing this form.
+                    this.Closing -= this.GridView_Closing;
                     System.Windows.Forms.Application.Restart();
                 }
             }

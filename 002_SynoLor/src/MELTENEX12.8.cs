@@ -709,6 +709,7 @@ namespace SynoLor
                     objMain.CloseThread();
                     // Application.Restart exits the current instance and starts a new one, so the
                     // login is shown again. It comes last, after the session end and CloseThread.
+                    this.Closing -= this.AVB12_Closing;
                     System.Windows.Forms.Application.Restart();
                 }
             }

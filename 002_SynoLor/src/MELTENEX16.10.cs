@@ -301,6 +301,7 @@ namespace SynoLor
                     objMain.CloseThread();
                     // Restart brings the login back up for the next operator instead of ending the
                     // process as Exit does.
+                    this.Closing -= this.AVB16_Closing;
                     Application.Restart();
 
                 }

@@ -646,6 +646,7 @@ namespace SynoLor
                     objLogs.SessionEnd(UserSessionID, timeExitApplication);
                     objMain.CloseThread();
 
+                    this.Closing -= this.AVB24_Closing;
                     Application.Restart();
                  }
 
