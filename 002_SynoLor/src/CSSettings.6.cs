@@ -152,6 +152,10 @@ namespace SynoLor
                     if (MessageBox.Show(CMain.ParseXMLTag("RestartMessage"), CMain.ParseXMLTag("Settings"), MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
                     {
                         objMain.CloseSIPApp();
+                        // The booth view's exit question (its <View>_Closing handler) would end the
+                        // process before the restart starts the new one; the logout handlers drop it too.
+                        foreach (Form form in Application.OpenForms)
+                            form.Closing -= (System.ComponentModel.CancelEventHandler)Delegate.CreateDelegate(typeof(System.ComponentModel.CancelEventHandler), form, form.GetType().Name + "_Closing", false, false);
                         Application.Restart();
                     }
                 }
