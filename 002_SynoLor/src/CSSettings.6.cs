@@ -152,6 +152,7 @@ namespace SynoLor
                     if (MessageBox.Show(CMain.ParseXMLTag("RestartMessage"), CMain.ParseXMLTag("Settings"), MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
                     {
                         objMain.CloseSIPApp();
+                        objMain.CloseThread();
                         // The booth view's exit question (its <View>_Closing handler) would end the
                         // process before the restart starts the new one; the logout handlers drop it too.
                         foreach (Form form in Application.OpenForms)
