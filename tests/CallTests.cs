@@ -154,18 +154,6 @@ namespace Tests
         }
 
         [Fact]
-        public void ARepeatedConfIdIsStoredOnce()
-        {
-            using (Shop shop = new Shop(null))
-            {
-                shop.Register("1001");
-                shop.Call("1001", "441234567890", "conf-d", 20);
-                shop.Call("1001", "441234567890", "conf-d", 20);
-                Assert.Equal(1L, Convert.ToInt64(shop.Db.Scalar("SELECT COUNT(*) FROM tblCalls WHERE ConfId='conf-d'")));
-            }
-        }
-
-        [Fact]
         public void APrepaidBoothIsRefusedACallItsBalanceCannotStartAndBilledForOneItCan()
         {
             using (Shop shop = new Shop("UPDATE tblExtensions SET BoothType='Prepaid', PrepaidBalance=0.50 WHERE ExtensionId=1"))

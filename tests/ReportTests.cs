@@ -56,8 +56,9 @@ namespace Tests
         /// <summary>Runs the form's Load handler and returns the rows handed to its viewer (null when none).</summary>
         static DataView Run(Form view)
         {
-            view.GetType().GetMethod(view.Name + "_Load", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(view, new object[] { null, EventArgs.Empty });
-            ReportViewer viewer = (ReportViewer)view.GetType().GetField("reportViewer1", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(view);
+            Type type = view is ReportView ? typeof(ReportView) : view.GetType();
+            type.GetMethod(type.Name + "_Load", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(view, new object[] { null, EventArgs.Empty });
+            ReportViewer viewer = (ReportViewer)type.GetField("reportViewer1", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(view);
             return ((BindingSource)viewer.LocalReport.DataSources[0].Value).DataSource as DataView;
         }
 
@@ -93,7 +94,7 @@ namespace Tests
             {
                 SummaryReportView view = new SummaryReportView { m_strTimeFrom = new DateTime(2020, 1, 1).ToString(), m_strTimeTo = new DateTime(2020, 1, 31).ToString() };
                 Assert.Null(Run(view));
-                Label message = (Label)typeof(SummaryReportView).GetField("label1", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(view);
+                Label message = (Label)typeof(ReportView).GetField("label1", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(view);
                 Assert.Equal(CMain.ParseXMLTag("Message"), message.Text);
             }
         }

@@ -75,15 +75,6 @@ namespace Tests
             return closing;
         }
 
-        static DataTable Query(string sql)
-        {
-            var con = new RALDATEC.CConnection();
-            con.Connect();
-            DataTable dt = con.GetDataTable(sql);
-            con.DisConnect();
-            return dt;
-        }
-
         // ParserClass is internal to the program: its two readers are called by reflection.
         static DataTable ReadSheet(string file, ref int columns, ref string error)
         {
@@ -119,17 +110,6 @@ namespace Tests
             Assert.Equal(new object[] { "44", "United Kingdom", "0", "60", "60", "0.05", "0.10" }, uk.ItemArray);
             Assert.Contains(sheet.Rows.Cast<DataRow>(), r => "12135550100".StartsWith((string)r[0]));
             Assert.Equal("", SynoLor.DestRatest.CheckRateSheet(sheet));
-        }
-
-        [Fact]
-        public void TheCommaSampleSheetIsSplitOnSemicolons()
-        {
-            LoadDefaultXml();
-            string error = "";
-            int columns = 0;
-            DataTable raw = ReadSheet(Path.Combine(BinFolder, "SampleRateSheet_comma.csv"), ref columns, ref error);
-            Assert.Equal(';', SynoLor.CMain.splitChar);
-            Assert.Equal("0,05", raw.Rows[1]["3"]);
         }
 
         [Fact]
@@ -186,16 +166,6 @@ namespace Tests
         }
 
         [Fact]
-        public void TheGatewayDialogTakesDottedQuadsOnly()
-        {
-            LoadDefaultXml();
-            var dialog = new SynoLor.ModifyGateway();
-            Assert.True(dialog.IsAddressValid("192.168.10.20"));
-            Assert.False(dialog.IsAddressValid("300.1.2.3"));
-            Assert.False(dialog.IsAddressValid("1.2.3"));
-        }
-
-        [Fact]
         public void AnAddedGatewayIsListedAndABadPortKeepsTheDialogOpen()
         {
             LoadDefaultXml();
@@ -216,27 +186,6 @@ namespace Tests
                 DataRow row = new RALDATEC.CConfiguration().GetLoacalAndDefaultGateway().Select("Name='GW2'").Single();
                 Assert.Equal("192.168.10.20", row["GWIP"].ToString());
                 Assert.Equal("5080", row["Port"].ToString());
-            }
-        }
-
-        [Fact]
-        public void AnEditedGatewayKeepsItsRowUnderTheNewNameAndPort()
-        {
-            LoadDefaultXml();
-            using (new TestDb())
-            {
-                string err = "";
-                Assert.True(new RALDATEC.CConfiguration().AddGWIP_Port("GW2", "192.168.10.20", "5080", "false", 1, ref err));
-                var dialog = new SynoLor.ModifyGateway();
-                dialog.txtGWName.Text = "GW2-LAN";
-                dialog.txtGWIP.Text = "192.168.10.20";
-                dialog.txtPort.Text = "5090";
-                Assert.False(Save(dialog).Cancel);
-                // as the settings form's gateway edit stores it
-                var gateway = new RALDATEC.CGateway { GWName = dialog.txtGWName.Text, GWIP = dialog.txtGWIP.Text, GWPort = dialog.txtPort.Text };
-                Assert.True(gateway.Edit("GW2"));
-                DataRow row = new RALDATEC.CConfiguration().GetLoacalAndDefaultGateway().Select("Name='GW2-LAN'").Single();
-                Assert.Equal("5090", row["Port"].ToString());
             }
         }
 

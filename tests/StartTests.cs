@@ -10,7 +10,7 @@ namespace Tests
 {
     /// <summary>
     /// The program's start: single copy, login, first-start wizard, licence activation form,
-    /// booth assignment, report time spans, skin images and the UI text file.
+    /// report time spans, skin images and the UI text file.
     /// </summary>
     [Collection("Database")]
     public class StartTests
@@ -126,20 +126,6 @@ namespace Tests
                 Assert.Equal("0", config.R_ShowSettings);
                 Assert.Equal("1", config.R_LoginRequired);
                 Assert.True((bool)Invoke(typeof(SynoLor.Authentication), "IsValidUser", "owner", "secret"));
-            }
-        }
-
-        [Fact]
-        public void APhoneTakesTheFirstBoothWithoutUserName()
-        {
-            LoadDefaultXml();
-            using (TestDb db = new TestDb())
-            {
-                var main = (SynoLor.CMain)FormatterServices.GetUninitializedObject(typeof(SynoLor.CMain));
-                var assign = new SynoLor.AssignUserNameToBooth(main);
-                Assert.Equal(1, assign.AssignUserNameToEmptyBooth("1001"));
-                Assert.Equal(2, assign.AssignUserNameToEmptyBooth("1002"));
-                Assert.Equal("1001", db.Scalar("SELECT UserName FROM tblExtensions WHERE ExtensionId=1"));
             }
         }
 

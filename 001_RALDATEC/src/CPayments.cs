@@ -280,26 +280,10 @@ namespace RALDATEC
 
         public DataTable GetDataTable(string strQuery)
         {
-            try
-            {
-                if (strQuery == null || strQuery.Trim() == "")
-                    return null;
-                if (IsConnected() == false)
-                    Connect();
-
-                CLog.LogSQL(strQuery);
-                CloseReader();
-                m_payConnection.CreateSQLCommand(strQuery);
-                DataTable dtPayments = new DataTable();
-                OleDbDataAdapter daPayments = new OleDbDataAdapter(getCommand());
-                daPayments.Fill(dtPayments);
-                return dtPayments;
-            }
-            catch (Exception ex)
-            {
-                CLog.LogException(ex);
-                return null;
-            }
+            if (IsConnected() == false)
+                Connect();
+            CLog.LogSQL(strQuery);
+            return m_payConnection.GetDataTable(strQuery);
         }
     }
 }

@@ -1,5 +1,4 @@
 using System;
-using System.Data;
 using System.Data.OleDb;
 
 namespace RALDATEC
@@ -98,23 +97,9 @@ namespace RALDATEC
         /// </summary>
         public bool LoadRateSheet()
         {
-            try
-            {
-                if (!Connect())
-                    return false;
-                string strQuery = "SELECT COUNT(*) FROM " + DBSchema.TBLRATES;
-                CLog.LogSQL(strQuery);
-                m_rateConnection.CreateSQLCommand(strQuery);
-                object objCount = getCommand().ExecuteScalar();
-                int nCount = objCount == null ? 0 : Convert.ToInt32(objCount);
-                CLog.LogMessage("CRates.LoadRateSheet rates=" + nCount);
-                return nCount > 0;
-            }
-            catch (Exception ex)
-            {
-                CLog.LogException(ex);
-                return false;
-            }
+            string strQuery = "SELECT COUNT(*) FROM " + DBSchema.TBLRATES;
+            CLog.LogSQL(strQuery);
+            return Connect() && m_rateConnection.GetIntValue(strQuery) > 0;
         }
 
         /// <summary>
@@ -346,24 +331,12 @@ namespace RALDATEC
         /// </summary>
         public int GetMaxDestID()
         {
-            try
-            {
-                string strQuery = "SELECT MAX(" + DBSchema.RATES_DEST_ID + ") FROM " + DBSchema.TBLRATES;
-                CLog.LogSQL(strQuery);
-                if (!Connect())
-                    return 0;
-                CloseReader();
-                m_rateConnection.CreateSQLCommand(strQuery);
-                object objMax = getCommand().ExecuteScalar();
-                if (objMax == null || objMax.ToString().Equals(""))
-                    return 0;
-                return int.Parse(objMax.ToString());
-            }
-            catch (Exception ex)
-            {
-                CLog.LogException(ex);
+            string strQuery = "SELECT MAX(" + DBSchema.RATES_DEST_ID + ") FROM " + DBSchema.TBLRATES;
+            CLog.LogSQL(strQuery);
+            if (!Connect())
                 return 0;
-            }
+            CloseReader();
+            return m_rateConnection.GetIntValue(strQuery);
         }
     }
 }

@@ -1086,7 +1086,6 @@ namespace SynoLor
             InitializeComponent();
 
             m_objSkin = new CSkin();
-            UserSessionID = 0;
 
             objLogs = new RALDATEC.CLogs();
 
@@ -1096,16 +1095,11 @@ namespace SynoLor
             objBooth = new CSBooths();
             this.objSoftSwitch = objSoftSwitch;
             m_objBooth = new RALDATEC.CBooth();
-            m_objCalls = new RALDATEC.CCalls();
             m_objCurrentBStatus = new RALDATEC.CBoothCurrentStatus();
             objDataRate = new RALDATEC.CDataRate();
             m_objUsagerep = new CUsageReport();
-            m_bIsFirstLoadDone = false;
 
             objPOrders = new PlaceOrder(objBooth, objSoftSwitch);
-
-            m_bFirstBoothsLoadFromDB = true;
-            m_nTimerInaterval = 1000;
 
             IPTimer.Start();
         }

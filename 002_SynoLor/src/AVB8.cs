@@ -593,8 +593,8 @@ namespace SynoLor
         RALDATEC.CRates objRate = new CRates();
         CSoftswitch objSoftSwitch;
         System.Collections.ArrayList TasksArray = new System.Collections.ArrayList();
-        RALDATEC.CUsers objUsers;
-        RALDATEC.CRoles objRole;
+        RALDATEC.CUsers objUsers = new RALDATEC.CUsers();
+        RALDATEC.CRoles objRole = new RALDATEC.CRoles();
         private bool FirstRun1 = true;
         private DateTime dt1Start = DateTime.Now;
         private DateTime dt1 = new DateTime(2009, 1, 6, 0, 0, 0);
@@ -833,22 +833,17 @@ namespace SynoLor
             InitializeComponent();
 
             m_objSkin = new CSkin();
-            UserSessionID = 0;
 
             objLogs = new RALDATEC.CLogs();
-            objUsers = new RALDATEC.CUsers();
-            objRole = new RALDATEC.CRoles();
 
             objTrans = new RALDATEC.CTransactions();
 
             objBooth = new CSBooths();
             this.objSoftSwitch = objSoftSwitch;
             m_objBooth = new RALDATEC.CBooth();
-            m_objCalls = new RALDATEC.CCalls();
             m_objCurrentBStatus = new RALDATEC.CBoothCurrentStatus();
             objDataRate = new RALDATEC.CDataRate();
             m_objUsagerep = new CUsageReport();
-            m_bIsFirstLoadDone = false;
 
             objPOrders = new PlaceOrder(objBooth, objSoftSwitch);
 

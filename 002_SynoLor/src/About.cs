@@ -1,4 +1,3 @@
-using System;
 using System.Drawing;
 using System.Windows.Forms;
 
@@ -9,7 +8,6 @@ namespace SynoLor
     /// </summary>
     public class About : Form
     {
-        private CMain objMain;
         private GroupBox groupBox1;
         private Label lblProduct;
         private Label lblVersion;
@@ -93,7 +91,6 @@ namespace SynoLor
 
         public About(CMain main)
         {
-            objMain = main;
             InitializeComponent();
             lblProduct.Text = RALDATEC.Constants.CompanyName;
             lblVersion.Text = CMain.ParseXMLTag("CurrentVersion") + ": " + RALDATEC.Constants.VERSION;

@@ -1,5 +1,4 @@
 using System;
-using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
 
@@ -10,24 +9,14 @@ namespace SynoLor
     /// </summary>
     public class AddItem : Form
     {
-        private IContainer components;
         private GroupBox groupBox1;
         private Label lblItemName;
         public TextBox txtItemName;
         private Label lblItemPrice;
         public TextBox txtItemPrice;
-        protected Button btnSave;
+        private Button btnSave;
         private Button btnCancel;
         public bool m_bIsOk;
-
-        protected override void Dispose(bool disposing)
-        {
-            if (disposing && components != null)
-            {
-                components.Dispose();
-            }
-            base.Dispose(disposing);
-        }
 
         private void InitializeComponent()
         {

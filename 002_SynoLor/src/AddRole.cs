@@ -1,5 +1,4 @@
 using System;
-using System.ComponentModel;
 using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
@@ -13,7 +12,6 @@ namespace SynoLor
     /// </summary>
     public partial class AddRole : Form
     {
-        private IContainer components;
         private GroupBox groupBox1;
         private Label lblRoleName;
         public TextBox txtRoleName;
@@ -23,15 +21,6 @@ namespace SynoLor
         private Button btnAdd;
         private Button btnCancel;
         public bool m_bIsOk;
-
-        protected override void Dispose(bool disposing)
-        {
-            if (disposing && components != null)
-            {
-                components.Dispose();
-            }
-            base.Dispose(disposing);
-        }
 
         private void InitializeComponent()
         {
@@ -137,7 +126,6 @@ namespace SynoLor
 
         private void AddRole_Load(object sender, EventArgs e)
         {
-            m_bIsOk = false;
             FillRoleslistview();
         }
 

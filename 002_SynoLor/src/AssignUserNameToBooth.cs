@@ -11,7 +11,6 @@ namespace SynoLor
     /// </summary>
     public partial class AssignUserNameToBooth : Form
     {
-        private CMain objMain;
         private GroupBox groupBox1;
         private Label lblUserName;
         private Label lblBooth;
@@ -90,7 +89,6 @@ namespace SynoLor
 
         public AssignUserNameToBooth(CMain main)
         {
-            objMain = main;
             InitializeComponent();
             lblBooth.Text = CMain.ParseXMLTag("Booth");
             btnOK.Text = CMain.ParseXMLTag("OK");

@@ -124,7 +124,6 @@ namespace SynoLor
             {
                 RALDATEC.CConfiguration objConf = new RALDATEC.CConfiguration();
                 objConf.AdministratorLoginID = UserName;
-                objConf.AdministratorPassword = null;
                 objConf.GetUserInfo();
                 if (objConf.AdministratorLoginID.Length > 0 && Password.Equals(objConf.AdministratorPassword))
                 {

@@ -98,14 +98,10 @@ namespace SynoLor
                 #endregion
 
                 #region Booths / screen view
+                // The radio buttons' names are the values R_Booths holds.
                 string strBooths = obj.R_Booths;
-                if (rd2booth.Checked) strBooths = "rd2booth";
-                else if (rd4booth.Checked) strBooths = "rd4booth";
-                else if (rd8booth.Checked) strBooths = "rd8booth";
-                else if (rd12booth.Checked) strBooths = "rd12booth";
-                else if (rd16booth.Checked) strBooths = "rd16booth";
-                else if (rd24booth.Checked) strBooths = "rd24booth";
-                else if (rd32booth.Checked) strBooths = "rd32booth";
+                foreach (RadioButton rd in new RadioButton[] { rd2booth, rd4booth, rd8booth, rd12booth, rd16booth, rd24booth, rd32booth })
+                    if (rd.Checked) strBooths = rd.Name;
                 string strScreenView = rdoGrid.Checked ? "Grid View" : "Booth View";
                 if (strBooths != obj.R_Booths || strScreenView != obj.R_ScreenView)
                 {
@@ -191,259 +187,92 @@ namespace SynoLor
             return ValidateAll("All");
         }
 
+        /// <summary>
+        /// The wizard's checks on this form's boxes, in the wizard's order; "Provider" stops after
+        /// the provider fields.
+        /// </summary>
         private bool ValidateAll(string type)
         {
             try
             {
-                if (txtTechPrefix.Text.Trim().Length > 0)
-                {
-                    try
-                    {
-                        int check = System.Convert.ToInt32(txtTechPrefix.Text.Trim());
-                    }
-                    catch
-                    {
-                        MessageBox.Show(CMain.ParseXMLTag("VoIProviderMessage21"), CMain.ParseXMLTag("InvalidData"), MessageBoxButtons.OK, MessageBoxIcon.Hand);
-                        txtTechPrefix.Focus();
-                        return false;
-                    }
-                }
-
+                if (txtTechPrefix.Text.Trim().Length > 0 && !IsInt(txtTechPrefix))
+                    return Refuse(txtTechPrefix, "VoIProviderMessage21", "InvalidData");
                 if (txtdomainport.Text.Trim().Length == 0)
-                {
-                    MessageBox.Show(CMain.ParseXMLTag("VoIProviderMessage3"), CMain.ParseXMLTag("DataRequired"), MessageBoxButtons.OK, MessageBoxIcon.Hand);
-                    txtdomainport.Focus();
-                    return false;
-                }
-
+                    return Refuse(txtdomainport, "VoIProviderMessage3", "DataRequired");
                 if (txtSIPListenPort.Text.Trim().Length == 0)
-                {
-                    MessageBox.Show(CMain.ParseXMLTag("VoIProviderMessage3"), CMain.ParseXMLTag("DataRequired"), MessageBoxButtons.OK, MessageBoxIcon.Hand);
-                    txtSIPListenPort.Focus();
-                    return false;
-                }
-
+                    return Refuse(txtSIPListenPort, "VoIProviderMessage3", "DataRequired");
                 if (txtusername.Text.Trim().Length == 0)
-                {
-                    MessageBox.Show(CMain.ParseXMLTag("VoIProviderMessage4"), CMain.ParseXMLTag("DataRequired"), MessageBoxButtons.OK, MessageBoxIcon.Hand);
-                    txtusername.Focus();
-                    return false;
-                }
+                    return Refuse(txtusername, "VoIProviderMessage4", "DataRequired");
                 if (txtpassword.Text.Trim().Length == 0)
-                {
-                    MessageBox.Show(CMain.ParseXMLTag("VoIProviderMessage5"), CMain.ParseXMLTag("DataRequired"), MessageBoxButtons.OK, MessageBoxIcon.Hand);
-                    txtpassword.Focus();
-                    return false;
-                }
-                try
-                {
-                    System.Convert.ToInt32(txtdomainport.Text.Trim());
-                }
-                catch
-                {
-                    MessageBox.Show(CMain.ParseXMLTag("VoIProviderMessage7"), CMain.ParseXMLTag("InvalidData"), MessageBoxButtons.OK, MessageBoxIcon.Hand);
-                    txtdomainport.Focus();
-                    return false;
-                }
-                try
-                {
-                    System.Convert.ToInt32(txtSIPListenPort.Text.Trim());
-                }
-                catch
-                {
-                    MessageBox.Show(CMain.ParseXMLTag("VoIProviderMessage8"), CMain.ParseXMLTag("InvalidData"), MessageBoxButtons.OK, MessageBoxIcon.Hand);
-                    txtSIPListenPort.Focus();
-                    return false;
-                }
+                    return Refuse(txtpassword, "VoIProviderMessage5", "DataRequired");
+                if (!IsInt(txtdomainport))
+                    return Refuse(txtdomainport, "VoIProviderMessage7", "InvalidData");
+                if (!IsInt(txtSIPListenPort))
+                    return Refuse(txtSIPListenPort, "VoIProviderMessage8", "InvalidData");
 
                 if (type.Equals("Provider"))
                 {
                     return true;
                 }
 
-                RALDATEC.CRates objRate = new RALDATEC.CRates();
-                int destID = 0;
-                destID = objRate.GetMaxDestID();
-                if (destID == 0)
-                {
-                    MessageBox.Show(CMain.ParseXMLTag("RateMessage13"), CMain.ParseXMLTag("DataRequired"), MessageBoxButtons.OK, MessageBoxIcon.Hand);
-                    return false;
-                }
-
-                if (txtProviderRate.Text.Trim().Length > 0)
-                {
-                    try
-                    {
-                        decimal check = System.Math.Round(decimal.Parse(txtProviderRate.Text.Trim()), CMain.decimalpoint);
-                    }
-                    catch
-                    {
-                        MessageBox.Show(CMain.ParseXMLTag("RateMessage3"), CMain.ParseXMLTag("InvalidData"), MessageBoxButtons.OK, MessageBoxIcon.Hand);
-                        txtProviderRate.Focus();
-                        return false;
-                    }
-                }
+                if (new RALDATEC.CRates().GetMaxDestID() == 0)
+                    return Refuse(null, "RateMessage13", "DataRequired");
                 if (txtProviderRate.Text.Trim().Length == 0)
-                {
-                    MessageBox.Show(CMain.ParseXMLTag("oRateMsg1"), CMain.ParseXMLTag("DataRequired"), MessageBoxButtons.OK, MessageBoxIcon.Hand);
-                    txtProviderRate.Focus();
-                    return false;
-                }
-
-                if (txtrateperhour.Text.Trim().Length > 0)
-                {
-                    try
-                    {
-                        decimal check = System.Math.Round(decimal.Parse(txtrateperhour.Text.Trim()), CMain.decimalpoint);
-                    }
-                    catch
-                    {
-                        MessageBox.Show(CMain.ParseXMLTag("RateMessage4"), CMain.ParseXMLTag("InvalidData"), MessageBoxButtons.OK, MessageBoxIcon.Hand);
-                        txtrateperhour.Focus();
-                        return false;
-                    }
-                }
+                    return Refuse(txtProviderRate, "oRateMsg1", "DataRequired");
+                if (!IsDecimal(txtProviderRate))
+                    return Refuse(txtProviderRate, "RateMessage3", "InvalidData");
                 if (txtrateperhour.Text.Trim().Length == 0)
-                {
-                    MessageBox.Show(CMain.ParseXMLTag("oRateMsg2"), CMain.ParseXMLTag("DataRequired"), MessageBoxButtons.OK, MessageBoxIcon.Hand);
-                    txtrateperhour.Focus();
-                    return false;
-                }
-
-                if (txtFInterval.Text.Trim().Length > 0)
-                {
-                    try
-                    {
-                        int check = System.Convert.ToInt32(txtFInterval.Text.Trim());
-                    }
-                    catch
-                    {
-                        MessageBox.Show(CMain.ParseXMLTag("DestRatesMessage2"), CMain.ParseXMLTag("InvalidData"), MessageBoxButtons.OK, MessageBoxIcon.Hand);
-                        txtFInterval.Focus();
-                        return false;
-                    }
-                }
+                    return Refuse(txtrateperhour, "oRateMsg2", "DataRequired");
+                if (!IsDecimal(txtrateperhour))
+                    return Refuse(txtrateperhour, "RateMessage4", "InvalidData");
                 if (txtFInterval.Text.Trim().Length == 0)
-                {
-                    MessageBox.Show(CMain.ParseXMLTag("oRateMsg3"), CMain.ParseXMLTag("DataRequired"), MessageBoxButtons.OK, MessageBoxIcon.Hand);
-                    txtFInterval.Focus();
-                    return false;
-                }
-
-                if (txtSInterval.Text.Trim().Length > 0)
-                {
-                    try
-                    {
-                        int check = System.Convert.ToInt32(txtSInterval.Text.Trim());
-                    }
-                    catch
-                    {
-                        MessageBox.Show(CMain.ParseXMLTag("DestRatesMessage4"), CMain.ParseXMLTag("InvalidData"), MessageBoxButtons.OK, MessageBoxIcon.Hand);
-                        txtSInterval.Focus();
-                        return false;
-                    }
-                }
+                    return Refuse(txtFInterval, "oRateMsg3", "DataRequired");
+                if (!IsInt(txtFInterval))
+                    return Refuse(txtFInterval, "DestRatesMessage2", "InvalidData");
                 if (txtSInterval.Text.Trim().Length == 0)
-                {
-                    MessageBox.Show(CMain.ParseXMLTag("oRateMsg4"), CMain.ParseXMLTag("DataRequired"), MessageBoxButtons.OK, MessageBoxIcon.Hand);
-                    txtSInterval.Focus();
-                    return false;
-                }
+                    return Refuse(txtSInterval, "oRateMsg4", "DataRequired");
+                if (!IsInt(txtSInterval))
+                    return Refuse(txtSInterval, "DestRatesMessage4", "InvalidData");
 
                 if (txtcurrency.Text.Trim().Length == 0)
-                {
-                    MessageBox.Show(CMain.ParseXMLTag("VoIProviderMessage6"), CMain.ParseXMLTag("DataRequired"), MessageBoxButtons.OK, MessageBoxIcon.Hand);
-                    txtcurrency.Focus();
-                    return false;
-                }
-
-                try
-                {
-                    int check = System.Convert.ToInt32(txtminDuration.Text.Trim());
-                }
-                catch
-                {
-                    MessageBox.Show(CMain.ParseXMLTag("VoIProviderMessage23"), CMain.ParseXMLTag("InvalidData"), MessageBoxButtons.OK, MessageBoxIcon.Hand);
-                    txtminDuration.Focus();
-                    return false;
-                }
-                if (txtminDuration.Text.Trim().Length == 0)
-                {
-                    MessageBox.Show(CMain.ParseXMLTag("VoIProviderMessage22"), CMain.ParseXMLTag("DataRequired"), MessageBoxButtons.OK, MessageBoxIcon.Hand);
-                    txtminDuration.Focus();
-                    return false;
-                }
-
-                if (int.Parse(txtminDuration.Text.Trim()) < 0)
-                {
-                    MessageBox.Show(CMain.ParseXMLTag("VoIProviderMessage23"), CMain.ParseXMLTag("InvalidData"), MessageBoxButtons.OK, MessageBoxIcon.Hand);
-                    txtminDuration.Focus();
-                    return false;
-                }
-
-                try
-                {
-                    int check = System.Convert.ToInt32(decimalBox.Text.Trim());
-                }
-                catch
-                {
-                    MessageBox.Show(CMain.ParseXMLTag("VoIProviderMessage9"), CMain.ParseXMLTag("InvalidData"), MessageBoxButtons.OK, MessageBoxIcon.Hand);
-                    decimalBox.Focus();
-                    return false;
-                }
-                if (decimalBox.Text.Trim().Length == 0)
-                {
-                    MessageBox.Show(CMain.ParseXMLTag("VoIProviderMessage10"), CMain.ParseXMLTag("DataRequired"), MessageBoxButtons.OK, MessageBoxIcon.Hand);
-                    decimalBox.Focus();
-                    return false;
-                }
+                    return Refuse(txtcurrency, "VoIProviderMessage6", "DataRequired");
+                if (!IsInt(txtminDuration) || int.Parse(txtminDuration.Text.Trim()) < 0)
+                    return Refuse(txtminDuration, "VoIProviderMessage23", "InvalidData");
+                if (!IsInt(decimalBox))
+                    return Refuse(decimalBox, "VoIProviderMessage9", "InvalidData");
                 if (int.Parse(decimalBox.Text.Trim()) < 2 || int.Parse(decimalBox.Text.Trim()) > 5)
-                {
-                    MessageBox.Show(CMain.ParseXMLTag("VoIProviderMessage10"), CMain.ParseXMLTag("InvalidData"), MessageBoxButtons.OK, MessageBoxIcon.Hand);
-                    decimalBox.Focus();
-                    return false;
-                }
-
-                try
-                {
-                    System.Convert.ToDecimal(tax1Box.Text.Trim());
-                }
-                catch
-                {
-                    MessageBox.Show(CMain.ParseXMLTag("TaxMsg1"), CMain.ParseXMLTag("Error"), MessageBoxButtons.OK, MessageBoxIcon.Hand);
-                    tax1Box.Focus();
-                    return false;
-                }
-
-                if (tax1Box.Text.Trim().Length == 0)
-                {
-                    MessageBox.Show(CMain.ParseXMLTag("TaxMsg2"), CMain.ParseXMLTag("DataRequired"), MessageBoxButtons.OK, MessageBoxIcon.Hand);
-                    tax1Box.Focus();
-                    return false;
-                }
-
-                try
-                {
-                    System.Convert.ToDecimal(tax2Box.Text.Trim());
-                }
-                catch
-                {
-                    MessageBox.Show(CMain.ParseXMLTag("TaxMsg3"), CMain.ParseXMLTag("Error"), MessageBoxButtons.OK, MessageBoxIcon.Hand);
-                    tax2Box.Focus();
-                    return false;
-                }
-
-                if (tax2Box.Text.Trim().Length == 0)
-                {
-                    MessageBox.Show(CMain.ParseXMLTag("TaxMsg4"), CMain.ParseXMLTag("DataRequired"), MessageBoxButtons.OK, MessageBoxIcon.Hand);
-                    tax2Box.Focus();
-                    return false;
-                }
+                    return Refuse(decimalBox, "VoIProviderMessage10", "InvalidData");
+                if (!IsDecimal(tax1Box))
+                    return Refuse(tax1Box, "TaxMsg1", "Error");
+                if (!IsDecimal(tax2Box))
+                    return Refuse(tax2Box, "TaxMsg3", "Error");
             }
             catch
             {
             }
             return true;
+        }
+
+        private bool Refuse(Control box, string strMessageTag, string strCaptionTag)
+        {
+            MessageBox.Show(CMain.ParseXMLTag(strMessageTag), CMain.ParseXMLTag(strCaptionTag), MessageBoxButtons.OK, MessageBoxIcon.Hand);
+            if (box != null)
+            {
+                box.Focus();
+            }
+            return false;
+        }
+
+        private static bool IsInt(Control box)
+        {
+            int n;
+            return int.TryParse(box.Text.Trim(), out n);
+        }
+
+        private static bool IsDecimal(Control box)
+        {
+            decimal d;
+            return decimal.TryParse(box.Text.Trim(), out d);
         }
 
         private void CheckForRateSheet(bool IsShow)

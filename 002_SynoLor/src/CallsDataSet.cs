@@ -39,14 +39,8 @@ namespace SynoLor.CallsDataSetTableAdapters
     /// <summary>
     /// The form only creates it and sets ClearBeforeFill; the report fills the DataSet itself.
     /// </summary>
-    public class tblCallsTableAdapter : System.ComponentModel.Component
+    public class tblCallsTableAdapter
     {
-        private bool m_ClearBeforeFill;
-
-        public bool ClearBeforeFill
-        {
-            get { return m_ClearBeforeFill; }
-            set { m_ClearBeforeFill = value; }
-        }
+        public bool ClearBeforeFill;
     }
 }

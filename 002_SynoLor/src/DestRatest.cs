@@ -16,7 +16,6 @@ namespace SynoLor
     /// </summary>
     public class DestRatest : Form
     {
-        private IContainer components;
         private DataGridView dgvRates;
         private Label lblGateway;
         private Button btnSave;
@@ -26,15 +25,6 @@ namespace SynoLor
         public string Currency = "";
         public DataTable Data = null;
         public bool IsImport = false;
-
-        protected override void Dispose(bool disposing)
-        {
-            if (disposing && components != null)
-            {
-                components.Dispose();
-            }
-            base.Dispose(disposing);
-        }
 
         private void InitializeComponent()
         {

@@ -14,7 +14,6 @@ namespace SynoLor
     public class EditUser : Form
     {
         public bool u_bIsOk;
-        private IContainer components;
         private GroupBox gbadminacc;
         private Label lblAppUserName;
         public TextBox txtUserNamee;
@@ -26,15 +25,6 @@ namespace SynoLor
         public ComboBox cbRolee;
         private Button btnSave;
         private Button btnCancl;
-
-        protected override void Dispose(bool disposing)
-        {
-            if (disposing && this.components != null)
-            {
-                this.components.Dispose();
-            }
-            base.Dispose(disposing);
-        }
 
         private void InitializeComponent()
         {

@@ -15,7 +15,6 @@ namespace SynoLor
     /// </summary>
     public class ImportRates : Form
     {
-        private IContainer components;
         private Label lblFile;
         private TextBox txtFile;
         private Button btnBrowse;
@@ -37,15 +36,6 @@ namespace SynoLor
         public string GWIP = "";
         public string GWPort = "";
         private int m_nColumnsCount = 0;
-
-        protected override void Dispose(bool disposing)
-        {
-            if (disposing && components != null)
-            {
-                components.Dispose();
-            }
-            base.Dispose(disposing);
-        }
 
         private void InitializeComponent()
         {
@@ -266,7 +256,6 @@ namespace SynoLor
                 objRates.Data = dtRates;
                 objRates.GWIP = GWIP;
                 objRates.Port = GWPort;
-                objRates.Currency = CConfiguration.m_objConfig.Currency;
                 objRates.IsImport = true;
                 objRates.ShowDialog();
                 this.Close();

@@ -1857,12 +1857,6 @@ namespace SynoLor
         private int count23 = 0;
         private int count24 = 0;
 
-        /// <summary>
-        /// wParam and lParam are declared as int, which is wide enough for small constants like
-        /// HT_CAPTION and zero. CharSet.Auto binds to the wide-character export on current Windows.
-        /// SendMessage blocks until the target window has handled the message, so when it starts a
-        /// window drag the call returns only after the move ends.
-        /// </summary>
         private RALDATEC.CUsers objUsers = new RALDATEC.CUsers();
         private RALDATEC.CRoles objRole = new RALDATEC.CRoles();
         private System.Collections.ArrayList TasksArray = new System.Collections.ArrayList();
@@ -2050,12 +2044,10 @@ namespace SynoLor
             objMain = main;
             InitializeComponent();
 
-            UserSessionID = 0;
             objLogs = new RALDATEC.CLogs();
 
             m_objSkin = new CSkin();
             m_objBooth = new RALDATEC.CBooth();
-            m_objCalls = new RALDATEC.CCalls();
             m_objCurrentBStatus = new RALDATEC.CBoothCurrentStatus();
 
             obj = new RALDATEC.CRegConfigurations();
@@ -2065,9 +2057,6 @@ namespace SynoLor
             objBooth = new CSBooths();
             objDataRate = new RALDATEC.CDataRate();
             m_objUsagerep = new CUsageReport();
-
-            m_bFirstBoothsLoadFromDB = true;
-            m_nTimerInaterval = 1000;
 
             IPTimer.Start();
         }
@@ -2081,6 +2070,12 @@ namespace SynoLor
             base.Dispose(disposing);
         }
 
+        /// <summary>
+        /// wParam and lParam are declared as int, which is wide enough for small constants like
+        /// HT_CAPTION and zero. CharSet.Auto binds to the wide-character export on current Windows.
+        /// SendMessage blocks until the target window has handled the message, so when it starts a
+        /// window drag the call returns only after the move ends.
+        /// </summary>
         [DllImport("user32.dll", CharSet = CharSet.Auto)]
         public static extern int SendMessage(IntPtr hWnd, int Msg, int wParam, int lParam);
         /// <summary>

@@ -1,5 +1,4 @@
 using System;
-using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
 
@@ -11,7 +10,6 @@ namespace SynoLor
     /// </summary>
     public class ModifyBooth : Form
     {
-        private IContainer components;
         private GroupBox groupBox1;
         private Label lblBoothName;
         public TextBox TXT_BOOTH_NAME;
@@ -29,15 +27,6 @@ namespace SynoLor
         private Button btnCancel;
         public int Booth_UnpaidCalls;
         public bool m_bIsOk;
-
-        protected override void Dispose(bool disposing)
-        {
-            if (disposing && components != null)
-            {
-                components.Dispose();
-            }
-            base.Dispose(disposing);
-        }
 
         private void InitializeComponent()
         {
@@ -200,7 +189,6 @@ namespace SynoLor
         /// </summary>
         private void ModifyBooth_Load(object sender, EventArgs e)
         {
-            m_bIsOk = false;
             if (Booth_UnpaidCalls > 0)
             {
                 rdprepaid.Enabled = false;

@@ -1,9 +1,5 @@
-using System;
 using System.Collections.Generic;
 using System.Data;
-using System.Data.OleDb;
-using System.Windows.Forms;
-using Microsoft.Reporting.WinForms;
 using RALDATEC;
 
 namespace SynoLor
@@ -11,66 +7,22 @@ namespace SynoLor
     /// <summary>
     /// Payments report: the payments taken in the chosen period, filtered by booth and by the user name
     /// of the calls they paid.
-    /// The opener sets the fields before ShowDialog. m_strTimeFrom holds the localized
-    /// "AllPrevious" text when no start date applies.
     /// </summary>
-    public class PaymentsReportView : Form
+    public class PaymentsReportView : ReportView
     {
-        public string m_strTimeFrom;
-        public string m_strTimeTo;
         public string m_UserName;
         public string m_BoothName;
         public int m_nReportType;
 
-        private System.ComponentModel.IContainer components;
-        private BindingSource reportBindingSource;
-        private Panel panel1;
-        private Label label1;
-        private Label label2;
-        private Label label3;
-        private Label lblTimeFrom;
-        private Label label4;
-        private Label lblTimeTo;
-        private ReportViewer reportViewer1;
-
         public PaymentsReportView()
+            : base("tblPayments", "Payments", "Report")
         {
-            InitializeComponent();
-        }
-
-        private void PaymentsReportView_Load(object sender, EventArgs e)
-        {
-            try
-            {
-                this.Text = CMain.ParseXMLTag("Payments") + " " + CMain.ParseXMLTag("Report");
-                this.label2.Text = CMain.ParseXMLTag("ReportDuration");
-                this.label3.Text = CMain.ParseXMLTag("From");
-                this.label4.Text = CMain.ParseXMLTag("To");
-                SetDateToAndFrom();
-                DataTable dtReport = GetReportTable();
-                DataView dvReport = new DataView(dtReport);
-                if (dvReport.Count > 0)
-                {
-                    reportBindingSource.DataSource = dvReport;
-                    this.reportViewer1.RefreshReport();
-                }
-                else
-                {
-                    label1.Text = CMain.ParseXMLTag("Message");
-                    reportViewer1.Clear();
-                }
-            }
-            catch (Exception exp)
-            {
-                CLog.LogException(exp);
-            }
         }
 
         /// <summary>
-        /// Runs the report's query with the opener's criteria bound as parameters, in the order
-        /// their "?" appear.
+        /// The report's rows: its query with the opener's criteria.
         /// </summary>
-        private DataTable GetReportTable()
+        protected override DataTable GetReportTable()
         {
             List<object> sqlParams = new List<object>();
             string strSql = "SELECT " + DBSchema.TBLPAYMENTS + "." + DBSchema.PAY_REF_ID + " AS PaymentId, " + DBSchema.TBLBOOTHS + "." + DBSchema.BOOTH_NAME + " AS Booth, " + DBSchema.PAY_RECIEVED + ", " + DBSchema.PAY_DISCOUNT +
@@ -85,191 +37,9 @@ namespace SynoLor
                 sqlParams.Add(m_UserName);
                 strAnd = " AND ";
             }
-            strSql += BoothFilter(ref strAnd, DBSchema.TBLPAYMENTS + "." + DBSchema.PAY_EXTENSION_ID);
+            strSql += BoothFilter(ref strAnd, DBSchema.TBLPAYMENTS + "." + DBSchema.PAY_EXTENSION_ID, m_BoothName);
             strSql += " ORDER BY " + DBSchema.TBLPAYMENTS + "." + DBSchema.PAY_DATE;
-
-            CLog.LogSQL(strSql);
-            CConnection objConnection = new CConnection();
-            objConnection.Connect();
-            OleDbDataAdapter odaReport = new OleDbDataAdapter(strSql, objConnection.Connection);
-            foreach (object sqlParam in sqlParams)
-            {
-                odaReport.SelectCommand.Parameters.AddWithValue("?", sqlParam);
-            }
-            DataTable dtReport = new DataTable("tblPayments");
-            odaReport.Fill(dtReport);
-            objConnection.DisConnect();
-            return dtReport;
-        }
-
-        /// <summary>
-        /// The period condition on strColumn; none when From is the "AllPrevious" text.
-        /// </summary>
-        private string DateFilter(ref string strAnd, string strColumn, List<object> sqlParams)
-        {
-            if (m_strTimeFrom.CompareTo(CMain.ParseXMLTag("AllPrevious")) == 0)
-            {
-                return "";
-            }
-            string strWhere = strAnd + strColumn + " >= ? AND " + strColumn + " <= ?";
-            sqlParams.Add(Convert.ToDateTime(m_strTimeFrom));
-            sqlParams.Add(Convert.ToDateTime(m_strTimeTo));
-            strAnd = " AND ";
-            return strWhere;
-        }
-
-        /// <summary>
-        /// The booth condition on strColumn; "--Choose--" (the unselected entry) means every booth.
-        /// </summary>
-        private string BoothFilter(ref string strAnd, string strColumn)
-        {
-            if (m_BoothName == "--Choose--" || m_BoothName.Length == 0)
-            {
-                return "";
-            }
-            CBooth objBooth = new CBooth();
-            int nBoothID = objBooth.GetBoothIDByBoothName(m_BoothName);
-            objBooth.DisConnect();
-            string strWhere = strAnd + strColumn + " = " + nBoothID.ToString();
-            strAnd = " AND ";
-            return strWhere;
-        }
-
-        /// <summary>
-        /// From keeps the "AllPrevious" text as it is; dates are shown in long form.
-        /// </summary>
-        private void SetDateToAndFrom()
-        {
-            try
-            {
-                lblTimeFrom.Text = m_strTimeFrom;
-                if (m_strTimeFrom.CompareTo(CMain.ParseXMLTag("AllPrevious")) != 0)
-                {
-                    lblTimeFrom.Text = Convert.ToDateTime(m_strTimeFrom).ToString("MMMM dd, yyyy hh:mm:ss tt");
-                }
-                lblTimeTo.Text = Convert.ToDateTime(m_strTimeTo).ToString("MMMM dd, yyyy hh:mm:ss tt");
-            }
-            catch
-            {
-            }
-        }
-
-        protected override void Dispose(bool disposing)
-        {
-            if (disposing && (components != null))
-            {
-                components.Dispose();
-            }
-            base.Dispose(disposing);
-        }
-
-        private void InitializeComponent()
-        {
-            this.components = new System.ComponentModel.Container();
-            ReportDataSource reportDataSource1 = new ReportDataSource();
-            this.reportBindingSource = new BindingSource(this.components);
-            this.panel1 = new Panel();
-            this.lblTimeTo = new Label();
-            this.label4 = new Label();
-            this.lblTimeFrom = new Label();
-            this.label3 = new Label();
-            this.label2 = new Label();
-            this.label1 = new Label();
-            this.reportViewer1 = new ReportViewer();
-            ((System.ComponentModel.ISupportInitialize)(this.reportBindingSource)).BeginInit();
-            this.panel1.SuspendLayout();
-            this.SuspendLayout();
-            // 
-            // panel1
-            // 
-            this.panel1.BackColor = System.Drawing.Color.LightGray;
-            this.panel1.Controls.Add(this.lblTimeTo);
-            this.panel1.Controls.Add(this.label4);
-            this.panel1.Controls.Add(this.lblTimeFrom);
-            this.panel1.Controls.Add(this.label3);
-            this.panel1.Controls.Add(this.label2);
-            this.panel1.Controls.Add(this.label1);
-            this.panel1.Location = new System.Drawing.Point(0, 0);
-            this.panel1.Name = "panel1";
-            this.panel1.Size = new System.Drawing.Size(1067, 42);
-            this.panel1.TabIndex = 2;
-            // 
-            // lblTimeTo
-            // 
-            this.lblTimeTo.AutoSize = true;
-            this.lblTimeTo.Location = new System.Drawing.Point(466, 8);
-            this.lblTimeTo.Name = "lblTimeTo";
-            this.lblTimeTo.TabIndex = 6;
-            // 
-            // label4
-            // 
-            this.label4.AutoSize = true;
-            this.label4.Location = new System.Drawing.Point(433, 7);
-            this.label4.Name = "label4";
-            this.label4.TabIndex = 5;
-            this.label4.Text = "To :";
-            // 
-            // lblTimeFrom
-            // 
-            this.lblTimeFrom.AutoSize = true;
-            this.lblTimeFrom.Location = new System.Drawing.Point(172, 7);
-            this.lblTimeFrom.Name = "lblTimeFrom";
-            this.lblTimeFrom.TabIndex = 4;
-            // 
-            // label3
-            // 
-            this.label3.AutoSize = true;
-            this.label3.Location = new System.Drawing.Point(133, 7);
-            this.label3.Name = "label3";
-            this.label3.TabIndex = 3;
-            this.label3.Text = "From :";
-            // 
-            // label2
-            // 
-            this.label2.AutoSize = true;
-            this.label2.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.label2.Location = new System.Drawing.Point(13, 7);
-            this.label2.Name = "label2";
-            this.label2.TabIndex = 2;
-            this.label2.Text = "[ Report Duration ]";
-            // 
-            // label1
-            // 
-            this.label1.AutoSize = true;
-            this.label1.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.label1.ForeColor = System.Drawing.Color.Red;
-            this.label1.Location = new System.Drawing.Point(297, 27);
-            this.label1.Name = "label1";
-            this.label1.TabIndex = 1;
-            // 
-            // reportViewer1
-            // 
-            reportDataSource1.Name = "tblPayments";
-            reportDataSource1.Value = this.reportBindingSource;
-            this.reportViewer1.LocalReport.DataSources.Add(reportDataSource1);
-            this.reportViewer1.Location = new System.Drawing.Point(0, 43);
-            this.reportViewer1.Name = "reportViewer1";
-            this.reportViewer1.Size = new System.Drawing.Size(1067, 374);
-            this.reportViewer1.TabIndex = 0;
-            this.reportViewer1.ZoomMode = ZoomMode.PageWidth;
-            // 
-            // PaymentsReportView
-            // 
-            this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
-            this.AutoScaleMode = AutoScaleMode.Font;
-            this.ClientSize = new System.Drawing.Size(1067, 416);
-            this.Controls.Add(this.panel1);
-            this.Controls.Add(this.reportViewer1);
-            this.FormBorderStyle = FormBorderStyle.FixedSingle;
-            this.MaximizeBox = false;
-            this.MinimizeBox = false;
-            this.Name = "PaymentsReportView";
-            this.ShowInTaskbar = false;
-            this.Load += new EventHandler(this.PaymentsReportView_Load);
-            ((System.ComponentModel.ISupportInitialize)(this.reportBindingSource)).EndInit();
-            this.panel1.ResumeLayout(false);
-            this.panel1.PerformLayout();
-            this.ResumeLayout(false);
+            return Fill(strSql, sqlParams);
         }
     }
 }

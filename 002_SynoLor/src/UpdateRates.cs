@@ -1,5 +1,4 @@
 using System;
-using System.ComponentModel;
 using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
@@ -14,7 +13,6 @@ namespace SynoLor
     /// </summary>
     public class UpdateRates : Form
     {
-        private IContainer components;
         private Label lblProvider;
         private Label lblFile;
         private TextBox txtFile;
@@ -24,15 +22,6 @@ namespace SynoLor
         public string GWIP = "";
         public string Port = "";
         public string Provider = "";
-
-        protected override void Dispose(bool disposing)
-        {
-            if (disposing && components != null)
-            {
-                components.Dispose();
-            }
-            base.Dispose(disposing);
-        }
 
         private void InitializeComponent()
         {

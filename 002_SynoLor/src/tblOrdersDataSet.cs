@@ -33,14 +33,8 @@ namespace SynoLor.tblOrdersDataSetTableAdapters
     /// <summary>
     /// The form only creates it and sets ClearBeforeFill; the report fills the DataSet itself.
     /// </summary>
-    public class tblOrdersTableAdapter : System.ComponentModel.Component
+    public class tblOrdersTableAdapter
     {
-        private bool m_ClearBeforeFill;
-
-        public bool ClearBeforeFill
-        {
-            get { return m_ClearBeforeFill; }
-            set { m_ClearBeforeFill = value; }
-        }
+        public bool ClearBeforeFill;
     }
 }

@@ -4,7 +4,7 @@
 // (empty arguments vanish, so the address pairs are found by their shape, not by position).
 //
 // - Commands from the program arrive on <IP>:<SS+1>: 5 stop, 6 clear the call with a conf id,
-//   10 route reply to a 9, 12 licence status, 14 activation, 19 cost text for a call.
+//   10 route reply to a 9, 12 licence status, 14 activation.
 // - Events go from <IP> to the program at <IP>:<SS>, laid out as the program reads them
 //   (int32 length at 0, int32 type at 4, fields at fixed offsets).
 // - Booth phones are a device: they send plain text lines to <IP>:<SIP>
@@ -39,7 +39,6 @@ namespace CallShopAppStandIn
         static UdpClient s_events;
         static readonly object s_lock = new object();
         static readonly Dictionary<string, Call> s_calls = new Dictionary<string, Call>();
-        static readonly Dictionary<string, IPEndPoint> s_phones = new Dictionary<string, IPEndPoint>();
         static readonly Dictionary<string, byte[]> s_routes = new Dictionary<string, byte[]>();
         static int s_handleCounter;
 
@@ -140,9 +139,6 @@ namespace CallShopAppStandIn
                             Send(reply);
                         }
                         break;
-                    case 19:
-                        ShowCost(Field(data, 8, 300), Field(data, 308, 64));
-                        break;
                     default:
                         Console.WriteLine("CallShopApp stand-in: command " + type + " ignored");
                         break;
@@ -173,10 +169,6 @@ namespace CallShopAppStandIn
                 }
                 string verb = parts[0].ToUpperInvariant();
                 string user = parts[1];
-                lock (s_lock)
-                {
-                    s_phones[user] = from;
-                }
                 if (verb == "REGISTER")
                 {
                     byte[] msg = Message(1, 72);
@@ -327,24 +319,8 @@ namespace CallShopAppStandIn
             EndCall(found, "Request Terminated");
         }
 
-        static void ShowCost(string confId, string text)
-        {
-            IPEndPoint phone = null;
-            lock (s_lock)
-            {
-                foreach (Call call in s_calls.Values)
-                {
-                    if (call.ConfId == confId && confId.Length > 0)
-                        phone = call.Phone;
-                }
-            }
-            ToPhone(phone, "COST " + text);
-        }
-
         static void ToPhone(IPEndPoint phone, string text)
         {
-            if (phone == null)
-                return;
             byte[] data = Encoding.ASCII.GetBytes(text);
             try
             {

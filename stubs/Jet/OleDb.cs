@@ -445,21 +445,16 @@ namespace System.Data.OleDb
 
         public new OleDbDataReader ExecuteReader()
         {
-            return ExecuteReader(CommandBehavior.Default);
-        }
-
-        public new OleDbDataReader ExecuteReader(CommandBehavior behavior)
-        {
             using (SqliteCommand cmd = CreateInner())
             using (SqliteDataReader reader = cmd.ExecuteReader())
             {
-                return new OleDbDataReader(reader, (behavior & CommandBehavior.CloseConnection) != 0 ? m_Connection : null);
+                return new OleDbDataReader(reader);
             }
         }
 
         protected override DbDataReader ExecuteDbDataReader(CommandBehavior behavior)
         {
-            return ExecuteReader(behavior);
+            return ExecuteReader();
         }
 
         public override int ExecuteNonQuery()
@@ -489,13 +484,11 @@ namespace System.Data.OleDb
         private readonly Type[] m_Types;
         private readonly List<object[]> m_Rows = new List<object[]>();
         private readonly int m_nRecordsAffected;
-        private OleDbConnection m_CloseConnection;
         private int m_nRow = -1;
         private bool m_bClosed;
 
-        internal OleDbDataReader(SqliteDataReader reader, OleDbConnection closeConnection)
+        internal OleDbDataReader(SqliteDataReader reader)
         {
-            m_CloseConnection = closeConnection;
             int nFields = reader.FieldCount;
             m_Names = new string[nFields];
             m_Types = new Type[nFields];
@@ -545,11 +538,6 @@ namespace System.Data.OleDb
         public override void Close()
         {
             m_bClosed = true;
-            if (m_CloseConnection != null)
-            {
-                m_CloseConnection.Close();
-                m_CloseConnection = null;
-            }
         }
 
         protected override void Dispose(bool disposing)

@@ -10,9 +10,7 @@ namespace Microsoft.Reporting.WinForms
 {
     public enum ZoomMode
     {
-        FullPage,
-        PageWidth,
-        Percent
+        PageWidth
     }
 
     public class ReportDataSource

@@ -85,14 +85,12 @@ int GetPrivateProfileString(const char *section, const char *key, const char *de
 {
     static char lines[MAX_LINES][MAX_LINE];
     char path[4096], name[MAX_LINE], k[MAX_LINE], v[MAX_LINE];
-    const char *found = def != NULL ? def : "";
+    const char *found = def;
     int n, i, in_section = 0;
 
-    if (ret == NULL || size <= 0)
-        return 0;
-    make_path(file != NULL ? file : "", path, sizeof(path));
+    make_path(file, path, sizeof(path));
     n = read_lines(path, lines);
-    for (i = 0; i < n && section != NULL && key != NULL; i++) {
+    for (i = 0; i < n; i++) {
         if (section_of(lines[i], name)) {
             in_section = strcasecmp(name, section) == 0;
             continue;
@@ -111,11 +109,9 @@ long WritePrivateProfileString(const char *section, const char *key, const char 
 {
     static char lines[MAX_LINES][MAX_LINE];
     char path[4096], name[MAX_LINE], k[MAX_LINE], v[MAX_LINE];
-    int n, i, in_section = 0, section_line = -1, section_end = -1, key_line = -1;
+    int n, i, in_section = 0, section_end, key_line = -1;
     FILE *f;
 
-    if (section == NULL || file == NULL)
-        return 0;
     make_path(file, path, sizeof(path));
     n = read_lines(path, lines);
     if (n < 0)
@@ -125,32 +121,25 @@ long WritePrivateProfileString(const char *section, const char *key, const char 
             if (in_section)
                 break;
             in_section = strcasecmp(name, section) == 0;
-            if (in_section)
-                section_line = i;
             continue;
         }
-        if (in_section && key != NULL && key_of(lines[i], k, v) && strcasecmp(k, key) == 0)
+        if (in_section && key_of(lines[i], k, v) && strcasecmp(k, key) == 0)
             key_line = i;
     }
-    section_end = (section_line >= 0) ? i : -1;
+    section_end = in_section ? i : -1;
 
     f = fopen(path, "w");
     if (f == NULL)
         return 0;
     for (i = 0; i < n; i++) {
-        /* A null key removes the whole section; a null value removes the key. */
-        if (key == NULL && section_line >= 0 && i >= section_line && i < section_end)
-            continue;
-        if (i == key_line) {
-            if (val != NULL)
-                fprintf(f, "%s=%s\r\n", key, val);
-            continue;
-        }
-        fprintf(f, "%s\r\n", lines[i]);
-        if (key != NULL && val != NULL && key_line < 0 && section_line >= 0 && i == section_end - 1)
+        if (i == key_line)
+            fprintf(f, "%s=%s\r\n", key, val);
+        else
+            fprintf(f, "%s\r\n", lines[i]);
+        if (key_line < 0 && i == section_end - 1)
             fprintf(f, "%s=%s\r\n", key, val);
     }
-    if (key != NULL && val != NULL && section_line < 0)
+    if (section_end < 0)
         fprintf(f, "[%s]\r\n%s=%s\r\n", section, key, val);
     fclose(f);
     return 1;
