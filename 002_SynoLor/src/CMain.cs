@@ -1769,6 +1769,12 @@ namespace SynoLor
 
             UdpClient terminateCallshop = new UdpClient();
             terminateCallshop.Send(stopCallShop, stopCallShop.Length, IPAdd, port + 1);
+            // The threads waiting on the softswitch end with it and the flag is cleared, so
+            // StartCallshopSIPApp starts them again with the new settings.
+            CloseSDPThread();
+            CloseMSThread();
+            CloseCallshopThread();
+            isSoftswithRunning = false;
         }
         private void CloseQueueThread()
         {

@@ -336,7 +336,7 @@ namespace SynoLor
 
                 if (listViewg.SelectedItems.Count <= 0)
                 {
-                    MessageBox.Show(CMain.ParseXMLTag("GatewayMessage7"), CMain.ParseXMLTag("SelectionRequired"), MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                    MessageBox.Show(CMain.ParseXMLTag("RoleMsg3"), CMain.ParseXMLTag("SelectionRequired"), MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                     return;
                 }
 

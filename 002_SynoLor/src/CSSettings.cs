@@ -498,6 +498,7 @@ namespace SynoLor
             EnableTasks();
 
             CheckforUnpaidAmounts();
+            CheckforUnpaiddata();
 
 
             // On the first run no calls can be in progress, so the warning about ongoing calls is

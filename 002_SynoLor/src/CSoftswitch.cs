@@ -164,11 +164,13 @@ namespace SynoLor
         {
             try
             {
+                // Settings passes the name the booth has; the views pass "Booth" + ID.
+                int NamedID = booth.GetBoothIDByBoothName(value);
                 foreach (object Booth in BoothsArray)
                 {
                     objBooths = (CSBooths)Booth;
                     string Recvalue = "Booth" + objBooths.BoothID;
-                    if (Recvalue.Equals(value))
+                    if (objBooths.BoothID == NamedID || Recvalue.Equals(value))
                     {
                         return objBooths;
                     }
