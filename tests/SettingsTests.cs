@@ -318,6 +318,21 @@ namespace Tests
         }
 
         [Fact]
+        public void ARenamedBoothIsFoundByItsNameAndABoothOfTheDefaultNameToo()
+        {
+            LoadDefaultXml();
+            using (var db = new TestDb())
+            {
+                db.Scalar("UPDATE tblExtensions SET ExtensionName='Kiosk5' WHERE ExtensionId=5");
+                SynoLor.CSoftswitch softswitch = new SynoLor.CMain().softswitch;
+                softswitch.InitBooths();
+                softswitch.LoadBoothValues();
+                Assert.Equal(5, softswitch.GetBoothObjectByName("Kiosk5").BoothID);
+                Assert.Equal(2, softswitch.GetBoothObjectByName("Booth2").BoothID);
+            }
+        }
+
+        [Fact]
         public void AnAccountIsAddedItsPasswordChangedAndItIsDeleted()
         {
             LoadDefaultXml();

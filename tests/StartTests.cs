@@ -1,8 +1,10 @@
 using System;
 using System.Collections.Generic;
+using System.Diagnostics;
 using System.IO;
 using System.Reflection;
 using System.Runtime.Serialization;
+using System.Threading;
 using System.Xml;
 using Xunit;
 
@@ -127,6 +129,55 @@ namespace Tests
                 Assert.Equal("1", config.R_LoginRequired);
                 Assert.True((bool)Invoke(typeof(SynoLor.Authentication), "IsValidUser", "owner", "secret"));
             }
+        }
+
+        [Fact]
+        public void AfterAProviderChangeTheSoftswitchRunsAgainAndAPhoneRegisters()
+        {
+            using (var db = new TestDb())
+            {
+                // the program starts the softswitch and its helpers from its own folder
+                foreach (string exe in new[] { "CallShopApp.exe", "SDP.exe", "MS.exe" })
+                    File.Copy(Path.Combine(BinFolder, exe), exe);
+                var conn = new RALDATEC.CConnection();
+                conn.ExecuteNonQuery("UPDATE tblRegConfigurations SET ShowSettings='0', LocalPort='25400', SIPListenPort='25410'");
+                conn.DisConnect();
+                RALDATEC.CConfiguration.m_objConfig = new RALDATEC.CConfiguration();
+                var main = new SynoLor.CMain();
+                main.softswitch.InitBooths();
+                main.softswitch.LoadBoothValues();
+                main.StartCallshopSIPApp();
+                Func<Process> softswitch = () => Field<Process>(main, "CallshopProcess");
+                Assert.True(Within(() => softswitch() != null));
+                Process first = softswitch();
+
+                // what the views' settings handlers do after a provider change
+                main.CloseSIPApp();
+                main.StartCallshopSIPApp();
+                try
+                {
+                    Assert.True(Within(() => softswitch() != null && softswitch() != first));
+                    Assert.True(first.WaitForExit(5000));
+                    // a phone registers with the new softswitch and takes a booth
+                    var phone = new System.Net.Sockets.UdpClient();
+                    byte[] register = System.Text.Encoding.ASCII.GetBytes("REGISTER 1001");
+                    Assert.True(Within(() => phone.Send(register, register.Length, "127.0.0.1", 25410) > 0
+                        && main.softswitch.GetBoothObject("1001") != null));
+                }
+                finally
+                {
+                    main.CloseSIPApp();
+                    main.CloseThread();
+                }
+            }
+        }
+
+        // Polls the condition for up to ten seconds.
+        static bool Within(Func<bool> condition)
+        {
+            for (int i = 0; i < 50; i++, Thread.Sleep(200))
+                if (condition()) return true;
+            return false;
         }
 
         static T Field<T>(object o, string name)

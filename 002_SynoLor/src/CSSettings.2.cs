@@ -780,6 +780,8 @@ namespace SynoLor
                         MessageBox.Show(CMain.ParseXMLTag("BoothMessage17"), CMain.ParseXMLTag("BoothMessage17"), MessageBoxButtons.OK, MessageBoxIcon.Hand);
                         return;
                     }
+                    // From here on the booth is found by its new name.
+                    strListBoothName = m_dbBooth.BoothName;
                     // The softswitch booth takes the new user name only after the database update
                     // has succeeded.
                     objMain.softswitch.GetBoothObjectByName(strListBoothName).UserName = m_dbBooth.BoothUserName;
