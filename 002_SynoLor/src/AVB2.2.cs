@@ -334,11 +334,11 @@ namespace SynoLor
                 oFr.StartPosition = FormStartPosition.CenterScreen;
                 if (DialogResult.OK == oFr.ShowDialog())
                 {
-                    // A LastDays value of -1 first runs the data report. The chosen report may
+                    // A LastDays value of -1 shows this dialog again. The chosen report may
                     // still follow if the OK button's result remains OK.
                     if (oFr.m_objUsageRep.LastDays == -1)
                     {
-                        ExecuteDataReport();
+                        ExecuteDSummaryReport();
                     }
 
                     // This tests the button's DialogResult, not the form's. A button changed away
@@ -424,7 +424,7 @@ namespace SynoLor
                     // Same flow as ExecuteDSummaryReport.
                     if (oFr.m_objUsageRep.LastDays == -1)
                     {
-                        ExecuteDataReport();
+                        ExecuteSummaryReport();
                     }
 
                     if (oFr.BTN_OK.DialogResult == DialogResult.OK)
@@ -505,7 +505,7 @@ namespace SynoLor
                     // to the viewer.
                     if (oFr.m_objUsageRep.LastDays == -1)
                     {
-                        ExecuteDataReport();
+                        ExecuteSessionReport();
                     }
 
                     if (oFr.BTN_OK.DialogResult == DialogResult.OK)
@@ -731,7 +731,7 @@ namespace SynoLor
 				{
 					if (oFr.m_objUsageRep.LastDays == -1)
 					{
-						ExecuteDataReport();
+						ExecuteothersReport();
 					}
 
 					if (oFr.BTN_OK.DialogResult == DialogResult.OK)

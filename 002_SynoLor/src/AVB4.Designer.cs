@@ -429,7 +429,7 @@ namespace SynoLor
             this.MI_UNAUTH.Index = 5;
             this.MI_UNAUTH.Text = "Unauthenticated";
             this.MI_UNAUTH.Visible = false;
-            this.MI_UNAUTH.Click += new System.EventHandler(this.MI_UNAUTH_Click);
+            this.MI_UNAUTH.Click += new System.EventHandler(this.menuItem2_Click_1);
             // 
             // CM_REPORTS
             // 
@@ -1011,6 +1011,7 @@ namespace SynoLor
             this.callsSummeryToolStripMenuItem1.Name = "callsSummeryToolStripMenuItem1";
             this.callsSummeryToolStripMenuItem1.Size = new System.Drawing.Size(194, 22);
             this.callsSummeryToolStripMenuItem1.Text = "Calls Report";
+            this.callsSummeryToolStripMenuItem1.Click += new System.EventHandler(this.lblReportsStarter_Click);
             // 
             // dataReportsToolStripMenuItem
             // 
@@ -1086,12 +1087,14 @@ namespace SynoLor
             this.callshopSetupToolStripMenuItem.Name = "callshopSetupToolStripMenuItem";
             this.callshopSetupToolStripMenuItem.Size = new System.Drawing.Size(157, 22);
             this.callshopSetupToolStripMenuItem.Text = "Application Setup";
+            this.callshopSetupToolStripMenuItem.Click += new System.EventHandler(this.menuItem1_Click);
             // 
             // deviceSetupToolStripMenuItem
             // 
             this.deviceSetupToolStripMenuItem.Name = "deviceSetupToolStripMenuItem";
             this.deviceSetupToolStripMenuItem.Size = new System.Drawing.Size(157, 22);
             this.deviceSetupToolStripMenuItem.Text = "Device Setup";
+            this.deviceSetupToolStripMenuItem.Click += new System.EventHandler(this.menuItem2_Click_1);
             // 
             // checkForUpdateToolStripMenuItem
             // 
@@ -1115,6 +1118,7 @@ namespace SynoLor
             this.aboutToolStripMenuItem1.ShortcutKeys = ((System.Windows.Forms.Keys)((System.Windows.Forms.Keys.A | System.Windows.Forms.Keys.Alt)));
             this.aboutToolStripMenuItem1.Size = new System.Drawing.Size(193, 22);
             this.aboutToolStripMenuItem1.Text = "About";
+            this.aboutToolStripMenuItem1.Click += new System.EventHandler(this.MI_About_Click);
             // 
             // panel1
             // 
@@ -1626,6 +1630,7 @@ namespace SynoLor
             this.BC1_Mid.Image = ((System.Drawing.Image)(resources.GetObject("BC1_Mid.Image")));
             this.BC1_Mid.Location = new System.Drawing.Point(48, 221);
             this.BC1_Mid.Name = "BC1_Mid";
+            this.BC1_Mid.Click += new System.EventHandler(this.BC1_1_Mid_Click);
             this.BC1_Mid.Size = new System.Drawing.Size(99, 33);
             this.BC1_Mid.TabIndex = 460;
             this.BC1_Mid.Text = "Clear Booth";
@@ -1637,6 +1642,7 @@ namespace SynoLor
             this.BC1_Starter.Image = ((System.Drawing.Image)(resources.GetObject("BC1_Starter.Image")));
             this.BC1_Starter.Location = new System.Drawing.Point(42, 221);
             this.BC1_Starter.Name = "BC1_Starter";
+            this.BC1_Starter.Click += new System.EventHandler(this.BC1_1_Mid_Click);
             this.BC1_Starter.Size = new System.Drawing.Size(11, 33);
             this.BC1_Starter.TabIndex = 458;
             // 
@@ -1646,6 +1652,7 @@ namespace SynoLor
             this.BC1_END.Image = ((System.Drawing.Image)(resources.GetObject("BC1_END.Image")));
             this.BC1_END.Location = new System.Drawing.Point(144, 221);
             this.BC1_END.Name = "BC1_END";
+            this.BC1_END.Click += new System.EventHandler(this.BC1_1_Mid_Click);
             this.BC1_END.Size = new System.Drawing.Size(11, 33);
             this.BC1_END.TabIndex = 459;
             // 
@@ -1858,6 +1865,7 @@ namespace SynoLor
             this.BC1_1_Starter.Image = ((System.Drawing.Image)(resources.GetObject("BC1_1_Starter.Image")));
             this.BC1_1_Starter.Location = new System.Drawing.Point(42, 221);
             this.BC1_1_Starter.Name = "BC1_1_Starter";
+            this.BC1_1_Starter.Click += new System.EventHandler(this.BC1_1_Mid_Click);
             this.BC1_1_Starter.Size = new System.Drawing.Size(11, 33);
             this.BC1_1_Starter.TabIndex = 820;
             // 
@@ -1867,6 +1875,7 @@ namespace SynoLor
             this.BC1_1_END.Image = ((System.Drawing.Image)(resources.GetObject("BC1_1_END.Image")));
             this.BC1_1_END.Location = new System.Drawing.Point(144, 221);
             this.BC1_1_END.Name = "BC1_1_END";
+            this.BC1_1_END.Click += new System.EventHandler(this.BC1_1_Mid_Click);
             this.BC1_1_END.Size = new System.Drawing.Size(11, 33);
             this.BC1_1_END.TabIndex = 821;
             // 
@@ -1993,6 +2002,7 @@ namespace SynoLor
             this.BC1_StarterO.Image = ((System.Drawing.Image)(resources.GetObject("BC1_StarterO.Image")));
             this.BC1_StarterO.Location = new System.Drawing.Point(42, 221);
             this.BC1_StarterO.Name = "BC1_StarterO";
+            this.BC1_StarterO.Click += new System.EventHandler(this.BC1_1_Mid_Click);
             this.BC1_StarterO.Size = new System.Drawing.Size(11, 33);
             this.BC1_StarterO.TabIndex = 851;
             // 
@@ -2002,6 +2012,7 @@ namespace SynoLor
             this.BC1_ENDO.Image = ((System.Drawing.Image)(resources.GetObject("BC1_ENDO.Image")));
             this.BC1_ENDO.Location = new System.Drawing.Point(144, 221);
             this.BC1_ENDO.Name = "BC1_ENDO";
+            this.BC1_ENDO.Click += new System.EventHandler(this.BC1_1_Mid_Click);
             this.BC1_ENDO.Size = new System.Drawing.Size(11, 33);
             this.BC1_ENDO.TabIndex = 852;
             // 
@@ -2013,6 +2024,7 @@ namespace SynoLor
             this.BC1_MidO.Image = ((System.Drawing.Image)(resources.GetObject("BC1_MidO.Image")));
             this.BC1_MidO.Location = new System.Drawing.Point(48, 221);
             this.BC1_MidO.Name = "BC1_MidO";
+            this.BC1_MidO.Click += new System.EventHandler(this.BC1_1_Mid_Click);
             this.BC1_MidO.Size = new System.Drawing.Size(99, 33);
             this.BC1_MidO.TabIndex = 853;
             this.BC1_MidO.Text = "Clear Booth";
@@ -2119,6 +2131,7 @@ namespace SynoLor
             this.BC2_Starter.Image = ((System.Drawing.Image)(resources.GetObject("BC2_Starter.Image")));
             this.BC2_Starter.Location = new System.Drawing.Point(42, 221);
             this.BC2_Starter.Name = "BC2_Starter";
+            this.BC2_Starter.Click += new System.EventHandler(this.BC2_1_Mid_Click);
             this.BC2_Starter.Size = new System.Drawing.Size(11, 33);
             this.BC2_Starter.TabIndex = 464;
             // 
@@ -2128,6 +2141,7 @@ namespace SynoLor
             this.BC2_END.Image = ((System.Drawing.Image)(resources.GetObject("BC2_END.Image")));
             this.BC2_END.Location = new System.Drawing.Point(144, 221);
             this.BC2_END.Name = "BC2_END";
+            this.BC2_END.Click += new System.EventHandler(this.BC2_1_Mid_Click);
             this.BC2_END.Size = new System.Drawing.Size(11, 33);
             this.BC2_END.TabIndex = 465;
             // 
@@ -2139,6 +2153,7 @@ namespace SynoLor
             this.BC2_Mid.Image = ((System.Drawing.Image)(resources.GetObject("BC2_Mid.Image")));
             this.BC2_Mid.Location = new System.Drawing.Point(48, 221);
             this.BC2_Mid.Name = "BC2_Mid";
+            this.BC2_Mid.Click += new System.EventHandler(this.BC2_1_Mid_Click);
             this.BC2_Mid.Size = new System.Drawing.Size(99, 33);
             this.BC2_Mid.TabIndex = 466;
             this.BC2_Mid.Text = "Clear Booth";
@@ -2365,6 +2380,7 @@ namespace SynoLor
             this.BC2_1_Starter.Image = ((System.Drawing.Image)(resources.GetObject("BC2_1_Starter.Image")));
             this.BC2_1_Starter.Location = new System.Drawing.Point(42, 221);
             this.BC2_1_Starter.Name = "BC2_1_Starter";
+            this.BC2_1_Starter.Click += new System.EventHandler(this.BC2_1_Mid_Click);
             this.BC2_1_Starter.Size = new System.Drawing.Size(11, 33);
             this.BC2_1_Starter.TabIndex = 820;
             // 
@@ -2374,6 +2390,7 @@ namespace SynoLor
             this.BC2_1_END.Image = ((System.Drawing.Image)(resources.GetObject("BC2_1_END.Image")));
             this.BC2_1_END.Location = new System.Drawing.Point(144, 221);
             this.BC2_1_END.Name = "BC2_1_END";
+            this.BC2_1_END.Click += new System.EventHandler(this.BC2_1_Mid_Click);
             this.BC2_1_END.Size = new System.Drawing.Size(11, 33);
             this.BC2_1_END.TabIndex = 821;
             // 
@@ -2500,6 +2517,7 @@ namespace SynoLor
             this.BC2_StarterO.Image = ((System.Drawing.Image)(resources.GetObject("BC2_StarterO.Image")));
             this.BC2_StarterO.Location = new System.Drawing.Point(42, 221);
             this.BC2_StarterO.Name = "BC2_StarterO";
+            this.BC2_StarterO.Click += new System.EventHandler(this.BC2_1_Mid_Click);
             this.BC2_StarterO.Size = new System.Drawing.Size(11, 33);
             this.BC2_StarterO.TabIndex = 851;
             // 
@@ -2509,6 +2527,7 @@ namespace SynoLor
             this.BC2_ENDO.Image = ((System.Drawing.Image)(resources.GetObject("BC2_ENDO.Image")));
             this.BC2_ENDO.Location = new System.Drawing.Point(144, 221);
             this.BC2_ENDO.Name = "BC2_ENDO";
+            this.BC2_ENDO.Click += new System.EventHandler(this.BC2_1_Mid_Click);
             this.BC2_ENDO.Size = new System.Drawing.Size(11, 33);
             this.BC2_ENDO.TabIndex = 852;
             // 
@@ -2520,6 +2539,7 @@ namespace SynoLor
             this.BC2_MidO.Image = ((System.Drawing.Image)(resources.GetObject("BC2_MidO.Image")));
             this.BC2_MidO.Location = new System.Drawing.Point(48, 221);
             this.BC2_MidO.Name = "BC2_MidO";
+            this.BC2_MidO.Click += new System.EventHandler(this.BC2_1_Mid_Click);
             this.BC2_MidO.Size = new System.Drawing.Size(99, 33);
             this.BC2_MidO.TabIndex = 853;
             this.BC2_MidO.Text = "Clear Booth";
@@ -2660,6 +2680,7 @@ namespace SynoLor
             this.BC3_Starter.Image = ((System.Drawing.Image)(resources.GetObject("BC3_Starter.Image")));
             this.BC3_Starter.Location = new System.Drawing.Point(42, 221);
             this.BC3_Starter.Name = "BC3_Starter";
+            this.BC3_Starter.Click += new System.EventHandler(this.BC3_1_Mid_Click);
             this.BC3_Starter.Size = new System.Drawing.Size(11, 33);
             this.BC3_Starter.TabIndex = 471;
             // 
@@ -2669,6 +2690,7 @@ namespace SynoLor
             this.BC3_END.Image = ((System.Drawing.Image)(resources.GetObject("BC3_END.Image")));
             this.BC3_END.Location = new System.Drawing.Point(144, 221);
             this.BC3_END.Name = "BC3_END";
+            this.BC3_END.Click += new System.EventHandler(this.BC3_1_Mid_Click);
             this.BC3_END.Size = new System.Drawing.Size(11, 33);
             this.BC3_END.TabIndex = 472;
             // 
@@ -2680,6 +2702,7 @@ namespace SynoLor
             this.BC3_Mid.Image = ((System.Drawing.Image)(resources.GetObject("BC3_Mid.Image")));
             this.BC3_Mid.Location = new System.Drawing.Point(48, 221);
             this.BC3_Mid.Name = "BC3_Mid";
+            this.BC3_Mid.Click += new System.EventHandler(this.BC3_1_Mid_Click);
             this.BC3_Mid.Size = new System.Drawing.Size(99, 33);
             this.BC3_Mid.TabIndex = 473;
             this.BC3_Mid.Text = "Clear Booth";
@@ -2916,6 +2939,7 @@ namespace SynoLor
             this.BC3_1_Starter.Image = ((System.Drawing.Image)(resources.GetObject("BC3_1_Starter.Image")));
             this.BC3_1_Starter.Location = new System.Drawing.Point(42, 221);
             this.BC3_1_Starter.Name = "BC3_1_Starter";
+            this.BC3_1_Starter.Click += new System.EventHandler(this.BC3_1_Mid_Click);
             this.BC3_1_Starter.Size = new System.Drawing.Size(11, 33);
             this.BC3_1_Starter.TabIndex = 823;
             // 
@@ -2925,6 +2949,7 @@ namespace SynoLor
             this.BC3_1_END.Image = ((System.Drawing.Image)(resources.GetObject("BC3_1_END.Image")));
             this.BC3_1_END.Location = new System.Drawing.Point(144, 221);
             this.BC3_1_END.Name = "BC3_1_END";
+            this.BC3_1_END.Click += new System.EventHandler(this.BC3_1_Mid_Click);
             this.BC3_1_END.Size = new System.Drawing.Size(11, 33);
             this.BC3_1_END.TabIndex = 824;
             // 
@@ -3051,6 +3076,7 @@ namespace SynoLor
             this.BC3_StarterO.Image = ((System.Drawing.Image)(resources.GetObject("BC3_StarterO.Image")));
             this.BC3_StarterO.Location = new System.Drawing.Point(42, 221);
             this.BC3_StarterO.Name = "BC3_StarterO";
+            this.BC3_StarterO.Click += new System.EventHandler(this.BC3_1_Mid_Click);
             this.BC3_StarterO.Size = new System.Drawing.Size(11, 33);
             this.BC3_StarterO.TabIndex = 851;
             // 
@@ -3060,6 +3086,7 @@ namespace SynoLor
             this.BC3_ENDO.Image = ((System.Drawing.Image)(resources.GetObject("BC3_ENDO.Image")));
             this.BC3_ENDO.Location = new System.Drawing.Point(144, 221);
             this.BC3_ENDO.Name = "BC3_ENDO";
+            this.BC3_ENDO.Click += new System.EventHandler(this.BC3_1_Mid_Click);
             this.BC3_ENDO.Size = new System.Drawing.Size(11, 33);
             this.BC3_ENDO.TabIndex = 852;
             // 
@@ -3071,6 +3098,7 @@ namespace SynoLor
             this.BC3_MidO.Image = ((System.Drawing.Image)(resources.GetObject("BC3_MidO.Image")));
             this.BC3_MidO.Location = new System.Drawing.Point(48, 221);
             this.BC3_MidO.Name = "BC3_MidO";
+            this.BC3_MidO.Click += new System.EventHandler(this.BC3_1_Mid_Click);
             this.BC3_MidO.Size = new System.Drawing.Size(99, 33);
             this.BC3_MidO.TabIndex = 853;
             this.BC3_MidO.Text = "Clear Booth";
@@ -3177,6 +3205,7 @@ namespace SynoLor
             this.BC4_Starter.Image = ((System.Drawing.Image)(resources.GetObject("BC4_Starter.Image")));
             this.BC4_Starter.Location = new System.Drawing.Point(42, 221);
             this.BC4_Starter.Name = "BC4_Starter";
+            this.BC4_Starter.Click += new System.EventHandler(this.BC4_1_Mid_Click);
             this.BC4_Starter.Size = new System.Drawing.Size(11, 33);
             this.BC4_Starter.TabIndex = 477;
             // 
@@ -3186,6 +3215,7 @@ namespace SynoLor
             this.BC4_END.Image = ((System.Drawing.Image)(resources.GetObject("BC4_END.Image")));
             this.BC4_END.Location = new System.Drawing.Point(144, 221);
             this.BC4_END.Name = "BC4_END";
+            this.BC4_END.Click += new System.EventHandler(this.BC4_1_Mid_Click);
             this.BC4_END.Size = new System.Drawing.Size(11, 33);
             this.BC4_END.TabIndex = 478;
             // 
@@ -3197,6 +3227,7 @@ namespace SynoLor
             this.BC4_Mid.Image = ((System.Drawing.Image)(resources.GetObject("BC4_Mid.Image")));
             this.BC4_Mid.Location = new System.Drawing.Point(48, 221);
             this.BC4_Mid.Name = "BC4_Mid";
+            this.BC4_Mid.Click += new System.EventHandler(this.BC4_1_Mid_Click);
             this.BC4_Mid.Size = new System.Drawing.Size(99, 33);
             this.BC4_Mid.TabIndex = 479;
             this.BC4_Mid.Text = "Clear Booth";
@@ -3424,6 +3455,7 @@ namespace SynoLor
             this.BC4_1_Starter.Image = ((System.Drawing.Image)(resources.GetObject("BC4_1_Starter.Image")));
             this.BC4_1_Starter.Location = new System.Drawing.Point(42, 221);
             this.BC4_1_Starter.Name = "BC4_1_Starter";
+            this.BC4_1_Starter.Click += new System.EventHandler(this.BC4_1_Mid_Click);
             this.BC4_1_Starter.Size = new System.Drawing.Size(11, 33);
             this.BC4_1_Starter.TabIndex = 820;
             // 
@@ -3433,6 +3465,7 @@ namespace SynoLor
             this.BC4_1_END.Image = ((System.Drawing.Image)(resources.GetObject("BC4_1_END.Image")));
             this.BC4_1_END.Location = new System.Drawing.Point(144, 221);
             this.BC4_1_END.Name = "BC4_1_END";
+            this.BC4_1_END.Click += new System.EventHandler(this.BC4_1_Mid_Click);
             this.BC4_1_END.Size = new System.Drawing.Size(11, 33);
             this.BC4_1_END.TabIndex = 821;
             // 
@@ -3559,6 +3592,7 @@ namespace SynoLor
             this.BC4_StarterO.Image = ((System.Drawing.Image)(resources.GetObject("BC4_StarterO.Image")));
             this.BC4_StarterO.Location = new System.Drawing.Point(42, 221);
             this.BC4_StarterO.Name = "BC4_StarterO";
+            this.BC4_StarterO.Click += new System.EventHandler(this.BC4_1_Mid_Click);
             this.BC4_StarterO.Size = new System.Drawing.Size(11, 33);
             this.BC4_StarterO.TabIndex = 851;
             // 
@@ -3568,6 +3602,7 @@ namespace SynoLor
             this.BC4_ENDO.Image = ((System.Drawing.Image)(resources.GetObject("BC4_ENDO.Image")));
             this.BC4_ENDO.Location = new System.Drawing.Point(144, 221);
             this.BC4_ENDO.Name = "BC4_ENDO";
+            this.BC4_ENDO.Click += new System.EventHandler(this.BC4_1_Mid_Click);
             this.BC4_ENDO.Size = new System.Drawing.Size(11, 33);
             this.BC4_ENDO.TabIndex = 852;
             // 
@@ -3579,6 +3614,7 @@ namespace SynoLor
             this.BC4_MidO.Image = ((System.Drawing.Image)(resources.GetObject("BC4_MidO.Image")));
             this.BC4_MidO.Location = new System.Drawing.Point(48, 221);
             this.BC4_MidO.Name = "BC4_MidO";
+            this.BC4_MidO.Click += new System.EventHandler(this.BC4_1_Mid_Click);
             this.BC4_MidO.Size = new System.Drawing.Size(99, 33);
             this.BC4_MidO.TabIndex = 853;
             this.BC4_MidO.Text = "Clear Booth";

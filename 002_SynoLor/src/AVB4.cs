@@ -284,12 +284,12 @@ namespace SynoLor
                 dlgUsageRangeReport.StartPosition = FormStartPosition.CenterScreen;
                 if (DialogResult.OK == dlgUsageRangeReport.ShowDialog())
                 {
-                    // A LastDays value of -1 runs the data report first. The code does not return
+                    // A LastDays value of -1 shows this dialog again. The code does not return
                     // after it, so the others report below can still run in the same pass.
                     if (dlgUsageRangeReport.m_objUsageRep.LastDays == -1)
                     {
 
-                        ExecuteDataReport();
+                        ExecuteothersReport();
                     }
 
                     if (dlgUsageRangeReport.BTN_OK.DialogResult == DialogResult.OK)

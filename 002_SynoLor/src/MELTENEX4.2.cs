@@ -15,6 +15,18 @@ namespace SynoLor
 {
     public partial class AVB4 : System.Windows.Forms.Form
     {
+        private void lblReportsStarter_Click(object sender, EventArgs e)
+        {
+            try
+            {
+                ExecuteReport();
+            }
+            catch (Exception Ex)
+            {
+                CLog.LogException(Ex);
+            }
+        }
+
         /// <summary>
         /// Asks for usage report criteria and shows the calls report. Any failure is logged and not
         /// shown to the user.
@@ -517,7 +529,7 @@ namespace SynoLor
             ShowUnPaidCalls(4);
         }
  
-        private void menuItem3_Click(object sender, System.EventArgs e)
+        private void menuItem1_Click(object sender, System.EventArgs e)
         {
 
             try
@@ -539,7 +551,7 @@ namespace SynoLor
 
             }
         }
-        private void MI_UNAUTH_Click(object sender, System.EventArgs e)
+        private void menuItem2_Click_1(object sender, System.EventArgs e)
         {
             try
             {
@@ -559,6 +571,23 @@ namespace SynoLor
                 }
 
             }
+        }
+        private void menuItem3_Click(object sender, System.EventArgs e)
+        {
+            try
+            {
+                upgradeapp UP = new upgradeapp(this.objMain);
+                UP.ShowDialog();
+            }
+            catch (Exception ex)
+            {
+                CLog.LogException(ex);
+            }
+        }
+        private void MI_About_Click(object sender, EventArgs e)
+        {
+            About m_objAbout = new About(objMain);
+            m_objAbout.ShowDialog();
         }
         #endregion
         #region Hide Me Routines

@@ -366,6 +366,21 @@ namespace SynoLor
 
                                 objPayRep.ShowDialog();
                             }
+                            else if (m_objUsagerep.ReportType == "Others")
+                            {
+                                OthersProfitandLossReport frmOthersReport = new OthersProfitandLossReport();
+                                m_objUsagerep.setDateToAndDateFrom();
+                                frmOthersReport.m_strTimeFrom = m_objUsagerep.DateFrom.ToString();
+                                frmOthersReport.m_strTimeTo = m_objUsagerep.TimeTo.ToString();
+                                if (m_objUsagerep.AllDays.Equals("5000"))
+                                {
+                                    frmOthersReport.m_strTimeFrom = CMain.ParseXMLTag("AllPrevious");
+                                }
+                                frmOthersReport.m_nReportType = 3;
+                                frmOthersReport.StartPosition = FormStartPosition.CenterParent;
+                                this.Cursor = Cursors.Default;
+                                frmOthersReport.ShowDialog();
+                            }
                         }
                     }
                     // This restores OK for the next check, as in the payment report.

@@ -258,20 +258,448 @@ namespace SynoLor
             }
         }
 
+        private int AnyUnpaidCalls(int BoothID)
+        {
+            return objSoftSwitch.GetBoothObjectByID(BoothID).UnpaidCalls;
+        }
+
         private void BC1_1_Mid_Click(object sender, System.EventArgs e)
         {
+            try
+            {
+                BC1_Starter.Image = this.m_objSkin.m_ClickedImages[3];
+                BC1_END.Image = this.m_objSkin.m_ClickedImages[11];
+                BC1_Mid.Image = this.m_objSkin.m_ClickedImages[2];
+
+                BC1_1_Starter.Image = this.m_objSkin.m_ClickedImages[3];
+                BC1_1_END.Image = this.m_objSkin.m_ClickedImages[11];
+                BC1_1_Mid.Image = this.m_objSkin.m_ClickedImages[2];
+
+                BC1_StarterO.Image = this.m_objSkin.m_ClickedImages[3];
+                BC1_ENDO.Image = this.m_objSkin.m_ClickedImages[11];
+                BC1_MidO.Image = this.m_objSkin.m_ClickedImages[2];
+
+                string strBoothName = this.lblBooth1.Text;
+                DialogResult result;
+                if (CheckForOngoingCallsOnBooth(1) == true)
+                {
+                    result = (DialogResult)Enum.Parse(typeof(DialogResult), CheckAndCloseOngoingCalls(1).ToString());
+                    if (result.Equals(DialogResult.Cancel))
+                        return;
+                    else if (result.Equals(DialogResult.Yes))
+                    {
+                        InitializeTimer(1);
+                        Booth1_CallHistory.Text = "";
+                        System.Threading.Thread.Sleep(1000);
+                    }
+
+                }
+
+                decimal decRate;
+
+                if (btnStop1.Enabled == true)
+                {
+                    btnStop1.Enabled = false;
+                    btnStart1.Enabled = true;
+                    dTimer1.Enabled = false;
+                    TotalTime1 = TotalTime1 + int.Parse(ElapsedSeconds1.ToString());
+                    ElapsedTime1 = dTime1.AddSeconds(double.Parse(TotalTime1.ToString()));
+                    lblSerfingTime1.Text = ElapsedTime1.ToString("HH:mm:ss");
+                    lblDataTimer1.ForeColor = Color.Black;
+                    lblDataTimer1.Text = "00:00:00";
+                    lblc2.Visible = false;
+                    lbli2.Visible = false;
+                    lblo2.Visible = false;
+
+                    decRate = objSoftSwitch.DataRating(int.Parse(TotalTime1.ToString()), objDataRate.DataRate_FirstInterval, objDataRate.DataRate_SecondInterval, objDataRate.DataRate_ProviderRate);
+
+                    lblSerfingAmount1.Text = objSoftSwitch.CalculateDataRate(int.Parse(TotalTime1.ToString()), objDataRate.DataRate_RatePerHour, objDataRate.DataRate_FirstInterval, objDataRate.DataRate_SecondInterval, ref tax1, ref tax2);
+                    NetEndHandler(1, TotalTime1, decimal.Parse(lblSerfingAmount1.Text.Trim()), decRate);
+                }
+
+                if ((AnyUnpaidCalls(1) == 0) && (objSoftSwitch.GetBoothObjectByID(1).UnpaidDataAmnt <= new decimal(0.0)) && (objSoftSwitch.GetBoothObjectByID(1).UnpaidOrders <= new decimal(0.0)))
+                {
+                    MessageBox.Show(CMain.ParseXMLTag("BoothMessage0") + " 1", CMain.ParseXMLTag("NoUnpaidCalls"), MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                    return;
+                }
+
+                CallsStatus callStatus = new CallsStatus(objMain);
+                callStatus.strBoothName = "";
+                callStatus.UnpaidDataAmount = this.objSoftSwitch.GetBoothObjectByID(1).UnpaidDataAmnt;
+                callStatus.UnpaidOrders = this.objSoftSwitch.GetBoothObjectByID(1).UnpaidOrders;
+                callStatus.Text = CMain.ParseXMLTag("UnpaidCalls");
+                callStatus.strBoothName = Booth1_Name.Text;
+
+                if (lblBooth1Type.Text == CMain.ParseXMLTag("Prepaid"))
+                {
+                    callStatus.IsPrepaid = true;
+
+                     callStatus.RemainingAmount = lblBooth1Balance.Text;
+                }
+                callStatus.nBoothNumber = 1;
+                callStatus.ShowDialog();
+                if (callStatus.m_paymentReceived == true)
+                {
+                    objSoftSwitch.ResetBoothValues(1);
+                    lblSerfingAmount1.Text = "0.00";
+                    lblSerfingTime1.Text = "00:00:00";
+                    TotalTime1 = 0;
+
+                    dTimer1.AutoReset = true;
+                    lblsum1.Text = "0.00";
+                    objPOrders.dataGridView1.DataSource = "";
+                    StopTimer(1);
+                    PopulateUnPaidCalls(1, "");
+                    if ((Booth1_CallHistory.Text.Length > 0) && (Booth1_CallHistory.Text.Contains(CMain.ParseXMLTag("LastCallDetails")) == true))
+                    {
+                        InitializeTimer(1);
+                        Booth1_CallHistory.Text = "";
+                    }
+                    this.objSoftSwitch.GetBoothObjectByID(1).PrepaidBalance = new decimal(0.0);
+                    UpdateBalance4Booths(1);
+                }
+                else
+                {
+                    this.lblsum1.Text = Math.Round(this.objSoftSwitch.GetBoothObjectByID(1).UnpaidOrders, CMain.decimalpoint).ToString();
+                    if (this.objSoftSwitch.GetBoothObjectByID(1).UnpaidOrders > new decimal(0.0))
+                        this.oTimer1.Enabled = true;
+                    else
+                        StopTimer(1);
+                }
+            }
+            catch (Exception Ex)
+            {
+                CLog.LogException(Ex);
+            }
         }
 
         private void BC2_1_Mid_Click(object sender, System.EventArgs e)
         {
+            try
+            {
+                BC2_Starter.Image = this.m_objSkin.m_ClickedImages[3];
+                BC2_END.Image = this.m_objSkin.m_ClickedImages[11];
+                BC2_Mid.Image = this.m_objSkin.m_ClickedImages[2];
+
+                BC2_1_Starter.Image = this.m_objSkin.m_ClickedImages[3];
+                BC2_1_END.Image = this.m_objSkin.m_ClickedImages[11];
+                BC2_1_Mid.Image = this.m_objSkin.m_ClickedImages[2];
+
+                BC2_StarterO.Image = this.m_objSkin.m_ClickedImages[3];
+                BC2_ENDO.Image = this.m_objSkin.m_ClickedImages[11];
+                BC2_MidO.Image = this.m_objSkin.m_ClickedImages[2];
+
+                string strBoothName = this.lblBooth2.Text;
+                DialogResult result;
+                if (CheckForOngoingCallsOnBooth(2) == true)
+                {
+                    result = (DialogResult)Enum.Parse(typeof(DialogResult), CheckAndCloseOngoingCalls(2).ToString());
+                    if (result.Equals(DialogResult.Cancel))
+                        return;
+                    else if (result.Equals(DialogResult.Yes))
+                    {
+                        InitializeTimer(2);
+                        Booth2_CallHistory.Text = "";
+                        System.Threading.Thread.Sleep(1000);
+                    }
+
+                }
+
+                decimal decRate;
+
+                if (btnStop2.Enabled == true)
+                {
+                    btnStop2.Enabled = false;
+                    btnStart2.Enabled = true;
+                    dTimer2.Enabled = false;
+                    lblSerfingTime2.Visible = true;
+                    TotalTime2 = TotalTime2 + int.Parse(ElapsedSeconds2.ToString());
+                    ElapsedTime2 = dTime2.AddSeconds(double.Parse(TotalTime2.ToString()));
+                    lblSerfingTime2.Text = ElapsedTime2.ToString("HH:mm:ss");
+                    lblDataTimer2.ForeColor = Color.Black;
+                    lblDataTimer2.Text = "00:00:00";
+                    lblc5.Visible = false;
+                    lbli5.Visible = false;
+                    lblo5.Visible = false;
+
+                    decRate = objSoftSwitch.DataRating(int.Parse(TotalTime2.ToString()), objDataRate.DataRate_FirstInterval, objDataRate.DataRate_SecondInterval, objDataRate.DataRate_ProviderRate);
+
+                    lblSerfingAmount2.Text = objSoftSwitch.CalculateDataRate(int.Parse(TotalTime2.ToString()), objDataRate.DataRate_RatePerHour, objDataRate.DataRate_FirstInterval, objDataRate.DataRate_SecondInterval, ref tax1, ref tax2);
+                    NetEndHandler(2, TotalTime2, decimal.Parse(lblSerfingAmount2.Text.Trim()), decRate);
+                }
+
+                if ((AnyUnpaidCalls(2) == 0) && (objSoftSwitch.GetBoothObjectByID(2).UnpaidDataAmnt <= new decimal(0.0)) && (objSoftSwitch.GetBoothObjectByID(2).UnpaidOrders <= new decimal(0.0)))
+                {
+                    MessageBox.Show(CMain.ParseXMLTag("BoothMessage0") + " 2", CMain.ParseXMLTag("NoUnpaidCalls"), MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                    return;
+                }
+
+                CallsStatus callStatus = new CallsStatus(objMain);
+                callStatus.strBoothName = "";
+                callStatus.UnpaidDataAmount = this.objSoftSwitch.GetBoothObjectByID(2).UnpaidDataAmnt;
+                callStatus.UnpaidOrders = this.objSoftSwitch.GetBoothObjectByID(2).UnpaidOrders;
+                callStatus.Text = CMain.ParseXMLTag("UnpaidCalls");
+                callStatus.strBoothName = Booth2_Name.Text;
+
+                if (lblBooth2Type.Text == CMain.ParseXMLTag("Prepaid"))
+                {
+                    callStatus.IsPrepaid = true;
+                     callStatus.RemainingAmount = lblBooth2Balance.Text;
+                }
+                callStatus.nBoothNumber = 2;
+                callStatus.ShowDialog();
+                if (callStatus.m_paymentReceived == true)
+                {
+                    objSoftSwitch.ResetBoothValues(2);
+                    lblSerfingAmount2.Text = "0.00";
+                    lblSerfingTime2.Text = "00:00:00";
+                    TotalTime2 = 0;
+
+                    dTimer2.AutoReset = true;
+                    lblsum2.Text = "0.00";
+                    objPOrders.dataGridView1.DataSource = "";
+                    StopTimer(2);
+                    PopulateUnPaidCalls(2, "");
+                    if ((Booth2_CallHistory.Text.Length > 0) && (Booth2_CallHistory.Text.Contains(CMain.ParseXMLTag("LastCallDetails")) == true))
+                    {
+                        InitializeTimer(2);
+                        Booth2_CallHistory.Text = "";
+                    }
+                    this.objSoftSwitch.GetBoothObjectByID(2).PrepaidBalance = new decimal(0.0);
+                    UpdateBalance4Booths(2);
+                }
+                else
+                {
+                    this.lblsum2.Text = Math.Round(this.objSoftSwitch.GetBoothObjectByID(2).UnpaidOrders, CMain.decimalpoint).ToString();
+                    if (this.objSoftSwitch.GetBoothObjectByID(2).UnpaidOrders > new decimal(0.0))
+                        this.oTimer2.Enabled = true;
+                    else
+                        StopTimer(2);
+                }
+            }
+            catch (Exception Ex)
+            {
+                CLog.LogException(Ex);
+            }
+
         }
 
         private void BC3_1_Mid_Click(object sender, System.EventArgs e)
         {
+            try
+            {
+                BC3_Starter.Image = this.m_objSkin.m_ClickedImages[3];
+                BC3_END.Image = this.m_objSkin.m_ClickedImages[11];
+                BC3_Mid.Image = this.m_objSkin.m_ClickedImages[2];
+
+                BC3_1_Starter.Image = this.m_objSkin.m_ClickedImages[3];
+                BC3_1_END.Image = this.m_objSkin.m_ClickedImages[11];
+                BC3_1_Mid.Image = this.m_objSkin.m_ClickedImages[2];
+
+                BC3_StarterO.Image = this.m_objSkin.m_ClickedImages[3];
+                BC3_ENDO.Image = this.m_objSkin.m_ClickedImages[11];
+                BC3_MidO.Image = this.m_objSkin.m_ClickedImages[2];
+
+                string strBoothName = this.lblBooth3.Text;
+                DialogResult result;
+                if (CheckForOngoingCallsOnBooth(3) == true)
+                {
+                    result = (DialogResult)Enum.Parse(typeof(DialogResult), CheckAndCloseOngoingCalls(3).ToString());
+                    if (result.Equals(DialogResult.Cancel))
+                        return;
+                    else if (result.Equals(DialogResult.Yes))
+                    {
+                        InitializeTimer(3);
+                        Booth3_CallHistory.Text = "";
+                        System.Threading.Thread.Sleep(1000);
+                    }
+
+                }
+
+                decimal decRate;
+
+                if (btnStop3.Enabled == true)
+                {
+                    btnStop3.Enabled = false;
+                    btnStart3.Enabled = true;
+                    dTimer3.Enabled = false;
+                    TotalTime3 = TotalTime3 + int.Parse(ElapsedSeconds3.ToString());
+                    ElapsedTime3 = dTime3.AddSeconds(double.Parse(TotalTime3.ToString()));
+                    lblSerfingTime3.Text = ElapsedTime3.ToString("HH:mm:ss");
+                    lblDataTimer3.ForeColor = Color.Black;
+                    lblDataTimer3.Text = "00:00:00";
+                    lblc8.Visible = false;
+                    lbli8.Visible = false;
+                    lblo8.Visible = false;
+
+                    decRate = objSoftSwitch.DataRating(int.Parse(TotalTime3.ToString()), objDataRate.DataRate_FirstInterval, objDataRate.DataRate_SecondInterval, objDataRate.DataRate_ProviderRate);
+
+                    lblSerfingAmount3.Text = objSoftSwitch.CalculateDataRate(int.Parse(TotalTime3.ToString()), objDataRate.DataRate_RatePerHour, objDataRate.DataRate_FirstInterval, objDataRate.DataRate_SecondInterval, ref tax1, ref tax2);
+                    NetEndHandler(3, TotalTime3, decimal.Parse(lblSerfingAmount3.Text.Trim()), decRate);
+                }
+
+                if ((AnyUnpaidCalls(3) == 0) && (objSoftSwitch.GetBoothObjectByID(3).UnpaidDataAmnt <= new decimal(0.0)) && (objSoftSwitch.GetBoothObjectByID(3).UnpaidOrders <= new decimal(0.0)))
+                {
+                    MessageBox.Show(CMain.ParseXMLTag("BoothMessage0") + " 3", CMain.ParseXMLTag("NoUnpaidCalls"), MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                    return;
+                }
+
+                CallsStatus callStatus = new CallsStatus(objMain);
+                callStatus.strBoothName = "";
+                callStatus.UnpaidDataAmount = this.objSoftSwitch.GetBoothObjectByID(3).UnpaidDataAmnt;
+                callStatus.UnpaidOrders = this.objSoftSwitch.GetBoothObjectByID(3).UnpaidOrders;
+                callStatus.Text = CMain.ParseXMLTag("UnpaidCalls");
+                callStatus.strBoothName = Booth3_Name.Text;
+
+                if (lblBooth3Type.Text == CMain.ParseXMLTag("Prepaid"))
+                {
+                    callStatus.IsPrepaid = true;
+                     callStatus.RemainingAmount = lblBooth3Balance.Text;
+                }
+                callStatus.nBoothNumber = 3;
+                callStatus.ShowDialog();
+                if (callStatus.m_paymentReceived == true)
+                {
+                    objSoftSwitch.ResetBoothValues(3);
+                    lblSerfingAmount3.Text = "0.00";
+                    lblSerfingTime3.Text = "00:00:00";
+                    TotalTime3 = 0;
+
+                    dTimer3.AutoReset = true;
+                    lblsum3.Text = "0.00";
+                    objPOrders.dataGridView1.DataSource = "";
+                    StopTimer(3);
+                    PopulateUnPaidCalls(3,"");
+                    if ((Booth3_CallHistory.Text.Length > 0) && (Booth3_CallHistory.Text.Contains(CMain.ParseXMLTag("LastCallDetails")) == true))
+                    {
+                        InitializeTimer(3);
+                        Booth3_CallHistory.Text = "";
+                    }
+                    this.objSoftSwitch.GetBoothObjectByID(3).PrepaidBalance = new decimal(0.0);
+                    UpdateBalance4Booths(3);
+                }
+                else
+                {
+                    this.lblsum3.Text = Math.Round(this.objSoftSwitch.GetBoothObjectByID(3).UnpaidOrders, CMain.decimalpoint).ToString();
+                    if (this.objSoftSwitch.GetBoothObjectByID(3).UnpaidOrders > new decimal(0.0))
+                        this.oTimer3.Enabled = true;
+                    else
+                        StopTimer(3);
+                }
+            }
+            catch (Exception Ex)
+            {
+                CLog.LogException(Ex);
+            }
         }
 
         private void BC4_1_Mid_Click(object sender, System.EventArgs e)
         {
+            try
+            {
+                BC4_Starter.Image = this.m_objSkin.m_ClickedImages[3];
+                BC4_END.Image = this.m_objSkin.m_ClickedImages[11];
+                BC4_Mid.Image = this.m_objSkin.m_ClickedImages[2];
+
+                BC4_1_Starter.Image = this.m_objSkin.m_ClickedImages[3];
+                BC4_1_END.Image = this.m_objSkin.m_ClickedImages[11];
+                BC4_1_Mid.Image = this.m_objSkin.m_ClickedImages[2];
+
+                BC4_StarterO.Image = this.m_objSkin.m_ClickedImages[3];
+                BC4_ENDO.Image = this.m_objSkin.m_ClickedImages[11];
+                BC4_MidO.Image = this.m_objSkin.m_ClickedImages[2];
+
+                string strBoothName = this.lblBooth4.Text;
+                DialogResult result;
+                if (CheckForOngoingCallsOnBooth(4) == true)
+                {
+                    result = (DialogResult)Enum.Parse(typeof(DialogResult), CheckAndCloseOngoingCalls(4).ToString());
+                    if (result.Equals(DialogResult.Cancel))
+                        return;
+                    else if (result.Equals(DialogResult.Yes))
+                    {
+                        InitializeTimer(4);
+                        Booth4_CallHistory.Text = "";
+                        System.Threading.Thread.Sleep(1000);
+                    }
+
+                }
+
+                decimal decRate;
+
+                if (btnStop4.Enabled == true)
+                {
+                    btnStop4.Enabled = false;
+                    btnStart4.Enabled = true;
+                    dTimer4.Enabled = false;
+                    TotalTime4 = TotalTime4 + int.Parse(ElapsedSeconds4.ToString());
+                    ElapsedTime4 = dTime4.AddSeconds(double.Parse(TotalTime4.ToString()));
+                    lblSerfingTime4.Text = ElapsedTime4.ToString("HH:mm:ss");
+                    lblDataTimer4.ForeColor = Color.Black;
+                    lblDataTimer4.Text = "00:00:00";
+                    lblc11.Visible = false;
+                    lbli11.Visible = false;
+                    lblo11.Visible = false;
+
+                    decRate = objSoftSwitch.DataRating(int.Parse(TotalTime4.ToString()), objDataRate.DataRate_FirstInterval, objDataRate.DataRate_SecondInterval, objDataRate.DataRate_ProviderRate);
+
+                    lblSerfingAmount4.Text = objSoftSwitch.CalculateDataRate(int.Parse(TotalTime4.ToString()), objDataRate.DataRate_RatePerHour, objDataRate.DataRate_FirstInterval, objDataRate.DataRate_SecondInterval, ref tax1, ref tax2);
+                    NetEndHandler(4, TotalTime4, decimal.Parse(lblSerfingAmount4.Text.Trim()), decRate);
+                }
+
+                if ((AnyUnpaidCalls(4) == 0) && (objSoftSwitch.GetBoothObjectByID(4).UnpaidDataAmnt <= new decimal(0.0)) && (objSoftSwitch.GetBoothObjectByID(4).UnpaidOrders <= new decimal(0.0)))
+                {
+                    MessageBox.Show(CMain.ParseXMLTag("BoothMessage0") + " 4", CMain.ParseXMLTag("NoUnpaidCalls"), MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                    return;
+                }
+
+                CallsStatus callStatus = new CallsStatus(objMain);
+                callStatus.strBoothName = "";
+                callStatus.UnpaidDataAmount = this.objSoftSwitch.GetBoothObjectByID(4).UnpaidDataAmnt;
+                callStatus.UnpaidOrders = this.objSoftSwitch.GetBoothObjectByID(4).UnpaidOrders;
+                callStatus.Text = CMain.ParseXMLTag("UnpaidCalls");
+                callStatus.strBoothName = Booth4_Name.Text;
+
+                if (lblBooth4Type.Text == CMain.ParseXMLTag("Prepaid"))
+                {
+                    callStatus.IsPrepaid = true;
+                     callStatus.RemainingAmount = lblBooth4Balance.Text;
+                }
+                callStatus.nBoothNumber = 4;
+                callStatus.ShowDialog();
+                if (callStatus.m_paymentReceived == true)
+                {
+                    objSoftSwitch.ResetBoothValues(4);
+                    lblSerfingAmount4.Text = "0.00";
+                    lblSerfingTime4.Text = "00:00:00";
+                    TotalTime4 = 0;
+
+                    dTimer4.AutoReset = true;
+                    lblsum4.Text = "0.00";
+                    objPOrders.dataGridView1.DataSource = "";
+                    StopTimer(4);
+                    PopulateUnPaidCalls(4,"");
+                    if ((Booth4_CallHistory.Text.Length > 0) && (Booth4_CallHistory.Text.Contains(CMain.ParseXMLTag("LastCallDetails")) == true))
+                    {
+                        InitializeTimer(4);
+                        Booth4_CallHistory.Text = "";
+                    }
+                    this.objSoftSwitch.GetBoothObjectByID(4).PrepaidBalance = new decimal(0.0);
+                    UpdateBalance4Booths(4);
+                }
+                else
+                {
+                    this.lblsum4.Text = Math.Round(this.objSoftSwitch.GetBoothObjectByID(4).UnpaidOrders, CMain.decimalpoint).ToString();
+                    if (this.objSoftSwitch.GetBoothObjectByID(4).UnpaidOrders > new decimal(0.0))
+                        this.oTimer4.Enabled = true;
+                    else
+                        StopTimer(4);
+                }
+            }
+            catch (Exception Ex)
+            {
+                CLog.LogException(Ex);
+            }
         }
 
         #region Menu
@@ -474,10 +902,10 @@ namespace SynoLor
                 objSummaryReport.StartPosition = FormStartPosition.CenterScreen;
                 if (DialogResult.OK == objSummaryReport.ShowDialog())
                 {
-                    // A LastDays of -1 opens the data-report dialog, not this summary dialog.
+                    // A LastDays of -1 opens this summary dialog again.
                     if (objSummaryReport.m_objUsageRep.LastDays == -1)
                     {
-                        ExecuteDataReport();
+                        ExecuteSummaryReport();
                     }
                     if (objSummaryReport.BTN_OK.DialogResult == DialogResult.OK)
                     {
@@ -549,10 +977,10 @@ namespace SynoLor
                 objDSummaryReport.StartPosition = FormStartPosition.CenterScreen;
                 if (DialogResult.OK == objDSummaryReport.ShowDialog())
                 {
-                    // A LastDays of -1 opens the data-report dialog.
+                    // A LastDays of -1 opens this dialog again.
                     if (objDSummaryReport.m_objUsageRep.LastDays == -1)
                     {
-                        ExecuteDataReport();
+                        ExecuteDSummaryReport();
                     }
                     if (objDSummaryReport.BTN_OK.DialogResult == DialogResult.OK)
                     {
@@ -622,10 +1050,10 @@ namespace SynoLor
                 objSessionReport.StartPosition = FormStartPosition.CenterScreen;
                 if (DialogResult.OK == objSessionReport.ShowDialog())
                 {
-                    // A LastDays of -1 opens the data-report dialog.
+                    // A LastDays of -1 opens this dialog again.
                     if (objSessionReport.m_objUsageRep.LastDays == -1)
                     {
-                        ExecuteDataReport();
+                        ExecuteSessionReport();
                     }
                     if (objSessionReport.BTN_OK.DialogResult == DialogResult.OK)
                     {
