@@ -981,5 +981,570 @@ namespace SynoLor
 				CLog.LogException(ex);
 			}
 		}
+
+		private void setDefaultPrinterToolStripMenuItem_Click(object sender, EventArgs e)
+		{
+			DefaultPrinter frmDfltPrinter = new DefaultPrinter(this.obj);
+			frmDfltPrinter.ShowDialog();
+		}
+
+		private bool CheckOngoingInternetSession(int BoothID)
+		{
+			return (BoothID == 1) ? btnStop1.Enabled : (BoothID == 2) && btnStop2.Enabled;
+		}
+
+		private void CheckAndCloseOngoingInternetSession(int BoothID)
+		{
+			if (BoothID == 1)
+				btnStop1_Click(this, EventArgs.Empty);
+			else if (BoothID == 2)
+				btnStop2_Click(this, EventArgs.Empty);
+		}
+
+		// Opens the settings dialog on the given tab, and restarts the SIP application when the
+		// dialog asks for it.
+		private void ShowSettingsTab(string strTab)
+		{
+			try
+			{
+				objMain.objSettings.IsStartSipApp = false;
+				objMain.objSettings.CSSettingstab.SelectTab(strTab);
+				objMain.objSettings.ShowDialog();
+				obj.SetDefaultValues();
+			}
+			catch (Exception ex)
+			{
+				CLog.LogException(ex);
+				return;
+			}
+			if (objMain.objSettings.IsStartSipApp)
+			{
+				objMain.CloseSIPApp();
+				objMain.StartCallshopSIPApp();
+			}
+		}
+
+		private void voiPProviderToolStripMenuItem_Click(object sender, EventArgs e)
+		{
+			if (objMain.checkValidUser())
+				ShowSettingsTab("VOIPProvidertab");
+		}
+
+		private void gatewaysManagementToolStripMenuItem_Click(object sender, EventArgs e)
+		{
+			if (objMain.checkValidUser())
+				ShowSettingsTab("gatewaystab");
+		}
+
+		private void ratesToolStripMenuItem_Click(object sender, EventArgs e)
+		{
+			if (objMain.checkValidUser())
+				ShowSettingsTab("Ratestab");
+		}
+
+		private void dataRatesManagementToolStripMenuItem_Click(object sender, EventArgs e)
+		{
+			if (objMain.checkValidUser())
+				ShowSettingsTab("TaxCurrencytab");
+		}
+
+		private void boothsManagementToolStripMenuItem_Click(object sender, EventArgs e)
+		{
+			if (objMain.checkValidUser())
+				ShowSettingsTab("boothstab");
+		}
+
+		private void adminAccountsToolStripMenuItem_Click(object sender, EventArgs e)
+		{
+			ShowSettingsTab("Admintab");
+		}
+
+		private void registerToolStripMenuItem1_Click(object sender, EventArgs e)
+		{
+			ShowSettingsTab("registertab");
+		}
+
+		private void companyDetailsToolStripMenuItem_Click(object sender, EventArgs e)
+		{
+			if (objMain.checkValidUser())
+			{
+				this.objMain.objSettings.CSSettingstab.SelectTab("companytab");
+				objMain.objSettings.ShowDialog();
+			}
+		}
+
+		private void advanceOptionsToolStripMenuItem_Click(object sender, EventArgs e)
+		{
+			if (objMain.checkValidUser())
+				ShowSettingsTab("advancetab");
+		}
+
+		private void testCallToolStripMenuItem_Click(object sender, EventArgs e)
+		{
+			this.objMain.TestCallByCallshop();
+		}
+
+		private void lblReportsStarter_Click(object sender, EventArgs e)
+		{
+			try
+			{
+				ExecuteReport();
+			}
+			catch (Exception Ex)
+			{
+				CLog.LogException(Ex);
+			}
+		}
+
+		private void dataReportToolStripMenuItem_Click(object sender, EventArgs e)
+		{
+			try
+			{
+				this.ExecuteDataReport();
+			}
+			catch (Exception ex)
+			{
+				CLog.LogException(ex);
+			}
+		}
+
+		private void paymentsReportToolStripMenuItem_Click(object sender, EventArgs e)
+		{
+			try
+			{
+				ExecutePaymentReport();
+			}
+			catch (Exception Ex)
+			{
+				CLog.LogException(Ex);
+			}
+		}
+
+		private void destinationsToolStripMenuItem_Click(object sender, EventArgs e)
+		{
+			try
+			{
+				this.ExecuteDestReport();
+			}
+			catch (Exception ex1)
+			{
+				CLog.LogException(ex1);
+			}
+		}
+
+		private void exitToolStripMenuItem_Click(object sender, EventArgs e)
+		{
+			try
+			{
+				if (MessageBox.Show(CMain.ParseXMLTag("ExitMessage") + " " + RALDATEC.Constants.CompanyName + "?",
+					CMain.ParseXMLTag("ExitConfirmation"), MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
+				{
+
+					try
+					{
+						for (int ck = 1; ck <= objSoftSwitch.BoothsArray.Length; ck++)
+						{
+							if (CheckForOngoingCallsOnBooth(ck))
+							{
+								CheckAndCloseOngoingCalls(ck);
+							}
+
+							if (CheckOngoingInternetSession(ck))
+							{
+								CheckAndCloseOngoingInternetSession(ck);
+							}
+
+						}
+					}
+					catch { }
+
+					DateTime LogOutDateTime = System.DateTime.Now;
+					this.objLogs.SessionEnd(this.UserSessionID, LogOutDateTime);
+
+					objMain.CloseThread();
+
+					this.notifyIcon1.Visible = false;
+					Environment.Exit(1);
+				}
+			}
+			catch (Exception ex)
+			{
+				CLog.LogException(ex);
+			}
+		}
+
+		private void logoutToolStripMenuItem_Click(object sender, EventArgs e)
+		{
+			try
+			{
+				if (MessageBox.Show(CMain.ParseXMLTag("LogoutMessage") + "?", CMain.ParseXMLTag("LogoutConfirmation"), MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
+				{
+					int BoothIndex;
+					try
+					{
+						for (BoothIndex = 1; BoothIndex <= objSoftSwitch.BoothsArray.Length; BoothIndex++)
+						{
+							if (CheckForOngoingCallsOnBooth(BoothIndex) == true)
+								CheckAndCloseOngoingCalls(BoothIndex);
+							if (CheckOngoingInternetSession(BoothIndex) == true)
+								CheckAndCloseOngoingInternetSession(BoothIndex);
+						}
+					}
+					catch { }
+
+					DateTime dtSessionEnd = System.DateTime.Now;
+					objLogs.SessionEnd(UserSessionID, dtSessionEnd);
+					objMain.CloseThread();
+					Application.Restart();
+				}
+			}
+			catch (Exception ex)
+			{ CLog.LogException(ex); }
+		}
+
+		private void lblBalanceStarter_Click(object sender, EventArgs e)
+		{
+			this.Cursor = Cursors.WaitCursor;
+			try
+			{
+				CConfiguration objConfig = new CConfiguration();
+				string VOIPProvider = "";
+				string BillingURL = "";
+				string BillingUserName = "";
+				string BillingPassword = "";
+				try
+				{
+					VOIPProvider = obj.R_VoIPProvider.ToString();
+				}
+				catch
+				{
+					VOIPProvider = "";
+				}
+				if (VOIPProvider.Equals("BeyondPhone"))
+				{
+					BillingURL = obj.R_AVBURL.ToString();
+					if (VOIPProvider.Equals("BeyondPhone"))
+					{
+						BillingUserName = obj.R_UserName.ToString();
+						if (!obj.R_Password.ToString().Equals("null"))
+							BillingPassword = objConfig.GetDecryptedText(obj.R_Password.ToString());
+						else
+							BillingPassword = "";
+					}
+
+					string strLoaded = "";
+					string strmessage = "";
+					string strRetStringBilling = objConfig.GetBillingURLResult(ref strLoaded, BillingURL, BillingUserName, BillingPassword);
+
+					bool IsShowSuccess = false;
+					switch (strLoaded)
+					{
+						case "OK":
+							string strAccountstatus = strRetStringBilling.Substring(0, 3);
+							switch (strAccountstatus)
+							{
+								case "190":
+									strmessage = CMain.ParseXMLTag("Error190");
+									break;
+								case "191":
+									strmessage = CMain.ParseXMLTag("Error191");
+									break;
+								case "200":
+									IsShowSuccess = true;
+									string[] strArryResult = strRetStringBilling.Split(new char[] { ',' });
+									strmessage = CMain.ParseXMLTag("Balance") + ": " + strArryResult[3].ToString() + " " + strArryResult[1].ToString();
+									break;
+							}
+							break;
+						case "404":
+							strmessage = CMain.ParseXMLTag("Error101");
+							break;
+						default:
+							strmessage = CMain.ParseXMLTag("ErrorOccured") + " " + CMain.ParseXMLTag("PleaseTryAgain");
+							break;
+
+					}
+					if (IsShowSuccess == true)
+					{
+						MessageBox.Show(strmessage, CMain.ParseXMLTag("AccountBalance") + "!", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+					}
+					else
+					{
+						MessageBox.Show(strmessage, CMain.ParseXMLTag("ErrorOccured"), MessageBoxButtons.OK, MessageBoxIcon.Error);
+					}
+
+				}
+				else
+				{
+					MessageBox.Show(CMain.ParseXMLTag("BalanceMessage"), CMain.ParseXMLTag("AccountBalance") + "!", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+				}
+			}
+			catch
+			{
+				MessageBox.Show(CMain.ParseXMLTag("ErrorOccured") + " " + CMain.ParseXMLTag("PleaseTryAgain"), CMain.ParseXMLTag("ErrorOccured"), MessageBoxButtons.OK, MessageBoxIcon.Error);
+			}
+
+			this.Cursor = Cursors.Default;
+		}
+
+		public void ExecuteReport()
+		{
+			UsageReport objDlg = null;
+			try
+			{
+				objDlg = new UsageReport(objMain.softswitch.BoothsArray.Length.ToString());
+				objDlg.StartPosition = FormStartPosition.CenterScreen;
+				if (DialogResult.OK == objDlg.ShowDialog())
+				{
+					if (objDlg.m_objUsageRep.LastDays == -1)
+					{
+						ExecuteReport();
+					}
+					if (objDlg.BTN_OK.DialogResult == DialogResult.OK)
+					{
+						CLog.LogMessage(DateTime.Now.ToString() + ":Start Calls Report");
+						m_objUsagerep = objDlg.m_objUsageRep;
+						this.Cursor = Cursors.WaitCursor;
+						if (m_objUsagerep.IsUsageReport)
+						{
+							CallsReportView objFrm = new CallsReportView();
+							m_objUsagerep.setDateToAndDateFrom();
+
+							objFrm.m_strTimeFrom = m_objUsagerep.DateFrom.ToString();
+							objFrm.m_strTimeTo = m_objUsagerep.TimeTo.ToString();
+							objFrm.m_UserName = m_objUsagerep.UserName.ToString();
+							objFrm.m_BoothName = m_objUsagerep.BoothName.ToString();
+							objFrm.m_CalledNumbr = m_objUsagerep.CalledNumber.ToString();
+							objFrm.m_DestName = m_objUsagerep.DestName.ToString();
+							objFrm.m_Provider = m_objUsagerep.Provider.ToString();
+							objFrm.m_ShowCalls = m_objUsagerep.ShowCalls.ToString();
+							objFrm.m_Operatorid = m_objUsagerep.OperatorName.ToString();
+							if (m_objUsagerep.AllDays.Equals("5000"))
+							{
+								objFrm.m_strTimeFrom = CMain.ParseXMLTag("AllPrevious");
+							}
+
+							objFrm.m_nReportType = 1;
+							objFrm.StartPosition = FormStartPosition.CenterParent;
+							this.Cursor = Cursors.Default;
+							try
+							{
+								objFrm.ShowDialog();
+							}
+							catch (Exception expt)
+							{
+								CLog.LogException(expt);
+							}
+
+						}
+
+					}
+					objDlg.BTN_OK.DialogResult = DialogResult.OK;
+				}
+			}
+			catch (Exception expt)
+			{
+				CLog.LogException(expt);
+			}
+
+		}
+
+		public void ExecutePaymentReport()
+		{
+			Payment_Report objDlg = null;
+			try
+			{
+				objDlg = new Payment_Report(objMain.softswitch.BoothsArray.Length.ToString());
+				objDlg.StartPosition = FormStartPosition.CenterScreen;
+				if (DialogResult.OK == objDlg.ShowDialog())
+				{
+					if (objDlg.m_objUsageRep.LastDays == -1)
+					{
+						ExecutePaymentReport();
+					}
+
+					if (objDlg.BTN_OK.DialogResult == DialogResult.OK)
+					{
+						CLog.LogMessage(DateTime.Now.ToString() + ":Start Payment Report");
+						m_objUsagerep = objDlg.m_objUsageRep;
+						this.Cursor = Cursors.WaitCursor;
+						if (m_objUsagerep.IsPaymentReport)
+						{
+							if (m_objUsagerep.ReportType == "Call")
+							{
+								PaymentsReportView objFrm = new PaymentsReportView();
+								m_objUsagerep.setDateToAndDateFrom();
+								m_objUsagerep.setDateToAndDateFrom();
+
+								objFrm.m_strTimeFrom = m_objUsagerep.DateFrom.ToString();
+								objFrm.m_strTimeTo = m_objUsagerep.TimeTo.ToString();
+								objFrm.m_UserName = m_objUsagerep.UserName.ToString();
+								objFrm.m_BoothName = m_objUsagerep.BoothName.ToString();
+								if (m_objUsagerep.AllDays.Equals("5000"))
+								{
+									objFrm.m_strTimeFrom = CMain.ParseXMLTag("AllPrevious");
+								}
+
+								objFrm.m_nReportType = 2;
+								objFrm.StartPosition = FormStartPosition.CenterParent;
+								this.Cursor = Cursors.Default;
+								objFrm.ShowDialog();
+							}
+							else if (m_objUsagerep.ReportType == "Data")
+							{
+								DataPaymentReport objFrm = new DataPaymentReport();
+								m_objUsagerep.setDateToAndDateFrom();
+								m_objUsagerep.setDateToAndDateFrom();
+
+								objFrm.m_strTimeFrom = m_objUsagerep.DateFrom.ToString();
+								objFrm.m_strTimeTo = m_objUsagerep.TimeTo.ToString();
+								objFrm.m_UserName = m_objUsagerep.UserName.ToString();
+								objFrm.m_BoothName = m_objUsagerep.BoothName.ToString();
+								if (m_objUsagerep.AllDays.Equals("5000"))
+								{
+									objFrm.m_strTimeFrom = CMain.ParseXMLTag("AllPrevious");
+								}
+
+								objFrm.m_nReportType = 2;
+								objFrm.StartPosition = FormStartPosition.CenterParent;
+								this.Cursor = Cursors.Default;
+								objFrm.ShowDialog();
+							}
+
+						}
+					}
+					objDlg.BTN_OK.DialogResult = DialogResult.OK;
+				}
+			}
+			catch (Exception expt)
+			{
+				CLog.LogException(expt);
+			}
+
+		}
+
+		public void ExecuteDestReport()
+		{
+			try
+			{
+				DestinationReport objDestRep = new DestinationReport();
+				objDestRep.StartPosition = FormStartPosition.CenterScreen;
+
+				if (DialogResult.OK == objDestRep.ShowDialog())
+				{
+					if (objDestRep.m_objUsageRep.LastDays == -1)
+					{
+						this.ExecuteDestReport();
+					}
+
+					if (objDestRep.BTN_OK.DialogResult == DialogResult.OK)
+					{
+
+						RALDATEC.CLog.LogMessage(DateTime.Now.ToString() + ":Start Dest Report");
+
+						m_objUsagerep = objDestRep.m_objUsageRep;
+
+						this.Cursor = Cursors.WaitCursor;
+
+						if (m_objUsagerep.IsDestReport)
+						{
+							if (this.m_objUsagerep.ReportType == "Call")
+							{
+								DestReport objfrmDestReport = new DestReport();
+								m_objUsagerep.setDateToAndDateFrom();
+
+								objfrmDestReport.m_strTimeFrom = m_objUsagerep.DateFrom.ToString();
+								objfrmDestReport.m_strTimeTo = m_objUsagerep.TimeTo.ToString();
+								objfrmDestReport.m_DestName = m_objUsagerep.DestName.ToString();
+								objfrmDestReport.m_Prefix = m_objUsagerep.Prefix.ToString();
+								objfrmDestReport.m_Provider = m_objUsagerep.Provider.ToString();
+
+								if (m_objUsagerep.AllDays.Equals("5000"))
+								{
+									objfrmDestReport.m_strTimeFrom = CMain.ParseXMLTag("AllPrevious");
+								}
+
+								objfrmDestReport.m_nReportType = 3;
+								objfrmDestReport.StartPosition = FormStartPosition.CenterParent;
+								this.Cursor = Cursors.Default;
+
+								try
+								{
+									objfrmDestReport.ShowDialog();
+								}
+								catch (Exception ee)
+								{
+									MessageBox.Show(ee.Message);
+								}
+							}
+							else if (this.m_objUsagerep.ReportType == "Data")
+							{
+								DataPaymentReport objfrmDataPayRep = new DataPaymentReport();
+								m_objUsagerep.setDateToAndDateFrom();
+
+								m_objUsagerep.setDateToAndDateFrom();
+
+								objfrmDataPayRep.m_strTimeFrom = m_objUsagerep.DateFrom.ToString();
+								objfrmDataPayRep.m_strTimeTo = m_objUsagerep.TimeTo.ToString();
+
+								if (m_objUsagerep.AllDays.Equals("5000"))
+								{
+									objfrmDataPayRep.m_strTimeFrom = CMain.ParseXMLTag("AllPrevious");
+								}
+
+								objfrmDataPayRep.m_nReportType = 3;
+								objfrmDataPayRep.StartPosition = FormStartPosition.CenterParent;
+								this.Cursor = Cursors.Default;
+
+								objfrmDataPayRep.ShowDialog();
+							}
+							else if (this.m_objUsagerep.ReportType == "Others")
+							{
+								OthersProfitandLossReport frmOthersReport = new OthersProfitandLossReport();
+								m_objUsagerep.setDateToAndDateFrom();
+								frmOthersReport.m_strTimeFrom = m_objUsagerep.DateFrom.ToString();
+								frmOthersReport.m_strTimeTo = m_objUsagerep.TimeTo.ToString();
+								if (m_objUsagerep.AllDays.Equals("5000"))
+								{
+									frmOthersReport.m_strTimeFrom = CMain.ParseXMLTag("AllPrevious");
+								}
+								frmOthersReport.m_nReportType = 3;
+								frmOthersReport.StartPosition = FormStartPosition.CenterParent;
+								this.Cursor = Cursors.Default;
+								frmOthersReport.ShowDialog();
+							}
+						}
+					}
+					else
+					{
+						objDestRep.BTN_OK.DialogResult = DialogResult.OK;
+
+					}
+				}
+			}
+			catch (Exception ex)
+			{
+				CLog.LogException(ex);
+			}
+		}
+
+		private void menuItem1_Click(object sender, System.EventArgs e)
+		{
+			try
+			{
+				System.Diagnostics.Process.Start(Constants.InstallationManual);
+			}
+			catch(Exception pe)
+			{
+				if (pe.Message.CompareTo("The system cannot find the file specified")==0)
+				{
+					MessageBox.Show("File not found.","Error!",MessageBoxButtons.OK,MessageBoxIcon.Error);
+				}
+				else
+				{
+					MessageBox.Show("It seems that Adobe Acrobat is not installed at your machine.\nPlease install it first to view the configuration settings.","Adobe Acrobat!",MessageBoxButtons.OK,MessageBoxIcon.Error);
+				}
+			}
+		}
 	}
 }
