@@ -23,12 +23,10 @@ namespace SynoLor
 
                 if (System.Windows.Forms.DialogResult.OK == objOthers.ShowDialog())
                 {
-                    // A LastDays value of -1 opens the full data report. The filtered report below
-                    // still runs afterwards when BTN_OK's DialogResult is OK, so one confirmation
-                    // can open both reports.
+                    // A LastDays value of -1 shows this dialog again for a valid input.
                     if (objOthers.m_objUsageRep.LastDays == -1)
                     {
-                        ExecuteDataReport();
+                        ExecuteothersReport();
                     }
 
                     // This checks the button's DialogResult property, not the value returned by

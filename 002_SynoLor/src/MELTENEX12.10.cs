@@ -101,11 +101,10 @@ namespace SynoLor
                 ObjOThersReport.StartPosition = FormStartPosition.CenterScreen;
                 if (System.Windows.Forms.DialogResult.OK == ObjOThersReport.ShowDialog())
                 {
-                    // A LastDays of -1 runs the data report first. The usage report below still
-                    // runs if the OK button's result is OK.
+                    // A LastDays of -1 shows this dialog again for a valid input.
                     if (ObjOThersReport.m_objUsageRep.LastDays == -1)
                     {
-                        ExecuteDataReport();
+                        ExecuteothersReport();
                     }
                     if (ObjOThersReport.BTN_OK.DialogResult == DialogResult.OK)
                     {

@@ -23,11 +23,10 @@ namespace SynoLor
                 if (DialogResult.OK == objFrom.ShowDialog())
                 {
 
-                    // A LastDays of -1 runs ExecuteDataReport first, but control does not return
-                    // afterwards; the BTN_OK check below still runs.
+                    // A LastDays of -1 shows this dialog again for a valid input.
                     if (objFrom.m_objUsageRep.LastDays == -1)
                     {
-                        ExecuteDataReport();
+                        ExecuteSummaryReport();
                     }
                     // ShowDialog returning OK is not enough on its own. The dialog's BTN_OK must
                     // still carry DialogResult.OK, so a dialog that changed it skips the report.
@@ -118,7 +117,7 @@ namespace SynoLor
 
                     if (objFrom.m_objUsageRep.LastDays == -1)
                     {
-                        ExecuteDataReport();
+                        ExecuteDSummaryReport();
                     }
                     if (objFrom.BTN_OK.DialogResult == DialogResult.OK)
                     {
@@ -192,7 +191,7 @@ namespace SynoLor
 
                     if (objFrom.m_objUsageRep.LastDays == -1)
                     {
-                        ExecuteDataReport();
+                        ExecuteSessionReport();
                     }
                     if (objFrom.BTN_OK.DialogResult == DialogResult.OK)
                     {

@@ -833,10 +833,10 @@ namespace SynoLor
                 objSummeryReport.StartPosition = FormStartPosition.CenterScreen;
                 if (DialogResult.OK == objSummeryReport.ShowDialog())
                 {
-                    // A LastDays value of -1 opens the data report dialog here.
+                    // A LastDays value of -1 shows this dialog again.
                     if (objSummeryReport.m_objUsageRep.LastDays == -1)
                     {
-                        ExecuteDataReport();
+                        ExecuteDSummaryReport();
                     }
                     if (objSummeryReport.BTN_OK.DialogResult == DialogResult.OK)
                     {
@@ -892,8 +892,8 @@ namespace SynoLor
         }
         /// <summary>
         /// Shows the destination report dialog. The chosen report type picks the view: Call opens
-        /// the call view and Data the data payment view, both with report type 3; any other type
-        /// shows nothing.
+        /// the call view, Data the data payment view and Others the others profit and loss view,
+        /// all with report type 3.
         /// </summary>
         public void ExecuteDestReport()
         {
@@ -961,6 +961,21 @@ namespace SynoLor
                                 // to the outer log only.
                                 frmusageview.ShowDialog();
                             }
+                            else if (m_objUsagerep.ReportType == "Others")
+                            {
+                                OthersProfitandLossReport frmusageview = new OthersProfitandLossReport();
+                                m_objUsagerep.setDateToAndDateFrom();
+                                frmusageview.m_strTimeFrom = m_objUsagerep.DateFrom.ToString();
+                                frmusageview.m_strTimeTo = m_objUsagerep.TimeTo.ToString();
+                                if (m_objUsagerep.AllDays.Equals("5000"))
+                                {
+                                    frmusageview.m_strTimeFrom = CMain.ParseXMLTag("AllPrevious");
+                                }
+                                frmusageview.m_nReportType = 3;
+                                frmusageview.StartPosition = FormStartPosition.CenterParent;
+                                this.Cursor = Cursors.Default;
+                                frmusageview.ShowDialog();
+                            }
                         }
                     }
                     // The OK button result is set back to OK after every run.
@@ -996,10 +1011,10 @@ namespace SynoLor
                 objSummeryReport.StartPosition = FormStartPosition.CenterScreen;
                 if (DialogResult.OK == objSummeryReport.ShowDialog())
                 {
-                    // A LastDays value of -1 opens the data report dialog here.
+                    // A LastDays value of -1 shows this dialog again.
                     if (objSummeryReport.m_objUsageRep.LastDays == -1)
                     {
-                        ExecuteDataReport();
+                        ExecuteSummaryReport();
                     }
                     if (objSummeryReport.BTN_OK.DialogResult == DialogResult.OK)
                     {

@@ -449,7 +449,7 @@ namespace SynoLor
         }
 
         /// <summary>
-        /// Opens the usage dialog. A LastDays value of -1 also runs the data report. A session
+        /// Opens the usage dialog. A LastDays value of -1 shows it again. A session
         /// report is built and shown only when the OK button's result is OK.
         /// </summary>
         private void ExecuteSessionReport()
@@ -462,7 +462,7 @@ namespace SynoLor
                 {
                     if (objUserFrm.m_objUsageRep.LastDays == -1)
                     {
-                        ExecuteDataReport();
+                        ExecuteSessionReport();
                     }
 
                     if (objUserFrm.BTN_OK.DialogResult == DialogResult.OK)

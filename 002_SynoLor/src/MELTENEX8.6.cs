@@ -83,10 +83,9 @@ namespace SynoLor
                 // Nothing happens unless the options dialog closes with OK.
                 if (DialogResult.OK == objSReport.ShowDialog())
                 {
-                    // A LastDays value of -1 runs the data report before the summary report is
-                    // considered.
+                    // A LastDays value of -1 shows this dialog again for a valid input.
                     if (objSReport.m_objUsageRep.LastDays == -1)
-                        ExecuteDataReport();
+                        ExecuteSummaryReport();
 
                     // The summary view opens only while the dialog's OK button still carries
                     // DialogResult.OK.
@@ -153,9 +152,9 @@ namespace SynoLor
 
                 if (DialogResult.OK == objDSReport.ShowDialog())
                 {
-                    // A LastDays value of -1 runs the data report first, as in the summary report.
+                    // A LastDays value of -1 shows this dialog again, as in the summary report.
                     if (objDSReport.m_objUsageRep.LastDays == -1)
-                        ExecuteDataReport();
+                        ExecuteDSummaryReport();
 
                     if (objDSReport.BTN_OK.DialogResult == DialogResult.OK)
                     {
@@ -215,9 +214,9 @@ namespace SynoLor
                 objSession.StartPosition = FormStartPosition.CenterScreen;
                 if (DialogResult.OK == objSession.ShowDialog())
                 {
-                    // A LastDays value of -1 runs the data report first.
+                    // A LastDays value of -1 shows this dialog again.
                     if (objSession.m_objUsageRep.LastDays == -1)
-                        ExecuteDataReport();
+                        ExecuteSessionReport();
 
                     if (objSession.BTN_OK.DialogResult == DialogResult.OK)
                     {

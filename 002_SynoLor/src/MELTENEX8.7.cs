@@ -393,8 +393,8 @@ namespace SynoLor
         }
 
         /// <summary>
-        /// Shows the report options dialog and, on OK, may open the data report and/or the
-        /// others-report view. Exceptions are logged and not rethrown.
+        /// Shows the report options dialog and, on OK, the others-report view. Exceptions are
+        /// logged and not rethrown.
         /// </summary>
         public void ExecuteothersReport()
         {
@@ -405,11 +405,10 @@ namespace SynoLor
                 report.StartPosition = FormStartPosition.CenterScreen;
                 if (DialogResult.OK == report.ShowDialog())
                 {
-                    // A LastDays value of -1 sends the request to the data report. The check below
-                    // still runs after it, so both reports can open from one OK.
+                    // A LastDays value of -1 shows this dialog again for a valid input.
                     if (report.m_objUsageRep.LastDays == -1L)
                     {
-                        this.ExecuteDataReport();
+                        this.ExecuteothersReport();
                     }
                     if (report.BTN_OK.DialogResult == DialogResult.OK)
                     {
