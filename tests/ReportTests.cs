@@ -1,6 +1,7 @@
 using System;
 using System.Data;
 using System.IO;
+using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 using System.Xml;
@@ -192,6 +193,42 @@ namespace Tests
                 Assert.Equal("Booth1", rows[0]["ExtensionId"]);
                 Assert.Equal(2, rows[0]["Quantity"]);
                 Assert.Equal(0.3m, Math.Round((decimal)rows[0]["Profit"], 2));
+            }
+        }
+
+        [Fact]
+        public void ProfitAndLossOthersOnTheEightBoothViewListsTheOrdersByBooth()
+        {
+            using (Seed())
+            {
+                CMain main = new CMain();
+                AVB8 view = new AVB8(main, main.softswitch);
+                DataView rows = null;
+                Timer timer = new Timer { Interval = 100 };
+                timer.Tick += (s, e) =>
+                {
+                    foreach (Form f in Application.OpenForms.Cast<Form>().ToList())
+                    {
+                        if (f is DestinationReport && f.Tag == null)
+                        {
+                            f.Tag = "";
+                            foreach (string radio in new[] { "rdOthers", "rdoAll" })
+                                ((RadioButton)typeof(DestinationReport).GetField(radio, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(f)).Checked = true;
+                            ((DestinationReport)f).BTN_OK.PerformClick();
+                        }
+                        else if (f is OthersProfitandLossReport)
+                        {
+                            ReportViewer viewer = (ReportViewer)typeof(OthersProfitandLossReport).GetField("reportViewer1", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(f);
+                            rows = ((BindingSource)viewer.LocalReport.DataSources[0].Value).DataSource as DataView;
+                            f.Close();
+                        }
+                    }
+                };
+                timer.Start();
+                try { view.ExecuteDestReport(); }
+                finally { timer.Dispose(); view.Dispose(); }
+                Assert.Equal(2, rows.Count);
+                Assert.Equal("Booth2", rows[1]["ExtensionId"]);
             }
         }
 

@@ -989,6 +989,21 @@ namespace SynoLor
 
                                 objfrmDataPayRep.ShowDialog();
                             }
+                            else if (this.m_objUsagerep.ReportType == "Others")
+                            {
+                                OthersProfitandLossReport objfrmOthersRep = new OthersProfitandLossReport();
+                                m_objUsagerep.setDateToAndDateFrom();
+                                objfrmOthersRep.m_strTimeFrom = m_objUsagerep.DateFrom.ToString();
+                                objfrmOthersRep.m_strTimeTo = m_objUsagerep.TimeTo.ToString();
+                                if (m_objUsagerep.AllDays.Equals("5000"))
+                                {
+                                    objfrmOthersRep.m_strTimeFrom = CMain.ParseXMLTag("AllPrevious");
+                                }
+                                objfrmOthersRep.m_nReportType = 3;
+                                objfrmOthersRep.StartPosition = FormStartPosition.CenterParent;
+                                this.Cursor = Cursors.Default;
+                                objfrmOthersRep.ShowDialog();
+                            }
                         }
                     }
                     else
