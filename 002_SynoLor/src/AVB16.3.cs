@@ -383,6 +383,7 @@ namespace SynoLor
                     // try block are skipped as well, so menu items disabled above stay disabled.
                     if (!(m_objBooth.Connect())) { return; }
                 }
+                LoadBoothNames();
                 // The login name is appended to the translated "UserName" caption set earlier.
                 // That earlier caption must be assigned before this line.
                 lblLoginid.Text += " " + CMain.UserLoginID;

@@ -391,6 +391,7 @@ namespace SynoLor
                         return;
                     }
                 }
+                LoadBoothNames();
                 // Appended after the connect check, so a failed connection leaves only the
                 // localized caption without the login ID.
                 lblLoginid.Text +=" "+ CMain.UserLoginID;

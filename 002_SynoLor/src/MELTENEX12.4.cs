@@ -435,6 +435,7 @@ namespace SynoLor
                   if (!m_objBooth.Connect())
                       return;
               }
+              LoadBoothNames();
 
               // This appends to the "UserName" caption set earlier in this handler. That caption
               // must be assigned first, or the text ends up with the name alone.
