@@ -1738,6 +1738,7 @@ namespace SynoLor
                                     {
                                         DisplayTxt += CMain.ParseXMLTag("TimeClose") + ": " + TimeClose + "\n";
                                     }
+                                    DisplayTxt += CMain.ParseXMLTag("CallCharges") + ": " + Currency + " " + System.Math.Round(CallCharges, CMain.decimalpoint) + "\n";
                                     objMain.objAVB24.StartBoothTimer(BoothID, false, new decimal(0), 0, 0, new decimal(0));
                                     objBooths.BoothStatus = "Ready";
                                     objBooths.UnpaidCalls = objBooths.UnpaidCalls + 1;
@@ -1879,6 +1880,7 @@ namespace SynoLor
                             }
                             else if (objMain.ViewType == CMain.ViewTypes.rd24booth && objMain.obj.R_ScreenView == "Booth View")
                             {
+                                DisplayTxt += CMain.ParseXMLTag("CallCharges") + ": " + Currency + " " + System.Math.Round(CallCharges, CMain.decimalpoint) + "\n";
                                 objMain.objAVB24.StartBoothTimer(BoothID, false, new decimal(0), 0, 0, new decimal(0));
                                 if (CallCharges > new decimal(0))
                                 {
@@ -2120,6 +2122,7 @@ namespace SynoLor
                                     {
                                         DisplayTxt += CMain.ParseXMLTag("TimeClose") + ": " + TimeClose + "\n";
                                     }
+                                    DisplayTxt += CMain.ParseXMLTag("CallCharges") + ": " + Currency + " " + System.Math.Round(CallCharges, CMain.decimalpoint) + "\n";
                                     objMain.objAVB24.StartBoothTimer(BoothID, false, new decimal(0), 0, 0, new decimal(0));
                                     objBooths.BoothStatus = "Ready";
                                     objBooths.UnpaidCalls = objBooths.UnpaidCalls + 1;
@@ -2260,6 +2263,7 @@ namespace SynoLor
                             }
                             else if (objMain.ViewType == CMain.ViewTypes.rd24booth && objMain.obj.R_ScreenView == "Booth View")
                             {
+                                DisplayTxt += CMain.ParseXMLTag("CallCharges") + ": " + Currency + " " + System.Math.Round(CallCharges, CMain.decimalpoint) + "\n";
                                 objMain.objAVB24.StartBoothTimer(BoothID, false, new decimal(0), 0, 0, new decimal(0));
                                 if (CallCharges > new decimal(0))
                                 {

@@ -2058,6 +2058,8 @@ namespace SynoLor
             objDataRate = new RALDATEC.CDataRate();
             m_objUsagerep = new CUsageReport();
 
+            objPOrders = new PlaceOrder(objBooth, objSoftSwitch);
+
             IPTimer.Start();
         }
 
