@@ -668,69 +668,11 @@ namespace SynoLor {
         }
 
         /// <summary>
-        /// Cost of a call of Duration seconds. The first interval is always charged in full, even
-        /// at zero seconds, and then each started second interval is charged whole. Example at 1.20
-        /// per minute with intervals 30 and 6, 45 seconds: 30 s costs 0.60, the 15 s left take
-        /// three 6 s steps (18 s) for 0.36, so 0.96 before connection charge and tax.
+        /// Live cost of a call of Duration seconds, priced by the softswitch's rating as every
+        /// other view prices it, so the grid shows what the call end bills.
         /// </summary>
         private string CalculateCallRate(int Duration, decimal RatePerMinute, int FirstInterval, int SecondInterval, decimal ConnCharges) {
-            decimal ActualCharges = Convert.ToDecimal(FirstInterval) * (RatePerMinute / 60);
-            int loopcount = 0;
-            // At zero or negative duration only the first interval and the connection charge are
-            // billed, with no round-up.
-            if (Duration > 0) {
-                Duration = Duration - FirstInterval;
-                // Rounds the leftover up to whole second intervals. This needs SecondInterval
-                // above zero, or the loop never ends while time remains.
-                while (Duration > 0) {
-                    Duration = Duration - SecondInterval;
-                    ++loopcount;
-                }
-                ActualCharges += Convert.ToDecimal(loopcount * SecondInterval) * (RatePerMinute / 60);
-                // The rounding up by RoundOff happens before the connection charge and taxes are
-                // added, so it applies to the time charge only.
-                ActualCharges = RoundOff(ActualCharges, CMain.decimalpoint);
-            }
-            ActualCharges += ConnCharges;
-            decimal RtnValue = ActualCharges;
-            // With compounded tax, Tax2 is charged on the amount already raised by Tax1. Example:
-            // 1.00 with 10% and 5% gives 1.10 and then 1.155. With simple tax both rates apply to
-            // the untaxed amount, giving 1.15.
-            if (objMain.obj.R_TaxType == "Compounded") {
-                if (objMain.obj.R_Tax1 > 0) {
-                    RtnValue += (RtnValue * objMain.obj.R_Tax1 / 100);
-                }
-                if (objMain.obj.R_Tax2 > 0) {
-                    RtnValue += (RtnValue * objMain.obj.R_Tax2 / 100);
-                }
-            } else if (objMain.obj.R_TaxType == "Simple") {
-                if (objMain.obj.R_Tax1 > 0) {
-                    RtnValue += (ActualCharges * objMain.obj.R_Tax1 / 100);
-                }
-                if (objMain.obj.R_Tax2 > 0) {
-                    RtnValue += (ActualCharges * objMain.obj.R_Tax2 / 100);
-                }
-            }
-            ActualCharges = RtnValue;
-            // The result is a string rounded to CMain.decimalpoint places. Callers parse it back
-            // with decimal.Parse, so it must stay in a format the current culture parses.
-            return (Math.Round(ActualCharges, CMain.decimalpoint).ToString());
-        }
-        /// <summary>
-        /// Rounds up to DecimalPlace places whenever the ordinary round went down. Example at 2
-        /// places: 0.963 rounds to 0.96, the difference is positive, so it returns
-        /// Math.Round(0.963, 2) + 0.01 = 0.97. When the round went up or matched, the amount comes
-        /// back unrounded.
-        /// </summary>
-        private decimal RoundOff(decimal Amount, int DecimalPlace) {
-            if ((Amount - Math.Round(Amount, DecimalPlace)) <= 0) {
-                return Amount;
-            } else {
-                // Math.Pow works in double and its text is parsed back. For a large DecimalPlace
-                // the text may use exponent notation, which decimal.Parse with default styles
-                // rejects.
-                return Math.Round(Amount, DecimalPlace) + decimal.Parse(Math.Pow(10, -DecimalPlace).ToString());
-            }
+            return objSoftSwitch.CalculateCallRate(Duration, RatePerMinute, FirstInterval, SecondInterval, ConnCharges);
         }
 
         /// <summary>
@@ -762,8 +704,6 @@ namespace SynoLor {
                     //update for second level timer after first level timer. every second.
                     CurrentTimer1 = CurrentTimer1 + RTSecInterval1;
                 }
-                // Booth 1 uses objSoftSwitch.CalculateCallRate, while booths 2 and 3 use the local
-                // one. A change to the rating rules must be made in both places.
                 string strCallCost = objSoftSwitch.CalculateCallRate(int.Parse(NumberofSecs.ToString()), RatePerMin1,
                     RTFirstInterval1, RTSecInterval1, ConnCharges1);
                 dgUsers.Rows[0].Cells[6].Value = strCallCost;

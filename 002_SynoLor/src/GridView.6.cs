@@ -46,8 +46,8 @@ namespace SynoLor
                 try
                 {
                     objMain.objSettings.IsStartSipApp = false;
-                    // Index 4 in the settings tab order is the gateways page.
-                    objMain.objSettings.CSSettingstab.SelectTab(4);
+                    // Index 5 in the settings tab order is the booths page (Booths Management is wired here).
+                    objMain.objSettings.CSSettingstab.SelectTab(5);
                     objMain.objSettings.ShowDialog();
                     obj.SetDefaultValues();
                 }
@@ -71,8 +71,8 @@ namespace SynoLor
                 try
                 {
                     objMain.objSettings.IsStartSipApp = false;
-                    // Index 5 in the settings tab order is the admin accounts page.
-                    objMain.objSettings.CSSettingstab.SelectTab(5);
+                    // Index 6 in the settings tab order is the admin accounts page.
+                    objMain.objSettings.CSSettingstab.SelectTab(6);
                     objMain.objSettings.ShowDialog();
                     obj.SetDefaultValues();
                 }
@@ -96,8 +96,8 @@ namespace SynoLor
                 try
                 {
                     objMain.objSettings.IsStartSipApp = false;
-                    // Index 6 in the settings tab order is the registration page.
-                    objMain.objSettings.CSSettingstab.SelectTab(6);
+                    // Index 7 in the settings tab order is the registration page.
+                    objMain.objSettings.CSSettingstab.SelectTab(7);
                     objMain.objSettings.ShowDialog();
                     obj.SetDefaultValues();
                 }
@@ -418,7 +418,7 @@ namespace SynoLor
                                 {
                                     destReport.m_strTimeFrom = CMain.ParseXMLTag("AllPrevious");
                                 }
-                                // Both report types pass 3 as the report type.
+                                // Every report type passes 3 as the report type.
                                 destReport.m_nReportType = 3;
                                 destReport.StartPosition = FormStartPosition.CenterParent;
                                 this.Cursor = System.Windows.Forms.Cursors.Default;
@@ -449,6 +449,21 @@ namespace SynoLor
                                 dataUsageReport.StartPosition = FormStartPosition.CenterParent;
                                 this.Cursor = System.Windows.Forms.Cursors.Default;
                                 dataUsageReport.ShowDialog();
+                            }
+                            else if (m_objUsagerep.ReportType == "Others")
+                            {
+                                OthersProfitandLossReport frmOthersReport = new OthersProfitandLossReport();
+                                m_objUsagerep.setDateToAndDateFrom();
+                                frmOthersReport.m_strTimeFrom = m_objUsagerep.DateFrom.ToString();
+                                frmOthersReport.m_strTimeTo = m_objUsagerep.TimeTo.ToString();
+                                if (m_objUsagerep.AllDays.Equals("5000"))
+                                {
+                                    frmOthersReport.m_strTimeFrom = CMain.ParseXMLTag("AllPrevious");
+                                }
+                                frmOthersReport.m_nReportType = 3;
+                                frmOthersReport.StartPosition = FormStartPosition.CenterParent;
+                                this.Cursor = System.Windows.Forms.Cursors.Default;
+                                frmOthersReport.ShowDialog();
                             }
                         }
                     }

@@ -50,12 +50,10 @@ namespace SynoLor
                     TotalTime[BoothID - 1] += int.Parse(ElapsedSeconds[BoothID - 1].ToString());
                     ElapsedTime[BoothID - 1] = dTime[BoothID - 1].AddSeconds(double.Parse(TotalTime[BoothID - 1].ToString()));
 
-                    // These writes go to dgData.CurrentRow, not to the row for BoothID. The
-                    // caller's current data row must therefore be this booth.
-                    dgData.CurrentRow.Cells[3].Value = ElapsedTime[BoothID - 1].ToString("HH:mm:ss");
+                    dgData.Rows[BoothID - 1].Cells[3].Value = ElapsedTime[BoothID - 1].ToString("HH:mm:ss");
 
-                    dgData.CurrentRow.Cells[2].Style.ForeColor = Color.Black;
-                    dgData.CurrentRow.Cells[2].Value = "00:00:00";
+                    dgData.Rows[BoothID - 1].Cells[2].Style.ForeColor = Color.Black;
+                    dgData.Rows[BoothID - 1].Cells[2].Value = "00:00:00";
 
                     // The provider cost and the customer charge are both worked out from the same
                     // accumulated seconds and the same interval settings. Only the rate differs:
@@ -73,7 +71,7 @@ namespace SynoLor
                         , objDataRate.DataRate_SecondInterval
                         , ref tax1
                         , ref tax2);
-                    dgData.CurrentRow.Cells[4].Value = CallCost;
+                    dgData.Rows[BoothID - 1].Cells[4].Value = CallCost;
                     // The charge comes back as a string and is parsed back to decimal.
                     // decimal.Parse throws if the returned text is not a plain number in the
                     // current culture.
@@ -112,9 +110,9 @@ namespace SynoLor
                 {
                     objSoftSwitch.ResetBoothValues(BoothID);
 
-                    dgData.CurrentRow.Cells[4].Value = "0.00";
-                    dgData.CurrentRow.Cells[2].Value = "00:00:00";
-                    dgData.CurrentRow.Cells[3].Value = "00:00:00";
+                    dgData.Rows[BoothID - 1].Cells[4].Value = "0.00";
+                    dgData.Rows[BoothID - 1].Cells[2].Value = "00:00:00";
+                    dgData.Rows[BoothID - 1].Cells[3].Value = "00:00:00";
 
                     // The accumulated seconds are zeroed so the next session on this booth starts
                     // from nothing.
@@ -399,8 +397,8 @@ namespace SynoLor
                     // The flag is cleared before the dialog opens, so a true value afterwards can
                     // only come from this session of the dialog.
                     objMain.objSettings.IsStartSipApp = false;
-                    // Tab index 3 of the settings dialog is the one opened here for data rates.
-                    objMain.objSettings.CSSettingstab.SelectTab(3);
+                    // Tab index 4 of the settings dialog is the tax and currency page.
+                    objMain.objSettings.CSSettingstab.SelectTab(4);
                     objMain.objSettings.ShowDialog();
                     obj.SetDefaultValues();
                 }
