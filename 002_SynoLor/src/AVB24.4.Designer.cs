@@ -283,7 +283,7 @@ namespace SynoLor
                 {
                     if (objReports.m_objUsageRep.LastDays == -1)
                     {
-                        ExecuteDataReport();
+                        ExecuteothersReport();
                     }
                     if (objReports.BTN_OK.DialogResult == DialogResult.OK)
                     {

@@ -759,6 +759,7 @@ namespace SynoLor
                         return;
                     }
                 }
+                LoadBoothNames();
        
                 // This appends to the text set earlier, so it relies on the translated prefix
                 // already being in the label.

@@ -166,6 +166,7 @@ namespace SynoLor
                         return;
                     }
                 }
+                LoadBoothNames();
 
                 lblLoginid.Text = lblLoginid.Text + " " + CMain.UserLoginID;
                 lblProvider.Text = CMain.ParseXMLTag("ActiveVoIPProvider") + ": " + objMain.obj.R_Domain.ToString() + "; " + objMain.obj.R_DomainListenPort.ToString();
@@ -621,6 +622,12 @@ namespace SynoLor
         
         private void LoadBoothNames()
         {
+            CBooth objBooth = new CBooth();
+            for (int i = 1; i <= objSoftSwitch.BoothsArray.Length; i++)
+            {
+                dgUsers.Rows[i - 1].Cells[GetKey("BoothName")].Value = objBooth.GetBoothNameByID(i);
+                dgData.Rows[i - 1].Cells[GetDataKey("BoothName")].Value = dgUsers.Rows[i - 1].Cells[GetKey("BoothName")].Value;
+            }
         }
 
         private void InitializeBooths()

@@ -113,8 +113,7 @@ namespace SynoLor
                 if (DialogResult.OK == Obj.ShowDialog())
                 {
                     // LastDays of -1 reopens the data report dialog recursively before the current
-                    // result is handled. The same check in the other report methods also reopens
-                    // the data report, not their own report.
+                    // result is handled. The other report methods reopen their own dialog.
                     if (Obj.m_objUsageRep.LastDays == -1)
                     {
                         ExecuteDataReport();
@@ -386,10 +385,9 @@ namespace SynoLor
                 Obj.StartPosition = FormStartPosition.CenterScreen;
                 if (DialogResult.OK == Obj.ShowDialog())
                 {
-                    // Note that this reopens the data report, not the summary dialog.
                     if (Obj.m_objUsageRep.LastDays == -1)
                     {
-                        ExecuteDataReport();
+                        ExecuteSummaryReport();
                     }
 
 
@@ -460,7 +458,7 @@ namespace SynoLor
                 {
                     if (Obj.m_objUsageRep.LastDays == -1)
                     {
-                        ExecuteDataReport();
+                        ExecuteDSummaryReport();
                     }
 
 
@@ -527,7 +525,7 @@ namespace SynoLor
                 {
                     if (Obj.m_objUsageRep.LastDays == -1)
                     {
-                        ExecuteDataReport();
+                        ExecuteSessionReport();
                     }
 
                     if (Obj.BTN_OK.DialogResult == DialogResult.OK)
@@ -598,7 +596,7 @@ namespace SynoLor
                 {
                     if (Obj.m_objUsageRep.LastDays == -1)
                     {
-                        ExecuteDataReport();
+                        ExecuteothersReport();
                     }
 
                     if (Obj.BTN_OK.DialogResult == DialogResult.OK)

@@ -676,8 +676,8 @@ namespace SynoLor
 		}
 
 		/// <summary>
-		/// Opens the period picker, then the data report and/or the session report view for the
-		/// chosen user and period.
+		/// Opens the period picker (again after an invalid period), then the session report view
+		/// for the chosen user and period.
 		/// </summary>
 		private void ExecuteSessionReport()
 		{
@@ -687,11 +687,11 @@ namespace SynoLor
 				sessionReport.StartPosition = FormStartPosition.CenterScreen;
 				if (DialogResult.OK == sessionReport.ShowDialog())
 				{
-					// A LastDays value of −1 runs the data report, and the session report check
+					// A LastDays value of −1 opens this dialog again, and the session report check
 					// below still follows.
 					if (sessionReport.m_objUsageRep.LastDays == -1)
 					{
-						this.ExecuteDataReport();
+						this.ExecuteSessionReport();
 					}
 					if (sessionReport.BTN_OK.DialogResult == DialogResult.OK)
 					{

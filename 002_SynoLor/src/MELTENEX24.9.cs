@@ -20,11 +20,11 @@ namespace SynoLor
                 objUsage.StartPosition = FormStartPosition.CenterScreen;
                 if (DialogResult.OK == objUsage.ShowDialog())
                 {
-                    // A LastDays of -1 runs ExecuteDataReport first. The summary view below still
+                    // A LastDays of -1 opens this dialog again first. The summary view below still
                     // opens afterwards if BTN_OK reports OK.
                     if (objUsage.m_objUsageRep.LastDays == -1)
                     {
-                        ExecuteDataReport();
+                        ExecuteDSummaryReport();
                     }
                     // This tests the OK button's own DialogResult, not the value ShowDialog
                     // returned, so the dialog can confirm the range without going on to the
@@ -129,7 +129,7 @@ namespace SynoLor
                         if (m_objUsagerep.IsDestReport)
                         {
                             // ReportType is compared as exact, case-sensitive text. A value other
-                            // than "Call" or "Data" shows no report.
+                            // than "Call", "Data" or "Others" shows no report.
                             if (m_objUsagerep.ReportType == "Call")
                             {
                                 DestReport usageRV = new DestReport();
@@ -145,7 +145,7 @@ namespace SynoLor
                                 {
                                     usageRV.m_strTimeFrom = CMain.ParseXMLTag("AllPrevious");
                                 }
-                                // Both destination views get the same report type value.
+                                // Every destination view gets the same report type value.
                                 usageRV.m_nReportType = 3;
                                 usageRV.StartPosition = FormStartPosition.CenterParent;
                                 this.Cursor = Cursors.Default;
@@ -173,6 +173,21 @@ namespace SynoLor
                                 // Unlike the call view, this dialog has no inner catch, so a
                                 // failure here is only logged by the outer catch.
                                 objPayRep.ShowDialog();
+                            }
+                            else if (m_objUsagerep.ReportType == "Others")
+                            {
+                                OthersProfitandLossReport frmOthersReport = new OthersProfitandLossReport();
+                                m_objUsagerep.setDateToAndDateFrom();
+                                frmOthersReport.m_strTimeFrom = m_objUsagerep.DateFrom.ToString();
+                                frmOthersReport.m_strTimeTo = m_objUsagerep.TimeTo.ToString();
+                                if (m_objUsagerep.AllDays.Equals("5000"))
+                                {
+                                    frmOthersReport.m_strTimeFrom = CMain.ParseXMLTag("AllPrevious");
+                                }
+                                frmOthersReport.m_nReportType = 3;
+                                frmOthersReport.StartPosition = FormStartPosition.CenterParent;
+                                this.Cursor = Cursors.Default;
+                                frmOthersReport.ShowDialog();
                             }
 
 
@@ -234,12 +249,12 @@ namespace SynoLor
                 {
 
 
-                    // As in the destination-summary report, a LastDays of -1 runs
-                    // ExecuteDataReport before the summary view.
+                    // As in the destination-summary report, a LastDays of -1 opens this dialog
+                    // again before the summary view.
                     if (objUsage.m_objUsageRep.LastDays == -1)
                     {
 
-                        ExecuteDataReport();
+                        ExecuteSummaryReport();
                     }
                     if (objUsage.BTN_OK.DialogResult == DialogResult.OK)
                     {
