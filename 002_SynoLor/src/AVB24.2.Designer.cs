@@ -598,7 +598,7 @@ public partial class AVB24 : System.Windows.Forms.Form
 		this.Booth3_CallHistory.Font = new System.Drawing.Font("Verdana", 6.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
 		this.Booth3_CallHistory.Location = new System.Drawing.Point(4, 136);
 		this.Booth3_CallHistory.Name = "Booth3_CallHistory";
-		this.Booth3_CallHistory.Size = new System.Drawing.Size(147, 53);
+		this.Booth3_CallHistory.Size = new System.Drawing.Size(147, 66);
 		this.Booth3_CallHistory.TabIndex = 470;
 		// 
 		// BC3_END

@@ -485,7 +485,7 @@ namespace SynoLor
             this.Booth16_CallHistory.Font = new System.Drawing.Font("Verdana", 6.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.Booth16_CallHistory.Location = new System.Drawing.Point(1, 136);
             this.Booth16_CallHistory.Name = "Booth16_CallHistory";
-            this.Booth16_CallHistory.Size = new System.Drawing.Size(147, 53);
+            this.Booth16_CallHistory.Size = new System.Drawing.Size(147, 66);
             this.Booth16_CallHistory.TabIndex = 488;
             // 
             // lblBooth16
@@ -1123,7 +1123,7 @@ namespace SynoLor
             this.Booth14_CallHistory.Font = new System.Drawing.Font("Verdana", 6.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.Booth14_CallHistory.Location = new System.Drawing.Point(3, 136);
             this.Booth14_CallHistory.Name = "Booth14_CallHistory";
-            this.Booth14_CallHistory.Size = new System.Drawing.Size(147, 53);
+            this.Booth14_CallHistory.Size = new System.Drawing.Size(147, 66);
             this.Booth14_CallHistory.TabIndex = 476;
             // 
             // lblBlncMsg14

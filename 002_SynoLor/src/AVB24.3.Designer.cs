@@ -97,7 +97,7 @@ namespace SynoLor
 			this.Booth24_CallHistory.Font = new System.Drawing.Font("Verdana", 6.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
 			this.Booth24_CallHistory.Location = new System.Drawing.Point(1, 137);
 			this.Booth24_CallHistory.Name = "Booth24_CallHistory";
-			this.Booth24_CallHistory.Size = new System.Drawing.Size(147, 53);
+			this.Booth24_CallHistory.Size = new System.Drawing.Size(147, 66);
 			this.Booth24_CallHistory.TabIndex = 488;
 			this.lblBooth24.BackColor = System.Drawing.Color.DarkSlateBlue;
 			this.lblBooth24.Cursor = System.Windows.Forms.Cursors.Default;

@@ -224,7 +224,7 @@ namespace SynoLor
             this.Booth21_CallHistory.Font = new System.Drawing.Font("Verdana", 6.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.Booth21_CallHistory.Location = new System.Drawing.Point(4, 136);
             this.Booth21_CallHistory.Name = "Booth21_CallHistory";
-            this.Booth21_CallHistory.Size = new System.Drawing.Size(147, 53);
+            this.Booth21_CallHistory.Size = new System.Drawing.Size(147, 66);
             this.Booth21_CallHistory.TabIndex = 470;
             this.BC21_END.Cursor = System.Windows.Forms.Cursors.Hand;
             this.BC21_END.Image = ((System.Drawing.Image)(resources.GetObject("BC21_END.Image")));
@@ -765,7 +765,7 @@ namespace SynoLor
             this.Booth18_CallHistory.Font = new System.Drawing.Font("Verdana", 6.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.Booth18_CallHistory.Location = new System.Drawing.Point(4, 136);
             this.Booth18_CallHistory.Name = "Booth18_CallHistory";
-            this.Booth18_CallHistory.Size = new System.Drawing.Size(147, 53);
+            this.Booth18_CallHistory.Size = new System.Drawing.Size(147, 66);
             this.Booth18_CallHistory.TabIndex = 562;
             this.lblBooth18Type.BackColor = System.Drawing.Color.DarkSlateBlue;
             this.lblBooth18Type.Cursor = System.Windows.Forms.Cursors.Default;

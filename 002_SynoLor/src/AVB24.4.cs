@@ -442,7 +442,7 @@ namespace SynoLor
 			Booth17_CallHistory.Font = new Font("Verdana", 6.75f, FontStyle.Regular, GraphicsUnit.Point, 0);
 			Booth17_CallHistory.Location = new Point(3, 136);
 			Booth17_CallHistory.Name = "Booth17_CallHistory";
-			Booth17_CallHistory.Size = new Size(147, 53);
+			Booth17_CallHistory.Size = new Size(147, 66);
 			Booth17_CallHistory.TabIndex = 551;
 			lblBooth17Type.BackColor = Color.DarkSlateBlue;
 			lblBooth17Type.Cursor = Cursors.Default;

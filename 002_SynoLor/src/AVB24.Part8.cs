@@ -282,7 +282,7 @@ namespace SynoLor
             this.Booth9_CallHistory.Font = new System.Drawing.Font("Verdana", 6.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.Booth9_CallHistory.Location = new System.Drawing.Point(2, 136);
             this.Booth9_CallHistory.Name = "Booth9_CallHistory";
-            this.Booth9_CallHistory.Size = new System.Drawing.Size(147, 53);
+            this.Booth9_CallHistory.Size = new System.Drawing.Size(147, 66);
             this.Booth9_CallHistory.TabIndex = 584;
             this.lblBooth9_Heading.AutoSize = true;
             this.lblBooth9_Heading.Cursor = System.Windows.Forms.Cursors.Hand;
@@ -633,7 +633,7 @@ namespace SynoLor
             this.Booth10_CallHistory.Font = new System.Drawing.Font("Verdana", 6.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.Booth10_CallHistory.Location = new System.Drawing.Point(2, 136);
             this.Booth10_CallHistory.Name = "Booth10_CallHistory";
-            this.Booth10_CallHistory.Size = new System.Drawing.Size(147, 53);
+            this.Booth10_CallHistory.Size = new System.Drawing.Size(147, 66);
             this.Booth10_CallHistory.TabIndex = 584;
             this.lblBooth10_Heading.AutoSize = true;
             this.lblBooth10_Heading.Cursor = System.Windows.Forms.Cursors.Hand;
@@ -1129,7 +1129,7 @@ namespace SynoLor
             this.Booth11_CallHistory.Font = new System.Drawing.Font("Verdana", 6.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.Booth11_CallHistory.Location = new System.Drawing.Point(2, 136);
             this.Booth11_CallHistory.Name = "Booth11_CallHistory";
-            this.Booth11_CallHistory.Size = new System.Drawing.Size(147, 53);
+            this.Booth11_CallHistory.Size = new System.Drawing.Size(147, 66);
             this.Booth11_CallHistory.TabIndex = 584;
             this.lblBooth11_Heading.AutoSize = true;
             this.lblBooth11_Heading.Cursor = System.Windows.Forms.Cursors.Hand;

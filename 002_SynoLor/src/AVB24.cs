@@ -1126,7 +1126,7 @@ namespace SynoLor
             this.Booth15_CallHistory.Font = new System.Drawing.Font("Verdana", 6.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.Booth15_CallHistory.Location = new System.Drawing.Point(3, 136);
             this.Booth15_CallHistory.Name = "Booth15_CallHistory";
-            this.Booth15_CallHistory.Size = new System.Drawing.Size(147, 53);
+            this.Booth15_CallHistory.Size = new System.Drawing.Size(147, 66);
             this.Booth15_CallHistory.TabIndex = 482;
             // 
             // lblBooth15

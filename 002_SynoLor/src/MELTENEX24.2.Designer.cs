@@ -397,7 +397,7 @@ namespace SynoLor
             this.Booth6_CallHistory.Font = new global::System.Drawing.Font("Verdana", 6.75F, global::System.Drawing.FontStyle.Regular, global::System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.Booth6_CallHistory.Location = new global::System.Drawing.Point(1, 136);
             this.Booth6_CallHistory.Name = "Booth6_CallHistory";
-            this.Booth6_CallHistory.Size = new global::System.Drawing.Size(147, 53);
+            this.Booth6_CallHistory.Size = new global::System.Drawing.Size(147, 66);
             this.Booth6_CallHistory.TabIndex = 488;
             this.lblBooth6.BackColor = global::System.Drawing.Color.DarkSlateBlue;
             this.lblBooth6.Cursor = global::System.Windows.Forms.Cursors.Default;
@@ -891,7 +891,7 @@ namespace SynoLor
             this.Booth4_CallHistory.Font = new global::System.Drawing.Font("Verdana", 6.75F, global::System.Drawing.FontStyle.Regular, global::System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.Booth4_CallHistory.Location = new global::System.Drawing.Point(3, 136);
             this.Booth4_CallHistory.Name = "Booth4_CallHistory";
-            this.Booth4_CallHistory.Size = new global::System.Drawing.Size(147, 53);
+            this.Booth4_CallHistory.Size = new global::System.Drawing.Size(147, 66);
             this.Booth4_CallHistory.TabIndex = 476;
             this.lblBlncMsg4.AutoSize = true;
             this.lblBlncMsg4.BackColor = global::System.Drawing.Color.Transparent;

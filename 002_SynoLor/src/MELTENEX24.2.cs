@@ -314,7 +314,7 @@ namespace SynoLor
 			this.Booth12_CallHistory.Font = new System.Drawing.Font("Verdana", 6.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
 			this.Booth12_CallHistory.Location = new System.Drawing.Point(2, 136);
 			this.Booth12_CallHistory.Name = "Booth12_CallHistory";
-			this.Booth12_CallHistory.Size = new System.Drawing.Size(147, 53);
+			this.Booth12_CallHistory.Size = new System.Drawing.Size(147, 66);
 			this.Booth12_CallHistory.TabIndex = 584;
 			this.lblBooth12_Heading.AutoSize = true;
 			this.lblBooth12_Heading.Cursor = System.Windows.Forms.Cursors.Hand;
@@ -781,7 +781,7 @@ namespace SynoLor
 			this.Booth8_CallHistory.Font = new System.Drawing.Font("Verdana", 6.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
 			this.Booth8_CallHistory.Location = new System.Drawing.Point(2, 138);
 			this.Booth8_CallHistory.Name = "Booth8_CallHistory";
-			this.Booth8_CallHistory.Size = new System.Drawing.Size(147, 53);
+			this.Booth8_CallHistory.Size = new System.Drawing.Size(147, 66);
 			this.Booth8_CallHistory.TabIndex = 500;
 			this.lblBooth8.BackColor = System.Drawing.Color.DarkSlateBlue;
 			this.lblBooth8.Cursor = System.Windows.Forms.Cursors.Default;

@@ -131,7 +131,7 @@ namespace SynoLor
 
             this.Booth2_CallHistory.Name = "Booth2_CallHistory";
 
-            this.Booth2_CallHistory.Size = new System.Drawing.Size(147, 53);
+            this.Booth2_CallHistory.Size = new System.Drawing.Size(147, 66);
 
             this.Booth2_CallHistory.TabIndex = 463;
 
@@ -1671,7 +1671,7 @@ namespace SynoLor
 
             this.Booth1_CallHistory.Name = "Booth1_CallHistory";
 
-            this.Booth1_CallHistory.Size = new System.Drawing.Size(147, 53);
+            this.Booth1_CallHistory.Size = new System.Drawing.Size(147, 66);
 
             this.Booth1_CallHistory.TabIndex = 457;
 

@@ -567,7 +567,7 @@ namespace SynoLor
             this.Booth13_CallHistory.Font = new System.Drawing.Font("Verdana", 6.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
             this.Booth13_CallHistory.Location = new System.Drawing.Point(4, 136);
             this.Booth13_CallHistory.Name = "Booth13_CallHistory";
-            this.Booth13_CallHistory.Size = new System.Drawing.Size(147, 53);
+            this.Booth13_CallHistory.Size = new System.Drawing.Size(147, 66);
             this.Booth13_CallHistory.TabIndex = 470;
             // 
             // BC13_END

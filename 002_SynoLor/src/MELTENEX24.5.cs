@@ -73,7 +73,7 @@ namespace SynoLor {
             this.Booth23_CallHistory.Font = new System.Drawing.Font("Verdana", 6.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.Booth23_CallHistory.Location = new System.Drawing.Point(3, 136);
             this.Booth23_CallHistory.Name = "Booth23_CallHistory";
-            this.Booth23_CallHistory.Size = new System.Drawing.Size(147, 53);
+            this.Booth23_CallHistory.Size = new System.Drawing.Size(147, 66);
             this.Booth23_CallHistory.TabIndex = 482;
             // 
             // lblBooth23
@@ -825,7 +825,7 @@ namespace SynoLor {
             this.Booth22_CallHistory.Font = new System.Drawing.Font("Verdana", 6.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.Booth22_CallHistory.Location = new System.Drawing.Point(3, 136);
             this.Booth22_CallHistory.Name = "Booth22_CallHistory";
-            this.Booth22_CallHistory.Size = new System.Drawing.Size(147, 53);
+            this.Booth22_CallHistory.Size = new System.Drawing.Size(147, 66);
             this.Booth22_CallHistory.TabIndex = 476;
             // 
             // lblBlncMsg22

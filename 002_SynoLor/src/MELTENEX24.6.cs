@@ -19,7 +19,7 @@ namespace SynoLor
             ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(AVB24));
             Booth19_CallHistory.Location = new Point(2, 136);
             Booth19_CallHistory.Name = "Booth19_CallHistory";
-            Booth19_CallHistory.Size = new Size(147, 53);
+            Booth19_CallHistory.Size = new Size(147, 66);
             Booth19_CallHistory.TabIndex = 573;
             BC19_Starter.Cursor = Cursors.Hand;
             BC19_Starter.Image = (Image)resources.GetObject("BC19_Starter.Image");
@@ -503,7 +503,7 @@ namespace SynoLor
             Booth20_CallHistory.Font = new Font("Verdana", 6.75F, FontStyle.Regular, GraphicsUnit.Point, (byte)(0));
             Booth20_CallHistory.Location = new Point(2, 136);
             Booth20_CallHistory.Name = "Booth20_CallHistory";
-            Booth20_CallHistory.Size = new Size(147, 53);
+            Booth20_CallHistory.Size = new Size(147, 66);
             Booth20_CallHistory.TabIndex = 584;
             lblBooth20_Heading.AutoSize = true;
             lblBooth20_Heading.Cursor = Cursors.Hand;

@@ -316,7 +316,7 @@ namespace SynoLor
             this.Booth7_CallHistory.Font = new System.Drawing.Font("Verdana", 6.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.Booth7_CallHistory.Location = new System.Drawing.Point(2, 136);
             this.Booth7_CallHistory.Name = "Booth7_CallHistory";
-            this.Booth7_CallHistory.Size = new System.Drawing.Size(147, 53);
+            this.Booth7_CallHistory.Size = new System.Drawing.Size(147, 66);
             this.Booth7_CallHistory.TabIndex = 494;
             // 
             // lblBooth7
@@ -954,7 +954,7 @@ namespace SynoLor
             this.Booth5_CallHistory.Font = new System.Drawing.Font("Verdana", 6.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.Booth5_CallHistory.Location = new System.Drawing.Point(3, 136);
             this.Booth5_CallHistory.Name = "Booth5_CallHistory";
-            this.Booth5_CallHistory.Size = new System.Drawing.Size(147, 53);
+            this.Booth5_CallHistory.Size = new System.Drawing.Size(147, 66);
             this.Booth5_CallHistory.TabIndex = 482;
             // 
             // lblBooth5
