@@ -1740,6 +1740,7 @@ namespace SynoLor
                                     {
                                         DisplayTxt += CMain.ParseXMLTag("TimeClose") + ": " + TimeClose + "\n";
                                     }
+                                    DisplayTxt += CMain.ParseXMLTag("CallCharges") + ": " + Currency + " " + System.Math.Round(CallCharges, CMain.decimalpoint) + "\n";
                                     objMain.objAVB24.StartBoothTimer(BoothID, false, new decimal(0), 0, 0, new decimal(0));
                                     objBooths.BoothStatus = "Ready";
                                     objBooths.UnpaidCalls = objBooths.UnpaidCalls + 1;
@@ -1881,6 +1882,7 @@ namespace SynoLor
                             }
                             else if (objMain.ViewType == CMain.ViewTypes.rd24booth && objMain.obj.R_ScreenView == "Booth View")
                             {
+                                DisplayTxt += CMain.ParseXMLTag("CallCharges") + ": " + Currency + " " + System.Math.Round(CallCharges, CMain.decimalpoint) + "\n";
                                 objMain.objAVB24.StartBoothTimer(BoothID, false, new decimal(0), 0, 0, new decimal(0));
                                 if (CallCharges > new decimal(0))
                                 {
@@ -2122,6 +2124,7 @@ namespace SynoLor
                                     {
                                         DisplayTxt += CMain.ParseXMLTag("TimeClose") + ": " + TimeClose + "\n";
                                     }
+                                    DisplayTxt += CMain.ParseXMLTag("CallCharges") + ": " + Currency + " " + System.Math.Round(CallCharges, CMain.decimalpoint) + "\n";
                                     objMain.objAVB24.StartBoothTimer(BoothID, false, new decimal(0), 0, 0, new decimal(0));
                                     objBooths.BoothStatus = "Ready";
                                     objBooths.UnpaidCalls = objBooths.UnpaidCalls + 1;
@@ -2262,6 +2265,7 @@ namespace SynoLor
                             }
                             else if (objMain.ViewType == CMain.ViewTypes.rd24booth && objMain.obj.R_ScreenView == "Booth View")
                             {
+                                DisplayTxt += CMain.ParseXMLTag("CallCharges") + ": " + Currency + " " + System.Math.Round(CallCharges, CMain.decimalpoint) + "\n";
                                 objMain.objAVB24.StartBoothTimer(BoothID, false, new decimal(0), 0, 0, new decimal(0));
                                 if (CallCharges > new decimal(0))
                                 {
