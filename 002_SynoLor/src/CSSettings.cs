@@ -233,6 +233,7 @@ namespace SynoLor
         public CSSettings(CMain objMain)
         {
             InitializeComponent();
+            this.CSSettingstab.HandleCreated += new System.EventHandler(this.CSSettingstab_HandleCreated);
             this.objMain = objMain;
             obj = new RALDATEC.CRegConfigurations();
             objConf = new RALDATEC.CConfiguration();
@@ -421,6 +422,17 @@ namespace SynoLor
         }
 		
 		
+		/// <summary>
+		/// The dialog is shown again after a close, and Mono then creates the tab control anew
+		/// with the page selected meanwhile shown over the earlier ones: only that page stays.
+		/// </summary>
+		private void CSSettingstab_HandleCreated(object sender, EventArgs e)
+		{
+			foreach (TabPage _TabPage in CSSettingstab.TabPages)
+				if (_TabPage != CSSettingstab.SelectedTab)
+					_TabPage.Hide();
+		}
+
 		/// <summary>
 		/// Owner-draws each tab header. The selected tab gets a dark slate blue fill with alice
 		/// blue bold italic text, and the others get the reverse colours in the regular font.
