@@ -762,7 +762,8 @@ namespace SynoLor
             // 
             // toolTip1
             // 
-            this.toolTip1.AutomaticDelay = 0;
+            // Mono's tooltip timer refuses an interval of 0 and throws out of ShowDialog.
+            this.toolTip1.AutomaticDelay = 1;
             this.toolTip1.IsBalloon = true;
             this.toolTip1.ShowAlways = true;
             // 
