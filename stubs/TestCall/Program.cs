@@ -39,8 +39,9 @@ namespace TestCallStandIn
                 Line(phone, softswitch, "REGISTER " + user);
                 Thread.Sleep(1000);
                 Line(phone, softswitch, "INVITE " + user + " " + TestNumber);
-                // Talk until 5 s after the call connected, or give up after 10 s.
-                DateTime until = DateTime.Now.AddSeconds(10);
+                // Talk until 5 s after the call connected, or give up after 60 s (the operator may first
+                // have to choose the booth for the TestCall user).
+                DateTime until = DateTime.Now.AddSeconds(60);
                 while (DateTime.Now < until)
                 {
                     string reply = Receive(phone);
