@@ -944,6 +944,9 @@ namespace SynoLor
         {
             // Runs on the booth view's thread: the view is hidden and shown again around the
             // Activate dialog, and a window hidden from the softswitch thread never returns (Mono).
+            // The softswitch asks for the validation as it comes up, before the view is shown.
+            while (!Application.MessageLoop && (Application.OpenForms.Count == 0 || !Application.OpenForms[0].IsHandleCreated))
+                Thread.Sleep(200);
             if (Application.OpenForms.Count > 0 && Application.OpenForms[0].InvokeRequired)
             {
                 Application.OpenForms[0].Invoke(new Action<bool>(LicenseValidationResponse), Flag30days);

@@ -11,8 +11,11 @@
 //   ("REGISTER user", "INVITE user number", "BYE user", "UNREGISTER user"), and each line is
 //   turned into the messages a real call produces: REGISTER 1; INVITE 7, 9 and the route
 //   reply 10, 8, 3 with a new conf id; BYE 4; UNREGISTER 2.
-// - Licence server: this machine has no licence, so a status request (12) is answered with
-//   13 "not registered, 0 days" and an activation (14) with 15 "refused".
+// - Licence server: once it listens it asks the program for the licence validation (18), as
+//   the softswitch does when it comes up, and repeats the 18 every second until the program's
+//   first status request (12) shows that the program's port was ready. This machine has no
+//   licence, so a status request (12) is answered with 13 "not registered, 0 days" and an
+//   activation (14) with 15 "refused".
 using System;
 using System.Collections.Generic;
 using System.Net;
@@ -41,6 +44,7 @@ namespace CallShopAppStandIn
         static readonly Dictionary<string, Call> s_calls = new Dictionary<string, Call>();
         static readonly Dictionary<string, byte[]> s_routes = new Dictionary<string, byte[]>();
         static int s_handleCounter;
+        static volatile bool s_statusAsked;
 
         static int Main(string[] args)
         {
@@ -64,6 +68,9 @@ namespace CallShopAppStandIn
             Thread phoneThread = new Thread(() => PhoneLoop(phones));
             phoneThread.IsBackground = true;
             phoneThread.Start();
+            Thread validationThread = new Thread(AskLicenseValidation);
+            validationThread.IsBackground = true;
+            validationThread.Start();
             CommandLoop(commands);
             return 0;
         }
@@ -122,6 +129,7 @@ namespace CallShopAppStandIn
                         break;
                     case 12:
                         {
+                            s_statusAsked = true;
                             byte[] reply = Message(13, 300);
                             Put(reply, 8, "0");
                             Put(reply, 16, "not registered");
@@ -143,6 +151,21 @@ namespace CallShopAppStandIn
                         Console.WriteLine("CallShopApp stand-in: command " + type + " ignored");
                         break;
                 }
+            }
+        }
+
+        static void AskLicenseValidation()
+        {
+            while (!s_statusAsked)
+            {
+                try
+                {
+                    Send(Message(18, 72));
+                }
+                catch (SocketException)
+                {
+                }
+                Thread.Sleep(1000);
             }
         }
 
