@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Diagnostics;
 using System.IO;
+using System.Linq;
 using System.Reflection;
 using System.Runtime.Serialization;
 using System.Threading;
@@ -132,7 +133,7 @@ namespace Tests
         }
 
         [Fact]
-        public void AfterAProviderChangeTheSoftswitchRunsAgainAndAPhoneRegisters()
+        public void AfterNoToTheEvaluationQuestionTheSoftswitchListensAndAfterAProviderChangeAPhoneRegisters()
         {
             using (var db = new TestDb())
             {
@@ -140,43 +141,68 @@ namespace Tests
                 foreach (string exe in new[] { "CallShopApp.exe", "SDP.exe", "MS.exe" })
                     File.Copy(Path.Combine(BinFolder, exe), exe);
                 var conn = new RALDATEC.CConnection();
-                conn.ExecuteNonQuery("UPDATE tblRegConfigurations SET ShowSettings='0', LocalPort='25400', SIPListenPort='25410'");
+                conn.ExecuteNonQuery("UPDATE tblRegConfigurations SET ShowSettings='0', LocalPort='25400', SIPListenPort='25410', ScreenView='Booth View', Booths='rd8booth'");
                 conn.DisConnect();
                 RALDATEC.CConfiguration.m_objConfig = new RALDATEC.CConfiguration();
+                SynoLor.CMain.UserLoginID = "admin";
                 var main = new SynoLor.CMain();
                 main.softswitch.InitBooths();
                 main.softswitch.LoadBoothValues();
-                main.StartCallshopSIPApp();
+                // every message box of the start (the update check's, the evaluation-ended question) is answered No
+                int asked = 0;
+                var answer = new System.Windows.Forms.Timer { Interval = 100 };
+                answer.Tick += delegate
+                {
+                    foreach (var f in System.Windows.Forms.Application.OpenForms.Cast<System.Windows.Forms.Form>().ToList())
+                        if (f.GetType().Name == "MessageBoxForm")
+                        {
+                            if (f.Text == SynoLor.CMain.ParseXMLTag("EvaluationExpired")) asked++;
+                            f.DialogResult = System.Windows.Forms.DialogResult.No;
+                        }
+                };
+                answer.Start();
                 Func<Process> softswitch = () => Field<Process>(main, "CallshopProcess");
-                Assert.True(Within(() => softswitch() != null));
-                Process first = softswitch();
-
-                // what the views' settings handlers do after a provider change
-                main.CloseSIPApp();
-                main.StartCallshopSIPApp();
                 try
                 {
+                    // as CMain.StartCallShop: the softswitch, then the booth view
+                    main.StartCallshopSIPApp();
+                    main.objAVB8 = new SynoLor.AVB8(main, main.softswitch);
+                    main.objAVB8.Show();
+                    Assert.True(Within(() => asked == 1 && main.objAVB8.lblWaitMsg.Text.StartsWith(SynoLor.CMain.ParseXMLTag("InitializedMessage1"))));
+                    Assert.Equal(1, main.IsDisabled);
+                    Assert.True(main.objAVB8.testCallToolStripMenuItem.Enabled);
+                    Process first = softswitch();
+
+                    // what the views' settings handlers do after a provider change
+                    main.CloseSIPApp();
+                    main.StartCallshopSIPApp();
                     Assert.True(Within(() => softswitch() != null && softswitch() != first));
                     Assert.True(first.WaitForExit(5000));
                     // a phone registers with the new softswitch and takes a booth
                     var phone = new System.Net.Sockets.UdpClient();
                     byte[] register = System.Text.Encoding.ASCII.GetBytes("REGISTER 1001");
                     Assert.True(Within(() => phone.Send(register, register.Length, "127.0.0.1", 25410) > 0
-                        && main.softswitch.GetBoothObject("1001") != null));
+                        && main.softswitch.GetBoothObject("1001") != null && asked == 2));
                 }
                 finally
                 {
+                    answer.Stop();
+                    answer.Dispose();
                     main.CloseSIPApp();
                     main.CloseThread();
+                    main.objAVB8?.Dispose();
                 }
             }
         }
 
-        // Polls the condition for up to ten seconds.
+        // Polls the condition for up to ten seconds, running the test thread's window messages.
         static bool Within(Func<bool> condition)
         {
             for (int i = 0; i < 50; i++, Thread.Sleep(200))
+            {
+                System.Windows.Forms.Application.DoEvents();
                 if (condition()) return true;
+            }
             return false;
         }
 
