@@ -171,7 +171,7 @@ namespace SynoLor
                     MessageBox.Show(CMain.ParseXMLTag("Infomsg"), CMain.ParseXMLTag("Information"), MessageBoxButtons.OK, MessageBoxIcon.Information);
 
                 }
-                BoothControl1.SelectedIndex = 1;
+                this.BeginInvoke(new MethodInvoker(delegate { BoothControl1.SelectedIndex = 1; }));
             }
 
         }
@@ -184,7 +184,7 @@ namespace SynoLor
                 {
                     MessageBox.Show(CMain.ParseXMLTag("Infomsg"), CMain.ParseXMLTag("Information"), MessageBoxButtons.OK, MessageBoxIcon.Information);
                 }
-                BoothControl2.SelectedIndex = 1;
+                this.BeginInvoke(new MethodInvoker(delegate { BoothControl2.SelectedIndex = 1; }));
             }
 
         }
@@ -197,7 +197,7 @@ namespace SynoLor
                 {
                     MessageBox.Show(CMain.ParseXMLTag("Infomsg"), CMain.ParseXMLTag("Information"), MessageBoxButtons.OK, MessageBoxIcon.Information);
                 }
-                BoothControl3.SelectedIndex = 1;
+                this.BeginInvoke(new MethodInvoker(delegate { BoothControl3.SelectedIndex = 1; }));
             }
 
         }
@@ -211,7 +211,7 @@ namespace SynoLor
                     MessageBox.Show(CMain.ParseXMLTag("Infomsg"), CMain.ParseXMLTag("Information"), MessageBoxButtons.OK, MessageBoxIcon.Information);
 
                 }
-                BoothControl4.SelectedIndex = 1;
+                this.BeginInvoke(new MethodInvoker(delegate { BoothControl4.SelectedIndex = 1; }));
             }
         }
 
@@ -224,7 +224,7 @@ namespace SynoLor
                     MessageBox.Show(CMain.ParseXMLTag("Infomsg"), CMain.ParseXMLTag("Information"), MessageBoxButtons.OK, MessageBoxIcon.Information);
 
                 }
-                BoothControl5.SelectedIndex = 1;
+                this.BeginInvoke(new MethodInvoker(delegate { BoothControl5.SelectedIndex = 1; }));
             }
 
         }
@@ -238,7 +238,7 @@ namespace SynoLor
                     MessageBox.Show(CMain.ParseXMLTag("Infomsg"), CMain.ParseXMLTag("Information"), MessageBoxButtons.OK, MessageBoxIcon.Information);
 
                 }
-                BoothControl6.SelectedIndex = 1;
+                this.BeginInvoke(new MethodInvoker(delegate { BoothControl6.SelectedIndex = 1; }));
             }
 
         }
@@ -252,7 +252,7 @@ namespace SynoLor
                     MessageBox.Show(CMain.ParseXMLTag("Infomsg"), CMain.ParseXMLTag("Information"), MessageBoxButtons.OK, MessageBoxIcon.Information);
 
                 }
-                BoothControl7.SelectedIndex = 1;
+                this.BeginInvoke(new MethodInvoker(delegate { BoothControl7.SelectedIndex = 1; }));
             }
 
         }
@@ -266,7 +266,7 @@ namespace SynoLor
                     MessageBox.Show(CMain.ParseXMLTag("Infomsg"), CMain.ParseXMLTag("Information"), MessageBoxButtons.OK, MessageBoxIcon.Information);
 
                 }
-                BoothControl8.SelectedIndex = 1;
+                this.BeginInvoke(new MethodInvoker(delegate { BoothControl8.SelectedIndex = 1; }));
             }
 
         }
@@ -280,7 +280,7 @@ namespace SynoLor
                     MessageBox.Show(CMain.ParseXMLTag("Infomsg"), CMain.ParseXMLTag("Information"), MessageBoxButtons.OK, MessageBoxIcon.Information);
 
                 }
-                BoothControl9.SelectedIndex = 1;
+                this.BeginInvoke(new MethodInvoker(delegate { BoothControl9.SelectedIndex = 1; }));
             }
         }
 
@@ -293,7 +293,7 @@ namespace SynoLor
                     MessageBox.Show(CMain.ParseXMLTag("Infomsg"), CMain.ParseXMLTag("Information"), MessageBoxButtons.OK, MessageBoxIcon.Information);
 
                 }
-                BoothControl10.SelectedIndex = 1;
+                this.BeginInvoke(new MethodInvoker(delegate { BoothControl10.SelectedIndex = 1; }));
             }
 
         }
@@ -307,7 +307,7 @@ namespace SynoLor
                     MessageBox.Show(CMain.ParseXMLTag("Infomsg"), CMain.ParseXMLTag("Information"), MessageBoxButtons.OK, MessageBoxIcon.Information);
 
                 }
-                BoothControl11.SelectedIndex = 1;
+                this.BeginInvoke(new MethodInvoker(delegate { BoothControl11.SelectedIndex = 1; }));
             }
 
         }
@@ -321,7 +321,7 @@ namespace SynoLor
                     MessageBox.Show(CMain.ParseXMLTag("Infomsg"), CMain.ParseXMLTag("Information"), MessageBoxButtons.OK, MessageBoxIcon.Information);
 
                 }
-                BoothControl12.SelectedIndex = 1;
+                this.BeginInvoke(new MethodInvoker(delegate { BoothControl12.SelectedIndex = 1; }));
             }
 
         }
@@ -335,7 +335,7 @@ namespace SynoLor
                     MessageBox.Show(CMain.ParseXMLTag("Infomsg"), CMain.ParseXMLTag("Information"), MessageBoxButtons.OK, MessageBoxIcon.Information);
 
                 }
-                BoothControl13.SelectedIndex = 1;
+                this.BeginInvoke(new MethodInvoker(delegate { BoothControl13.SelectedIndex = 1; }));
             }
 
         }
@@ -349,7 +349,7 @@ namespace SynoLor
                     MessageBox.Show(CMain.ParseXMLTag("Infomsg"), CMain.ParseXMLTag("Information"), MessageBoxButtons.OK, MessageBoxIcon.Information);
 
                 }
-                BoothControl14.SelectedIndex = 1;
+                this.BeginInvoke(new MethodInvoker(delegate { BoothControl14.SelectedIndex = 1; }));
             }
 
         }
@@ -363,7 +363,7 @@ namespace SynoLor
                     MessageBox.Show(CMain.ParseXMLTag("Infomsg"), CMain.ParseXMLTag("Information"), MessageBoxButtons.OK, MessageBoxIcon.Information);
 
                 }
-                BoothControl15.SelectedIndex = 1;
+                this.BeginInvoke(new MethodInvoker(delegate { BoothControl15.SelectedIndex = 1; }));
             }
 
         }
@@ -377,7 +377,7 @@ namespace SynoLor
                     MessageBox.Show(CMain.ParseXMLTag("Infomsg"), CMain.ParseXMLTag("Information"), MessageBoxButtons.OK, MessageBoxIcon.Information);
 
                 }
-                BoothControl16.SelectedIndex = 1;
+                this.BeginInvoke(new MethodInvoker(delegate { BoothControl16.SelectedIndex = 1; }));
             }
 
         }

@@ -811,7 +811,7 @@ namespace SynoLor
 				{
 					MessageBox.Show(CMain.ParseXMLTag("Infomsg"),CMain.ParseXMLTag("Information"),MessageBoxButtons.OK, MessageBoxIcon.Information);
 				}
-				this.BoothControl1.SelectedIndex = 1;
+				this.BeginInvoke(new MethodInvoker(delegate { this.BoothControl1.SelectedIndex = 1; }));
 			}
 		}
 
@@ -823,7 +823,7 @@ namespace SynoLor
 				{
 					MessageBox.Show(CMain.ParseXMLTag("Infomsg"),CMain.ParseXMLTag("Information"),MessageBoxButtons.OK, MessageBoxIcon.Information);
 				}
-				this.BoothControl2.SelectedIndex = 1;
+				this.BeginInvoke(new MethodInvoker(delegate { this.BoothControl2.SelectedIndex = 1; }));
 			}
 		}
 		#endregion

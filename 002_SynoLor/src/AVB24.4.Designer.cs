@@ -384,7 +384,7 @@ namespace SynoLor
                 {
                     MessageBox.Show(CMain.ParseXMLTag("Infomsg"), CMain.ParseXMLTag("Information"), MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                 }
-                this.BoothControl1.SelectedIndex = 1;
+                this.BeginInvoke(new MethodInvoker(delegate { this.BoothControl1.SelectedIndex = 1; }));
             }
         }
         private void tab2Call_Enter(object sender, EventArgs e)
@@ -395,7 +395,7 @@ namespace SynoLor
                 {
                     MessageBox.Show(CMain.ParseXMLTag("Infomsg"), CMain.ParseXMLTag("Information"), MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                 }
-                this.BoothControl2.SelectedIndex = 1;
+                this.BeginInvoke(new MethodInvoker(delegate { this.BoothControl2.SelectedIndex = 1; }));
             }
         }
         private void tab3Call_Enter(object sender, EventArgs e)
@@ -406,7 +406,7 @@ namespace SynoLor
                 {
                     MessageBox.Show(CMain.ParseXMLTag("Infomsg"), CMain.ParseXMLTag("Information"), MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                 }
-                this.BoothControl3.SelectedIndex = 1;
+                this.BeginInvoke(new MethodInvoker(delegate { this.BoothControl3.SelectedIndex = 1; }));
             }
         }
         private void tab4Call_Enter(object sender, EventArgs e)
@@ -417,7 +417,7 @@ namespace SynoLor
                 {
                     MessageBox.Show(CMain.ParseXMLTag("Infomsg"), CMain.ParseXMLTag("Information"), MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                 }
-                this.BoothControl4.SelectedIndex = 1;
+                this.BeginInvoke(new MethodInvoker(delegate { this.BoothControl4.SelectedIndex = 1; }));
             }
         }
         private void tab5Call_Enter(object sender, EventArgs e)
@@ -428,7 +428,7 @@ namespace SynoLor
                 {
                     MessageBox.Show(CMain.ParseXMLTag("Infomsg"), CMain.ParseXMLTag("Information"), MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                 }
-                this.BoothControl5.SelectedIndex = 1;
+                this.BeginInvoke(new MethodInvoker(delegate { this.BoothControl5.SelectedIndex = 1; }));
             }
         }
         private void tab6Call_Enter(object sender, EventArgs e)
@@ -439,7 +439,7 @@ namespace SynoLor
                 {
                     MessageBox.Show(CMain.ParseXMLTag("Infomsg"), CMain.ParseXMLTag("Information"), MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                 }
-                this.BoothControl6.SelectedIndex = 1;
+                this.BeginInvoke(new MethodInvoker(delegate { this.BoothControl6.SelectedIndex = 1; }));
             }
         }
         private void tab7Call_Enter(object sender, EventArgs e)
@@ -450,7 +450,7 @@ namespace SynoLor
                 {
                     MessageBox.Show(CMain.ParseXMLTag("Infomsg"), CMain.ParseXMLTag("Information"), MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                 }
-                this.BoothControl7.SelectedIndex = 1;
+                this.BeginInvoke(new MethodInvoker(delegate { this.BoothControl7.SelectedIndex = 1; }));
             }
         }
         private void tab8Call_Enter(object sender, EventArgs e)
@@ -461,7 +461,7 @@ namespace SynoLor
                 {
                     MessageBox.Show(CMain.ParseXMLTag("Infomsg"), CMain.ParseXMLTag("Information"), MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                 }
-                this.BoothControl8.SelectedIndex = 1;
+                this.BeginInvoke(new MethodInvoker(delegate { this.BoothControl8.SelectedIndex = 1; }));
             }
         }
         private void tab9Call_Enter(object sender, EventArgs e)
@@ -472,7 +472,7 @@ namespace SynoLor
                 {
                     MessageBox.Show(CMain.ParseXMLTag("Infomsg"), CMain.ParseXMLTag("Information"), MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                 }
-                this.BoothControl9.SelectedIndex = 1;
+                this.BeginInvoke(new MethodInvoker(delegate { this.BoothControl9.SelectedIndex = 1; }));
             }
         }
         private void tab10Call_Enter(object sender, EventArgs e)
@@ -483,7 +483,7 @@ namespace SynoLor
                 {
                     MessageBox.Show(CMain.ParseXMLTag("Infomsg"), CMain.ParseXMLTag("Information"), MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                 }
-                this.BoothControl10.SelectedIndex = 1;
+                this.BeginInvoke(new MethodInvoker(delegate { this.BoothControl10.SelectedIndex = 1; }));
             }
         }
         private void tab11Call_Enter(object sender, EventArgs e)
@@ -494,7 +494,7 @@ namespace SynoLor
                 {
                     MessageBox.Show(CMain.ParseXMLTag("Infomsg"), CMain.ParseXMLTag("Information"), MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                 }
-                this.BoothControl11.SelectedIndex = 1;
+                this.BeginInvoke(new MethodInvoker(delegate { this.BoothControl11.SelectedIndex = 1; }));
             }
         }
         private void tab12Call_Enter(object sender, EventArgs e)
@@ -505,7 +505,7 @@ namespace SynoLor
                 {
                     MessageBox.Show(CMain.ParseXMLTag("Infomsg"), CMain.ParseXMLTag("Information"), MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                 }
-                this.BoothControl12.SelectedIndex = 1;
+                this.BeginInvoke(new MethodInvoker(delegate { this.BoothControl12.SelectedIndex = 1; }));
             }
         }
         private void tab13Call_Enter(object sender, EventArgs e)
@@ -516,7 +516,7 @@ namespace SynoLor
                 {
                     MessageBox.Show(CMain.ParseXMLTag("Infomsg"), CMain.ParseXMLTag("Information"), MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                 }
-                this.BoothControl13.SelectedIndex = 1;
+                this.BeginInvoke(new MethodInvoker(delegate { this.BoothControl13.SelectedIndex = 1; }));
             }
         }
         private void tab14Call_Enter(object sender, EventArgs e)
@@ -527,7 +527,7 @@ namespace SynoLor
                 {
                     MessageBox.Show(CMain.ParseXMLTag("Infomsg"), CMain.ParseXMLTag("Information"), MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                 }
-                this.BoothControl14.SelectedIndex = 1;
+                this.BeginInvoke(new MethodInvoker(delegate { this.BoothControl14.SelectedIndex = 1; }));
             }
         }
         private void tab15Call_Enter(object sender, EventArgs e)
@@ -538,7 +538,7 @@ namespace SynoLor
                 {
                     MessageBox.Show(CMain.ParseXMLTag("Infomsg"), CMain.ParseXMLTag("Information"), MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                 }
-                this.BoothControl15.SelectedIndex = 1;
+                this.BeginInvoke(new MethodInvoker(delegate { this.BoothControl15.SelectedIndex = 1; }));
             }
         }
         private void tab16Call_Enter(object sender, EventArgs e)
@@ -549,7 +549,7 @@ namespace SynoLor
                 {
                     MessageBox.Show(CMain.ParseXMLTag("Infomsg"), CMain.ParseXMLTag("Information"), MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                 }
-                this.BoothControl16.SelectedIndex = 1;
+                this.BeginInvoke(new MethodInvoker(delegate { this.BoothControl16.SelectedIndex = 1; }));
             }
         }
         private void tab17Call_Enter(object sender, EventArgs e)
@@ -560,7 +560,7 @@ namespace SynoLor
                 {
                     MessageBox.Show(CMain.ParseXMLTag("Infomsg"), CMain.ParseXMLTag("Information"), MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                 }
-                this.BoothControl17.SelectedIndex = 1;
+                this.BeginInvoke(new MethodInvoker(delegate { this.BoothControl17.SelectedIndex = 1; }));
             }
         }
         private void tab18Call_Enter(object sender, EventArgs e)
@@ -571,7 +571,7 @@ namespace SynoLor
                 {
                     MessageBox.Show(CMain.ParseXMLTag("Infomsg"), CMain.ParseXMLTag("Information"), MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                 }
-                this.BoothControl18.SelectedIndex = 1;
+                this.BeginInvoke(new MethodInvoker(delegate { this.BoothControl18.SelectedIndex = 1; }));
             }
         }
         private void tab19Call_Enter(object sender, EventArgs e)
@@ -582,7 +582,7 @@ namespace SynoLor
                 {
                     MessageBox.Show(CMain.ParseXMLTag("Infomsg"), CMain.ParseXMLTag("Information"), MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                 }
-                this.BoothControl19.SelectedIndex = 1;
+                this.BeginInvoke(new MethodInvoker(delegate { this.BoothControl19.SelectedIndex = 1; }));
             }
         }
         private void tab20Call_Enter(object sender, EventArgs e)
@@ -593,7 +593,7 @@ namespace SynoLor
                 {
                     MessageBox.Show(CMain.ParseXMLTag("Infomsg"), CMain.ParseXMLTag("Information"), MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                 }
-                this.BoothControl20.SelectedIndex = 1;
+                this.BeginInvoke(new MethodInvoker(delegate { this.BoothControl20.SelectedIndex = 1; }));
             }
         }
         private void tab21Call_Enter(object sender, EventArgs e)
@@ -604,7 +604,7 @@ namespace SynoLor
                 {
                     MessageBox.Show(CMain.ParseXMLTag("Infomsg"), CMain.ParseXMLTag("Information"), MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                 }
-                this.BoothControl21.SelectedIndex = 1;
+                this.BeginInvoke(new MethodInvoker(delegate { this.BoothControl21.SelectedIndex = 1; }));
             }
         }
         private void tab22Call_Enter(object sender, EventArgs e)
@@ -615,7 +615,7 @@ namespace SynoLor
                 {
                     MessageBox.Show(CMain.ParseXMLTag("Infomsg"), CMain.ParseXMLTag("Information"), MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                 }
-                this.BoothControl22.SelectedIndex = 1;
+                this.BeginInvoke(new MethodInvoker(delegate { this.BoothControl22.SelectedIndex = 1; }));
             }
         }
         private void tab23Call_Enter(object sender, EventArgs e)
@@ -626,7 +626,7 @@ namespace SynoLor
                 {
                     MessageBox.Show(CMain.ParseXMLTag("Infomsg"), CMain.ParseXMLTag("Information"), MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                 }
-                this.BoothControl23.SelectedIndex = 1;
+                this.BeginInvoke(new MethodInvoker(delegate { this.BoothControl23.SelectedIndex = 1; }));
             }
         }
 
@@ -638,7 +638,7 @@ namespace SynoLor
                 {
                     MessageBox.Show(CMain.ParseXMLTag("Infomsg"), CMain.ParseXMLTag("Information"), MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                 }
-                this.BoothControl24.SelectedIndex = 1;
+                this.BeginInvoke(new MethodInvoker(delegate { this.BoothControl24.SelectedIndex = 1; }));
             }
         }
     }

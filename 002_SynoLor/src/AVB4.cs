@@ -387,7 +387,7 @@ namespace SynoLor
                 {
                     MessageBox.Show(CMain.ParseXMLTag("Infomsg"), CMain.ParseXMLTag("Information"), MessageBoxButtons.OK, MessageBoxIcon.Information);
                 }
-                BoothControl1.SelectedIndex = 1;
+                this.BeginInvoke(new MethodInvoker(delegate { BoothControl1.SelectedIndex = 1; }));
             }
         }
 
@@ -400,7 +400,7 @@ namespace SynoLor
                     MessageBox.Show(CMain.ParseXMLTag("Infomsg"), CMain.ParseXMLTag("Information"), MessageBoxButtons.OK, MessageBoxIcon.Information);
 
                 }
-                BoothControl2.SelectedIndex = 1;
+                this.BeginInvoke(new MethodInvoker(delegate { BoothControl2.SelectedIndex = 1; }));
             }
         }
 
@@ -413,7 +413,7 @@ namespace SynoLor
                     MessageBox.Show(CMain.ParseXMLTag("Infomsg"), CMain.ParseXMLTag("Information"), MessageBoxButtons.OK, MessageBoxIcon.Information);
 
                 }
-                BoothControl3.SelectedIndex = 1;
+                this.BeginInvoke(new MethodInvoker(delegate { BoothControl3.SelectedIndex = 1; }));
             }
         }
 
@@ -426,7 +426,7 @@ namespace SynoLor
                     MessageBox.Show(CMain.ParseXMLTag("Infomsg"), CMain.ParseXMLTag("Information"), MessageBoxButtons.OK, MessageBoxIcon.Information);
 
                 }
-                BoothControl4.SelectedIndex = 1;
+                this.BeginInvoke(new MethodInvoker(delegate { BoothControl4.SelectedIndex = 1; }));
             }
         }
 

@@ -899,8 +899,10 @@ namespace SynoLor
                 {
                     
                     DialogResult Ok = System.Windows.Forms.DialogResult.None;
-                    Ok = MessageBox.Show(objAVB8, ParseXMLTag("LatestVersion") + " " + newVersion + " " + ParseXMLTag("VersionMessage") + " ?",
-                        ParseXMLTag("Upgrade"), MessageBoxButtons.YesNo, MessageBoxIcon.Information);
+                    // Asked on the booth view's thread, so that it and the licence question stack as
+                    // one thread's dialogs (Mono disables another thread's dialog under a modal one).
+                    Ok = (DialogResult)Application.OpenForms[0].Invoke(new Func<DialogResult>(() => MessageBox.Show(objAVB8, ParseXMLTag("LatestVersion") + " " + newVersion + " " + ParseXMLTag("VersionMessage") + " ?",
+                        ParseXMLTag("Upgrade"), MessageBoxButtons.YesNo, MessageBoxIcon.Information)));
 
                     if (Ok == System.Windows.Forms.DialogResult.Yes)
                     {
@@ -960,7 +962,51 @@ namespace SynoLor
                     IsExpired = true;
                     bool NeedExit = false;
 
-                    if (ViewType == ViewTypes.rd4booth && obj.R_ScreenView == "Booth View")
+                    if ((short)ViewType == 0 && obj.R_ScreenView == "Booth View")
+                    {
+                        DialogResult Ok = System.Windows.Forms.DialogResult.None;
+                        if (Flag30days == false) { Ok = MessageBox.Show(objAVB2, ParseXMLTag("EvaluationExpiredMessage") + " ?",
+                            ParseXMLTag("EvaluationExpired"), MessageBoxButtons.YesNo, MessageBoxIcon.Exclamation); }
+                        else if (AttemptsCounter <= 1) { Ok = DialogResult.Yes; AttemptsCounter++; }
+                        else { Ok = DialogResult.No; }
+                        if (Ok == System.Windows.Forms.DialogResult.Yes)
+                        {
+                            objActivate = new Activate(this);
+
+                            objAVB2.Hide();
+                            Ok = objActivate.ShowDialog();
+                            objActivate.Activate();
+
+                            if (Ok == DialogResult.OK)
+                            {
+                                if (LicenseKey.Trim().Length > 0 && ActURL.Trim().Length > 0)
+                                {
+
+                                    SendActivationInfo(ActURL, LicenseKey);
+                                    obj.R_ActivationName = RegName;
+                                    obj.R_ActivationKey = LicenseKey;
+                                    obj.UpdateRegistry();
+                                }
+                                else
+                                {
+                                    MessageBox.Show(ParseXMLTag("InvalidKeyRequestMessage"),
+                                        ParseXMLTag("InvalidRequest"), MessageBoxButtons.OK, MessageBoxIcon.Error);
+                                    NeedExit = true;
+                                }
+                            }
+                            else
+                            {
+                                NeedExit = true;
+                            }
+
+                            objAVB2.Show();
+                        }
+                        else
+                        {
+                            NeedExit = true;
+                        }
+                    }
+                    else if (ViewType == ViewTypes.rd4booth && obj.R_ScreenView == "Booth View")
                     {
                         DialogResult Ok = System.Windows.Forms.DialogResult.None;
                         if (Flag30days == false) { Ok = MessageBox.Show(objAVB4, ParseXMLTag("EvaluationExpiredMessage") + " ?",

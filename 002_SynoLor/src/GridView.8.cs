@@ -350,7 +350,7 @@ namespace SynoLor
                     MessageBox.Show(CMain.ParseXMLTag("Infomsg"), CMain.ParseXMLTag("Information"), MessageBoxButtons.OK, MessageBoxIcon.Information);
 
                 // Changing the tab here triggers tab1Net_Enter, which hides the view button.
-                BoothControl1.SelectedIndex = 1;
+                this.BeginInvoke(new MethodInvoker(delegate { BoothControl1.SelectedIndex = 1; }));
 
                 return;
             }

@@ -193,7 +193,7 @@ namespace SynoLor
                 if (objMain.IsFirstLunch == 0)
                     MessageBox.Show(CMain.ParseXMLTag("Infomsg"), CMain.ParseXMLTag("Information"), MessageBoxButtons.OK, MessageBoxIcon.Information);
 
-                BoothControl1.SelectedIndex = 1;
+                this.BeginInvoke(new MethodInvoker(delegate { BoothControl1.SelectedIndex = 1; }));
             }
         }
         private void tab2Call_Enter(Object sender, EventArgs e)
@@ -203,7 +203,7 @@ namespace SynoLor
                 if (objMain.IsFirstLunch == 0)
                     MessageBox.Show(CMain.ParseXMLTag("Infomsg"), CMain.ParseXMLTag("Information"), MessageBoxButtons.OK, MessageBoxIcon.Information);
 
-                BoothControl2.SelectedIndex = 1;
+                this.BeginInvoke(new MethodInvoker(delegate { BoothControl2.SelectedIndex = 1; }));
             }
         }
         private void tab3Call_Enter(Object sender, EventArgs e)
@@ -213,7 +213,7 @@ namespace SynoLor
                 if (objMain.IsFirstLunch == 0)
                     MessageBox.Show(CMain.ParseXMLTag("Infomsg"), CMain.ParseXMLTag("Information"), MessageBoxButtons.OK, MessageBoxIcon.Information);
 
-                BoothControl3.SelectedIndex = 1;
+                this.BeginInvoke(new MethodInvoker(delegate { BoothControl3.SelectedIndex = 1; }));
             }
         }
         private void tab4Call_Enter(Object sender, EventArgs e)
@@ -223,7 +223,7 @@ namespace SynoLor
                 if (objMain.IsFirstLunch == 0)
                     MessageBox.Show(CMain.ParseXMLTag("Infomsg"), CMain.ParseXMLTag("Information"), MessageBoxButtons.OK, MessageBoxIcon.Information);
 
-                BoothControl4.SelectedIndex = 1;
+                this.BeginInvoke(new MethodInvoker(delegate { BoothControl4.SelectedIndex = 1; }));
             }
         }
         private void tab5Call_Enter(Object sender, EventArgs e)
@@ -233,7 +233,7 @@ namespace SynoLor
                 if (objMain.IsFirstLunch == 0)
                     MessageBox.Show(CMain.ParseXMLTag("Infomsg"), CMain.ParseXMLTag("Information"), MessageBoxButtons.OK, MessageBoxIcon.Information);
 
-                BoothControl5.SelectedIndex = 1;
+                this.BeginInvoke(new MethodInvoker(delegate { BoothControl5.SelectedIndex = 1; }));
             }
         }
         private void tab6Call_Enter(Object sender, EventArgs e)
@@ -243,7 +243,7 @@ namespace SynoLor
                 if (objMain.IsFirstLunch == 0)
                     MessageBox.Show(CMain.ParseXMLTag("Infomsg"), CMain.ParseXMLTag("Information"), MessageBoxButtons.OK, MessageBoxIcon.Information);
 
-                BoothControl6.SelectedIndex = 1;
+                this.BeginInvoke(new MethodInvoker(delegate { BoothControl6.SelectedIndex = 1; }));
             }
         }
         private void tab7Call_Enter(Object sender, EventArgs e)
@@ -253,7 +253,7 @@ namespace SynoLor
                 if (objMain.IsFirstLunch == 0) 
                     MessageBox.Show(CMain.ParseXMLTag("Infomsg"), CMain.ParseXMLTag("Information"), MessageBoxButtons.OK, MessageBoxIcon.Information);
 
-                BoothControl7.SelectedIndex = 1;
+                this.BeginInvoke(new MethodInvoker(delegate { BoothControl7.SelectedIndex = 1; }));
             }
         }
         private void tab8Call_Enter(Object sender, EventArgs e)
@@ -263,7 +263,7 @@ namespace SynoLor
                 if (objMain.IsFirstLunch == 0) 
                     MessageBox.Show(CMain.ParseXMLTag("Infomsg"), CMain.ParseXMLTag("Information"), MessageBoxButtons.OK, MessageBoxIcon.Information);
 
-                BoothControl8.SelectedIndex = 1;
+                this.BeginInvoke(new MethodInvoker(delegate { BoothControl8.SelectedIndex = 1; }));
             }
         }
         private void tab9Call_Enter(Object sender, EventArgs e)
@@ -273,7 +273,7 @@ namespace SynoLor
                 if (objMain.IsFirstLunch == 0) 
                     MessageBox.Show(CMain.ParseXMLTag("Infomsg"), CMain.ParseXMLTag("Information"), MessageBoxButtons.OK, MessageBoxIcon.Information);
 
-                BoothControl9.SelectedIndex = 1;
+                this.BeginInvoke(new MethodInvoker(delegate { BoothControl9.SelectedIndex = 1; }));
             }
         }
         private void tab10Call_Enter(Object sender, EventArgs e)
@@ -283,7 +283,7 @@ namespace SynoLor
                 if (objMain.IsFirstLunch == 0) 
                     MessageBox.Show(CMain.ParseXMLTag("Infomsg"), CMain.ParseXMLTag("Information"), MessageBoxButtons.OK, MessageBoxIcon.Information);
 
-                BoothControl10.SelectedIndex = 1;
+                this.BeginInvoke(new MethodInvoker(delegate { BoothControl10.SelectedIndex = 1; }));
             }
         }
         private void tab11Call_Enter(Object sender, EventArgs e)
@@ -293,7 +293,7 @@ namespace SynoLor
                 if (objMain.IsFirstLunch == 0) 
                     MessageBox.Show(CMain.ParseXMLTag("Infomsg"), CMain.ParseXMLTag("Information"), MessageBoxButtons.OK, MessageBoxIcon.Information);
 
-                BoothControl11.SelectedIndex = 1;
+                this.BeginInvoke(new MethodInvoker(delegate { BoothControl11.SelectedIndex = 1; }));
             }
         }
         private void tab12Call_Enter(Object sender, EventArgs e)
@@ -303,7 +303,7 @@ namespace SynoLor
                 if (objMain.IsFirstLunch == 0)
                     MessageBox.Show(CMain.ParseXMLTag("Infomsg"), CMain.ParseXMLTag("Information"), MessageBoxButtons.OK, MessageBoxIcon.Information);
 
-                BoothControl12.SelectedIndex = 1;
+                this.BeginInvoke(new MethodInvoker(delegate { BoothControl12.SelectedIndex = 1; }));
             }
         }
     }

@@ -484,7 +484,8 @@ namespace SynoLor
 
         /// <summary>
         /// While service is disabled (IsDisabled == 1), entering booth 1's call tab sends the user
-        /// back to index 1. The message appears only when the move is not the programmatic one made
+        /// back to index 1, once the switch to the call tab is done (changed during it, Mono still
+        /// shows the call tab's page). The message appears only when the move is not the programmatic one made
         /// by Disable8Booths. The tabNCall_Enter handlers repeat this for each booth.
         /// </summary>
         private void tab1Call_Enter(object sender, EventArgs e)
@@ -495,7 +496,7 @@ namespace SynoLor
                 {
                     MessageBox.Show(CMain.ParseXMLTag("Infomsg"), CMain.ParseXMLTag("Information"), MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                 }
-                this.BoothControl1.SelectedIndex = 1;
+                this.BeginInvoke(new MethodInvoker(delegate { this.BoothControl1.SelectedIndex = 1; }));
             }
         }
 
@@ -507,7 +508,7 @@ namespace SynoLor
                 {
                     MessageBox.Show(CMain.ParseXMLTag("Infomsg"), CMain.ParseXMLTag("Information"), MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                 }
-                this.BoothControl2.SelectedIndex = 1;
+                this.BeginInvoke(new MethodInvoker(delegate { this.BoothControl2.SelectedIndex = 1; }));
             }
         }
 
@@ -519,7 +520,7 @@ namespace SynoLor
                 {
                     MessageBox.Show(CMain.ParseXMLTag("Infomsg"), CMain.ParseXMLTag("Information"), MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                 }
-                this.BoothControl3.SelectedIndex = 1;
+                this.BeginInvoke(new MethodInvoker(delegate { this.BoothControl3.SelectedIndex = 1; }));
             }
         }
 
@@ -531,7 +532,7 @@ namespace SynoLor
                 {
                     MessageBox.Show(CMain.ParseXMLTag("Infomsg"), CMain.ParseXMLTag("Information"), MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                 }
-                this.BoothControl4.SelectedIndex = 1;
+                this.BeginInvoke(new MethodInvoker(delegate { this.BoothControl4.SelectedIndex = 1; }));
             }
         }
 
@@ -543,7 +544,7 @@ namespace SynoLor
                 {
                     MessageBox.Show(CMain.ParseXMLTag("Infomsg"), CMain.ParseXMLTag("Information"), MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                 }
-                this.BoothControl5.SelectedIndex = 1;
+                this.BeginInvoke(new MethodInvoker(delegate { this.BoothControl5.SelectedIndex = 1; }));
             }
         }
 
@@ -555,7 +556,7 @@ namespace SynoLor
                 {
                     MessageBox.Show(CMain.ParseXMLTag("Infomsg"), CMain.ParseXMLTag("Information"), MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                 }
-                this.BoothControl6.SelectedIndex = 1;
+                this.BeginInvoke(new MethodInvoker(delegate { this.BoothControl6.SelectedIndex = 1; }));
             }
         }
 
@@ -567,7 +568,7 @@ namespace SynoLor
                 {
                     MessageBox.Show(CMain.ParseXMLTag("Infomsg"), CMain.ParseXMLTag("Information"), MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                 }
-                this.BoothControl7.SelectedIndex = 1;
+                this.BeginInvoke(new MethodInvoker(delegate { this.BoothControl7.SelectedIndex = 1; }));
             }
         }
 
@@ -579,7 +580,7 @@ namespace SynoLor
                 {
                     MessageBox.Show(CMain.ParseXMLTag("Infomsg"), CMain.ParseXMLTag("Information"), MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                 }
-                this.BoothControl8.SelectedIndex = 1;
+                this.BeginInvoke(new MethodInvoker(delegate { this.BoothControl8.SelectedIndex = 1; }));
             }
         }
 
