@@ -195,6 +195,66 @@ namespace Tests
             }
         }
 
+        [Fact]
+        public void OnTheTwoBoothViewCancellingActivateAfterTheEvaluationQuestionLocksTheBoothsAndTheSoftswitchListens()
+        {
+            using (var db = new TestDb())
+            {
+                var conn = new RALDATEC.CConnection();
+                conn.ExecuteNonQuery("UPDATE tblRegConfigurations SET ShowSettings='0', LocalPort='25420', SIPListenPort='25430', ScreenView='Booth View', Booths='rd2booth'");
+                conn.DisConnect();
+                RALDATEC.CConfiguration.m_objConfig = new RALDATEC.CConfiguration();
+                SynoLor.CMain.UserLoginID = "admin";
+                var main = new SynoLor.CMain();
+                main.ViewType = SynoLor.CMain.ViewTypes.rd2booth;
+                main.softswitch.InitBooths();
+                main.softswitch.LoadBoothValues();
+                // the evaluation-ended question is answered Yes, Activate with Cancel, any other box No
+                int asked = 0, cancelled = 0;
+                var answer = new System.Windows.Forms.Timer { Interval = 100 };
+                answer.Tick += delegate
+                {
+                    foreach (var f in System.Windows.Forms.Application.OpenForms.Cast<System.Windows.Forms.Form>().ToList())
+                        if (f.GetType().Name == "MessageBoxForm")
+                        {
+                            bool evaluation = f.Text == SynoLor.CMain.ParseXMLTag("EvaluationExpired");
+                            if (evaluation) asked++;
+                            f.DialogResult = evaluation ? System.Windows.Forms.DialogResult.Yes : System.Windows.Forms.DialogResult.No;
+                        }
+                        else if (f is SynoLor.Activate && f.Visible)
+                        {
+                            cancelled++;
+                            f.DialogResult = System.Windows.Forms.DialogResult.Cancel;   // as its Cancel button
+                        }
+                };
+                answer.Start();
+                try
+                {
+                    main.objAVB2 = new SynoLor.AVB2(main, main.softswitch);
+                    main.objAVB2.Show();
+                    // the licence server's "not registered, 0 days" (13) as the softswitch hands it on
+                    byte[] buf = new byte[4096];
+                    BitConverter.GetBytes(13).CopyTo(buf, 4);
+                    System.Text.Encoding.ASCII.GetBytes("0").CopyTo(buf, 8);
+                    System.Text.Encoding.ASCII.GetBytes("not registered").CopyTo(buf, 16);
+                    System.Text.Encoding.ASCII.GetBytes("0").CopyTo(buf, 108);
+                    System.Text.Encoding.ASCII.GetBytes("0").CopyTo(buf, 208);
+                    main.softswitch.OnReceive(buf, 4096);
+                    Assert.Equal(1, main.IsDisabled);
+                    Assert.Equal(1, asked);
+                    Assert.Equal(1, cancelled);
+                    Assert.True(main.objAVB2.Visible);
+                    Assert.StartsWith(SynoLor.CMain.ParseXMLTag("InitializedMessage1"), main.objAVB2.lblWaitMsg.Text);
+                }
+                finally
+                {
+                    answer.Stop();
+                    answer.Dispose();
+                    main.objAVB2?.Dispose();
+                }
+            }
+        }
+
         // Polls the condition for up to ten seconds, running the test thread's window messages.
         static bool Within(Func<bool> condition)
         {
