@@ -149,26 +149,27 @@ namespace Tests
                 main.softswitch.InitBooths();
                 main.softswitch.LoadBoothValues();
                 // every message box of the start (the update check's, the evaluation-ended question) is answered No
-                int asked = 0;
+                var asked = new HashSet<System.Windows.Forms.Form>();
                 var answer = new System.Windows.Forms.Timer { Interval = 100 };
                 answer.Tick += delegate
                 {
                     foreach (var f in System.Windows.Forms.Application.OpenForms.Cast<System.Windows.Forms.Form>().ToList())
                         if (f.GetType().Name == "MessageBoxForm")
                         {
-                            if (f.Text == SynoLor.CMain.ParseXMLTag("EvaluationExpired")) asked++;
+                            if (f.Text == SynoLor.CMain.ParseXMLTag("EvaluationExpired")) asked.Add(f);
                             f.DialogResult = System.Windows.Forms.DialogResult.No;
                         }
                 };
                 answer.Start();
                 Func<Process> softswitch = () => Field<Process>(main, "CallshopProcess");
+                Process updates = StartUpdateServer(25405);
                 try
                 {
                     // as CMain.StartCallShop: the softswitch, then the booth view
                     main.StartCallshopSIPApp();
                     main.objAVB8 = new SynoLor.AVB8(main, main.softswitch);
                     main.objAVB8.Show();
-                    Assert.True(Within(() => asked == 1 && main.objAVB8.lblWaitMsg.Text.StartsWith(SynoLor.CMain.ParseXMLTag("InitializedMessage1"))));
+                    Assert.True(Within(() => asked.Count == 1 && main.objAVB8.lblWaitMsg.Text.StartsWith(SynoLor.CMain.ParseXMLTag("InitializedMessage1"))));
                     Assert.Equal(1, main.IsDisabled);
                     Assert.True(main.objAVB8.testCallToolStripMenuItem.Enabled);
                     Process first = softswitch();
@@ -178,19 +179,21 @@ namespace Tests
                     main.StartCallshopSIPApp();
                     Assert.True(Within(() => softswitch() != null && softswitch() != first));
                     Assert.True(first.WaitForExit(5000));
-                    // a phone registers with the new softswitch and takes a booth
-                    var phone = new System.Net.Sockets.UdpClient();
+                    // the new softswitch asks again once it listens; then a phone registers with it and takes a booth
+                    Assert.True(Within(() => asked.Count == 2));
                     byte[] register = System.Text.Encoding.ASCII.GetBytes("REGISTER 1001");
-                    Assert.True(Within(() => phone.Send(register, register.Length, "127.0.0.1", 25410) > 0
-                        && main.softswitch.GetBoothObject("1001") != null && asked == 2));
+                    new System.Net.Sockets.UdpClient().Send(register, register.Length, "127.0.0.1", 25410);
+                    Assert.True(Within(() => main.softswitch.GetBoothObject("1001") != null));
                 }
                 finally
                 {
                     answer.Stop();
                     answer.Dispose();
+                    // CloseSIPApp stops the softswitch; CloseThread is left out, as aborting the
+                    // softswitch thread while it updates a booth's labels can leave the X display locked
                     main.CloseSIPApp();
-                    main.CloseThread();
                     main.objAVB8?.Dispose();
+                    updates.Kill();
                 }
             }
         }
@@ -209,25 +212,27 @@ namespace Tests
                 main.ViewType = SynoLor.CMain.ViewTypes.rd2booth;
                 main.softswitch.InitBooths();
                 main.softswitch.LoadBoothValues();
-                // the evaluation-ended question is answered Yes, Activate with Cancel, any other box No
-                int asked = 0, cancelled = 0;
+                // this view's evaluation-ended question is answered Yes, Activate with Cancel, any other box No
+                var asked = new HashSet<System.Windows.Forms.Form>();
+                var cancelled = new HashSet<System.Windows.Forms.Form>();
                 var answer = new System.Windows.Forms.Timer { Interval = 100 };
                 answer.Tick += delegate
                 {
                     foreach (var f in System.Windows.Forms.Application.OpenForms.Cast<System.Windows.Forms.Form>().ToList())
                         if (f.GetType().Name == "MessageBoxForm")
                         {
-                            bool evaluation = f.Text == SynoLor.CMain.ParseXMLTag("EvaluationExpired");
-                            if (evaluation) asked++;
+                            bool evaluation = f.Text == SynoLor.CMain.ParseXMLTag("EvaluationExpired") && f.Owner == main.objAVB2;
+                            if (evaluation) asked.Add(f);
                             f.DialogResult = evaluation ? System.Windows.Forms.DialogResult.Yes : System.Windows.Forms.DialogResult.No;
                         }
                         else if (f is SynoLor.Activate && f.Visible)
                         {
-                            cancelled++;
+                            cancelled.Add(f);
                             f.DialogResult = System.Windows.Forms.DialogResult.Cancel;   // as its Cancel button
                         }
                 };
                 answer.Start();
+                Process updates = StartUpdateServer(25425);
                 try
                 {
                     main.objAVB2 = new SynoLor.AVB2(main, main.softswitch);
@@ -241,8 +246,8 @@ namespace Tests
                     System.Text.Encoding.ASCII.GetBytes("0").CopyTo(buf, 208);
                     main.softswitch.OnReceive(buf, 4096);
                     Assert.Equal(1, main.IsDisabled);
-                    Assert.Equal(1, asked);
-                    Assert.Equal(1, cancelled);
+                    Assert.Single(asked);
+                    Assert.Single(cancelled);
                     Assert.True(main.objAVB2.Visible);
                     Assert.StartsWith(SynoLor.CMain.ParseXMLTag("InitializedMessage1"), main.objAVB2.lblWaitMsg.Text);
                 }
@@ -251,8 +256,19 @@ namespace Tests
                     answer.Stop();
                     answer.Dispose();
                     main.objAVB2?.Dispose();
+                    updates.Kill();
                 }
             }
+        }
+
+        // The update stand-in as the README start runs it, reached as the program's proxy: the views'
+        // update check then asks on the view's thread instead of showing a connection error from its own.
+        static Process StartUpdateServer(int port)
+        {
+            var server = Process.Start(new ProcessStartInfo("python3", Path.Combine(BinFolder, "../../../../stubs/updates/server.py") + " " + port) { UseShellExecute = false });
+            System.Net.WebRequest.DefaultWebProxy = new System.Net.WebProxy("127.0.0.1", port);
+            Assert.True(Within(() => { try { new System.Net.Sockets.TcpClient("127.0.0.1", port).Close(); return true; } catch (System.Net.Sockets.SocketException) { return false; } }));
+            return server;
         }
 
         // Polls the condition for up to ten seconds, running the test thread's window messages.

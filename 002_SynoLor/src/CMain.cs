@@ -901,7 +901,7 @@ namespace SynoLor
                     DialogResult Ok = System.Windows.Forms.DialogResult.None;
                     // Asked on the booth view's thread, so that it and the licence question stack as
                     // one thread's dialogs (Mono disables another thread's dialog under a modal one).
-                    Ok = (DialogResult)Application.OpenForms[0].Invoke(new Func<DialogResult>(() => MessageBox.Show(objAVB8, ParseXMLTag("LatestVersion") + " " + newVersion + " " + ParseXMLTag("VersionMessage") + " ?",
+                    Ok = (DialogResult)BoothView.Invoke(new Func<DialogResult>(() => MessageBox.Show(objAVB8, ParseXMLTag("LatestVersion") + " " + newVersion + " " + ParseXMLTag("VersionMessage") + " ?",
                         ParseXMLTag("Upgrade"), MessageBoxButtons.YesNo, MessageBoxIcon.Information)));
 
                     if (Ok == System.Windows.Forms.DialogResult.Yes)
@@ -942,16 +942,22 @@ namespace SynoLor
         {
             GetStatus();
         }
+        // The booth view of this run: StartCallShop makes one of them.
+        private Form BoothView
+        {
+            get { return (Form)objAVB2 ?? (Form)objAVB4 ?? (Form)objAVB8 ?? (Form)objAVB12 ?? (Form)objAVB16 ?? (Form)objAVB24 ?? objGDV; }
+        }
         public void LicenseValidationResponse(bool Flag30days)
         {
             // Runs on the booth view's thread: the view is hidden and shown again around the
             // Activate dialog, and a window hidden from the softswitch thread never returns (Mono).
-            // The softswitch asks for the validation as it comes up, before the view is shown.
-            while (!Application.MessageLoop && (Application.OpenForms.Count == 0 || !Application.OpenForms[0].IsHandleCreated))
+            // The softswitch asks for the validation as it comes up, before the view has its window;
+            // while Mono makes the window, InvokeRequired answers false on every thread.
+            while (!(SynchronizationContext.Current is WindowsFormsSynchronizationContext) && (BoothView == null || !BoothView.InvokeRequired))
                 Thread.Sleep(200);
-            if (Application.OpenForms.Count > 0 && Application.OpenForms[0].InvokeRequired)
+            if (BoothView != null && BoothView.InvokeRequired)
             {
-                Application.OpenForms[0].Invoke(new Action<bool>(LicenseValidationResponse), Flag30days);
+                BoothView.Invoke(new Action<bool>(LicenseValidationResponse), Flag30days);
                 return;
             }
             try
