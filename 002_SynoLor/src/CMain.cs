@@ -968,10 +968,10 @@ namespace SynoLor
                     IsExpired = true;
                     bool NeedExit = false;
 
-                    if ((short)ViewType == 0 && obj.R_ScreenView == "Booth View")
+                    if (((short)ViewType == 0 || ViewType == ViewTypes.rd4booth) && obj.R_ScreenView == "Booth View")
                     {
                         DialogResult Ok = System.Windows.Forms.DialogResult.None;
-                        if (Flag30days == false) { Ok = MessageBox.Show(objAVB2, ParseXMLTag("EvaluationExpiredMessage") + " ?",
+                        if (Flag30days == false) { Ok = MessageBox.Show(BoothView, ParseXMLTag("EvaluationExpiredMessage") + " ?",
                             ParseXMLTag("EvaluationExpired"), MessageBoxButtons.YesNo, MessageBoxIcon.Exclamation); }
                         else if (AttemptsCounter <= 1) { Ok = DialogResult.Yes; AttemptsCounter++; }
                         else { Ok = DialogResult.No; }
@@ -979,7 +979,7 @@ namespace SynoLor
                         {
                             objActivate = new Activate(this);
 
-                            objAVB2.Hide();
+                            BoothView.Hide();
                             Ok = objActivate.ShowDialog();
                             objActivate.Activate();
 
@@ -1005,51 +1005,7 @@ namespace SynoLor
                                 NeedExit = true;
                             }
 
-                            objAVB2.Show();
-                        }
-                        else
-                        {
-                            NeedExit = true;
-                        }
-                    }
-                    else if (ViewType == ViewTypes.rd4booth && obj.R_ScreenView == "Booth View")
-                    {
-                        DialogResult Ok = System.Windows.Forms.DialogResult.None;
-                        if (Flag30days == false) { Ok = MessageBox.Show(objAVB4, ParseXMLTag("EvaluationExpiredMessage") + " ?",
-                            ParseXMLTag("EvaluationExpired"), MessageBoxButtons.YesNo, MessageBoxIcon.Exclamation); }
-                        else if (AttemptsCounter <= 1) { Ok = DialogResult.Yes; AttemptsCounter++; }
-                        else { Ok = DialogResult.No; }
-                        if (Ok == System.Windows.Forms.DialogResult.Yes)
-                        {
-                            objActivate = new Activate(this);
-
-                            objAVB4.Hide();
-                            Ok = objActivate.ShowDialog();
-                            objActivate.Activate();
-
-                            if (Ok == DialogResult.OK)
-                            {
-                                if (LicenseKey.Trim().Length > 0 && ActURL.Trim().Length > 0)
-                                {
-
-                                    SendActivationInfo(ActURL, LicenseKey);
-                                    obj.R_ActivationName = RegName;
-                                    obj.R_ActivationKey = LicenseKey;
-                                    obj.UpdateRegistry();
-                                }
-                                else
-                                {
-                                    MessageBox.Show(ParseXMLTag("InvalidKeyRequestMessage"),
-                                        ParseXMLTag("InvalidRequest"), MessageBoxButtons.OK, MessageBoxIcon.Error);
-                                    NeedExit = true;
-                                }
-                            }
-                            else
-                            {
-                                NeedExit = true;
-                            }
-
-                            objAVB4.Show();
+                            BoothView.Show();
                         }
                         else
                         {

@@ -158,13 +158,7 @@ namespace CallShopAppStandIn
         {
             while (!s_statusAsked)
             {
-                try
-                {
-                    Send(Message(18, 72));
-                }
-                catch (SocketException)
-                {
-                }
+                Send(Message(18, 72));
                 Thread.Sleep(1000);
             }
         }
