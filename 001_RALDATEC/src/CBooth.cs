@@ -254,8 +254,9 @@ namespace RALDATEC
             {
                 if (this.IsConnected() == false)
                     return false;
-                string strSQL = "SELECT " + DBSchema.BOOTH_ID + "," + DBSchema.BOOTH_NAME + ","
-                    + DBSchema.BOOTH_DESCRIPTION + "," + DBSchema.BOOTH_ISACTIVE
+                string strSQL = "SELECT " + DBSchema.BOOTH_ID + "," + DBSchema.BOOTH_USERNAME + ","
+                    + DBSchema.BOOTH_NAME + "," + DBSchema.BOOTH_DESCRIPTION + ","
+                    + DBSchema.BOOTH_ISACTIVE + "," + DBSchema.BOOTH_TYPE + "," + DBSchema.BOOTH_PREPAID_BLNC
                     + " FROM " + DBSchema.TBLBOOTHS + "  WHERE("
                     + DBSchema.BOOTH_ID + "=" + nBoothId.ToString() + ")";
                 m_boothConnection.CreateSQLCommand(strSQL);
@@ -292,7 +293,7 @@ namespace RALDATEC
                     return false;
                 string strSQL = "SELECT " + DBSchema.BOOTH_ID + "," + DBSchema.BOOTH_USERNAME + "," +
                     DBSchema.BOOTH_NAME + "," + DBSchema.BOOTH_DESCRIPTION + ","
-                    + DBSchema.BOOTH_ISACTIVE
+                    + DBSchema.BOOTH_ISACTIVE + "," + DBSchema.BOOTH_TYPE + "," + DBSchema.BOOTH_PREPAID_BLNC
                     + " FROM " + DBSchema.TBLBOOTHS + "  WHERE("
                     + DBSchema.BOOTH_NAME + "='" + EscapeSql(strBoothName) + "')";
                 CLog.LogSQL("Query : " + strSQL);
@@ -704,7 +705,7 @@ namespace RALDATEC
                 {
                     if (bComma == true)
                         strSQL += ",";
-                    strSQL += DBSchema.BOOTH_USERNAME + "='" + EscapeSql(m_strBoothName) + "'";
+                    strSQL += DBSchema.BOOTH_NAME + "='" + EscapeSql(m_strBoothName) + "'";
                     bComma = true;
                 }
                 if (bComma == true)
