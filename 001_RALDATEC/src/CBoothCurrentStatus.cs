@@ -409,9 +409,9 @@ namespace RALDATEC
 
             try
             {
-                // User name, called number and conference id go through positional '?' parameters,
-                // which OLE DB binds by order and not by name, so the parameters added below must
-                // stay in the same order as the placeholders.
+                // User name, called number, conference id and connect time go through positional
+                // '?' parameters, which OLE DB binds by order and not by name, so the parameters
+                // added below must stay in the same order as the placeholders.
                 m_CurrentStatusConnection.CreateSQLCommand(
                                     "UPDATE "
                                     + DBSchema.TBLBOOTHS
@@ -419,9 +419,8 @@ namespace RALDATEC
                                     + DBSchema.BOOTH_USERNAME +"=?, "
                                     + DBSchema.BOOTH_CALLED_NUMBER +"=?,"
                                      + DBSchema.BOOTH_CONF_ID +"=?,"
-                                    + DBSchema.BOOTH_CONNECT_TIME +"='"
-                                    + ConnectTime
-                                    + "' where "
+                                    + DBSchema.BOOTH_CONNECT_TIME +"=?"
+                                    + " where "
                                     + DBSchema.BOOTH_ID +"="
                                     + BoothID);
 
@@ -431,6 +430,7 @@ namespace RALDATEC
                 getCommand().Parameters.AddWithValue("@UserName", UserName ?? "");
                 getCommand().Parameters.AddWithValue("@CalledNumber", CalledNumber ?? "");
                 getCommand().Parameters.AddWithValue("@ConfID", ConfID ?? "");
+                getCommand().Parameters.Add("@ConnectTime", OleDbType.Date).Value = ConnectTime;
 
                 Error = "";
                 // The value is the number of rows changed, so it is 0 when no booth has that id
@@ -642,14 +642,14 @@ namespace RALDATEC
             {
                 if (this.IsConnected())
                 {
-                    // The values are inlined as text; the decimal is formatted with the current
-                    // culture, so a comma decimal separator would break the statement.
+                    // The values are inlined as text; the decimal is formatted with the invariant
+                    // culture, so the decimal separator is always a period.
                     m_CurrentStatusConnection.CreateSQLCommand("Update "
                                 + DBSchema.TBLBOOTHS + " set "
                                 + DBSchema.BOOTH_ALLOCATED_TIME + "=" 
                                 + allocatedTime
                                 + "," + DBSchema.BOOTH_PREPAID_BLNC + " = "
-                                +PrepaidBlnc
+                                +PrepaidBlnc.ToString(System.Globalization.CultureInfo.InvariantCulture)
                                 + " where "
                                 + DBSchema.BOOTH_ID + "="
                                 + BoothID);

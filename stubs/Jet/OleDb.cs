@@ -345,6 +345,11 @@ namespace System.Data.OleDb
             return p;
         }
 
+        public OleDbParameter Add(string parameterName, OleDbType oleDbType)
+        {
+            return AddWithValue(parameterName, null);
+        }
+
         public override int Add(object value)
         {
             m_List.Add((DbParameter)value);
