@@ -836,9 +836,10 @@ namespace RALDATEC
 		{
 			try
 			{
-				while(IsConnected() == false)
+				if(IsConnected() == false)
 				{
-					Connect();
+					if(Connect() == false)
+						return false;
 				}
 				string strQuery		=	"SELECT ";
 				bool bIsSomethingThere	=	false;
@@ -1116,14 +1117,14 @@ namespace RALDATEC
 					int nRowsEffected	=	getCommand().ExecuteNonQuery();
 					if((nRowsEffected == 0) || (nRowsEffected < 0))
 					{
-						return true;
+						return false;
 					}
 					return true;
 				}
 				catch(Exception ex)
 				{
 					CLog.LogException(ex);
-					return true;
+					return false;
 				}
 			}
 			else
@@ -1864,6 +1865,9 @@ namespace RALDATEC
 				}
 				else
 				{
+					if(m_CallsReader.Read() == false)
+						return false;
+
 					if(m_CallsReader.IsDBNull(m_CallsReader.GetOrdinal(DBSchema.TOTAL_CALLS)) == false)
 					{
 						m_nTotalCalls		= m_CallsReader.GetInt32(m_CallsReader.GetOrdinal(DBSchema.TOTAL_CALLS));
@@ -1914,6 +1918,9 @@ namespace RALDATEC
 				}
 				else
 				{
+					if(m_CallsReader.Read() == false)
+						return false;
+
 					if(m_CallsReader.IsDBNull(m_CallsReader.GetOrdinal(DBSchema.TOTAL_UNPAID_CALLS)) == false)
 					{
 						m_nTotalUnpaidCalls	= m_CallsReader.GetInt32(m_CallsReader.GetOrdinal(DBSchema.TOTAL_UNPAID_CALLS));
