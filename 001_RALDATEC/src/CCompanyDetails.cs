@@ -182,23 +182,23 @@ namespace RALDATEC
 						
 				if (r_DataReader.Read())
 				{
-					R_COMPNAME = r_DataReader.GetString(0);
+					R_COMPNAME = r_DataReader.IsDBNull(0) ? "" : r_DataReader.GetString(0);
 					if(R_COMPNAME.Equals("null"))
 						R_COMPNAME = "";
 					
-					R_COMPADDRESS = r_DataReader.GetString(1);
+					R_COMPADDRESS = r_DataReader.IsDBNull(1) ? "" : r_DataReader.GetString(1);
 					if(R_COMPADDRESS.Equals("null"))
 						R_COMPADDRESS = "";
 					
-					R_COMPFAX = r_DataReader.GetString(2);
+					R_COMPFAX = r_DataReader.IsDBNull(2) ? "" : r_DataReader.GetString(2);
 					if(R_COMPFAX.Equals("null"))
 						R_COMPFAX = "";
 
-					R_COMPTEL = r_DataReader.GetString(3);
+					R_COMPTEL = r_DataReader.IsDBNull(3) ? "" : r_DataReader.GetString(3);
 					if(R_COMPTEL.Equals("null"))
 						R_COMPTEL = "";
 					
-					R_COMPWEBSITE = r_DataReader.GetString(4);
+					R_COMPWEBSITE = r_DataReader.IsDBNull(4) ? "" : r_DataReader.GetString(4);
 					if(R_COMPWEBSITE.Equals("null"))
 						R_COMPWEBSITE = "";
 					
