@@ -197,6 +197,7 @@ namespace RALDATEC
             try
             {
                 val =1;
+                m_bIsRead = false;
                 if (!IsConnected())
                     Connect();
                 // The flag value is inlined into the SQL, not passed as a parameter.
@@ -247,8 +248,10 @@ namespace RALDATEC
                     m_GWReader = null;
                 }
                 m_GWReader = m_GWConnection.Command.ExecuteReader();
+                m_bIsRead = false;
                 if (m_GWReader.Read())
                 {
+                     m_bIsRead = true;
                      ProviderName = m_GWReader.GetString(0);
                      GWIP = m_GWReader.GetString(1);
                      GWPort = m_GWReader.GetInt32(2).ToString();
@@ -272,9 +275,8 @@ namespace RALDATEC
 
                 
                 }
-                // This second Read only succeeds if more than one row has the same provider name,
-                // so the return value is true on a duplicate, not on a plain find; m_bIsRead is
-                // never reset, so once set it stays true for later calls.
+                // This second Read only succeeds if more than one row has the same provider name;
+                // the return value is true whenever the provider row was found.
                 if (m_GWReader.Read())
                 {
                     m_bIsRead = true;
