@@ -325,6 +325,7 @@ namespace RALDATEC
                     this.r_DataReader = null;
                 }
 
+                this.m_bIsRead = false;
                 this.r_DataReader = this.r_Connection.Command.ExecuteReader();
                 // Only the first row supplies the flags. GetBoolean throws on a NULL column, which
                 // leaves the earlier flags already assigned and returns false.
@@ -340,14 +341,14 @@ namespace RALDATEC
                     this.g_AccountType = this.r_DataReader.GetBoolean(7);
                     this.g_Balance = this.r_DataReader.GetBoolean(8);
                     this.g_BoothStatus = this.r_DataReader.GetBoolean(9);
+                    this.m_bIsRead = true;
                 }
 
-                // The return value is true only when a second row exists, so a table with exactly
-                // one row loads the flags but reports false.
+                // The return value is true when the first row was loaded; a further row does not
+                // change the flags.
                 if (this.r_DataReader.Read())
                 {
-                    // The flag is never reset to false, so after it is once set every later load
-                    // returns true.
+                    // The flag is reset to false at the start of every load.
                     this.m_bIsRead = true;
                 }
 
