@@ -166,7 +166,7 @@ namespace RALDATEC
                                     DBSchema.LOGS_STIME +
                                     " ) VALUES(" +
                                     Userid.ToString() + ",'" +
-                                    stime.ToString() + "')";
+                                    stime.ToString("yyyy-MM-dd HH:mm:ss", System.Globalization.CultureInfo.InvariantCulture) + "')";
 
                 CLog.LogSQL("Query : " + SQL);
 
