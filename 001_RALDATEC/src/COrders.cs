@@ -270,7 +270,7 @@ namespace RALDATEC
 				String sQuery1 = "UPDATE " + DBSchema.TBLORDERS + " SET " ;
 				String Setcondition = "";			
 				
-				if((order_UserName != "null") && (order_UserName.Trim() != "" ) )
+				if((order_UserName != null) && (order_UserName != "null") && (order_UserName.Trim() != "" ) )
 				{	
 					if ( Setcondition.Trim().Length != 0)
 						Setcondition += ",";
@@ -535,7 +535,7 @@ namespace RALDATEC
 				if(IsConnected() == false)
 					Connect();
 
-				string Query = "SELECT " + DBSchema.Order_OrderID + " FROM " +  DBSchema.TBLORDERS + " WHERE Format([" + DBSchema.Order_PaymentTime + "],\"mm/dd/yyyy HH:mm:ss\")>=Format('" + time + "',\"mm/dd/yyyy HH:mm:ss\")";
+				string Query = "SELECT " + DBSchema.Order_OrderID + " FROM " +  DBSchema.TBLORDERS + " WHERE Format([" + DBSchema.Order_PaymentTime + "],\"yyyy/mm/dd HH:mm:ss\")>=Format('" + time + "',\"yyyy/mm/dd HH:mm:ss\") ORDER BY [" + DBSchema.Order_PaymentTime + "], " + DBSchema.Order_OrderID;
 				CLog.LogSQL("Query :" + Query);
 
 				r_Connection.CreateSQLCommand(Query);
