@@ -351,6 +351,12 @@ namespace RALDATEC
                 // the properties keep their previous values.
                 getCommand().Parameters.AddWithValue("?", int.Parse(ItemID));
 
+                if (r_DataReader != null)
+                {
+                    r_DataReader.Close();
+                    r_DataReader = null;
+                }
+
                 r_DataReader = getCommand().ExecuteReader();
 
                 // With no matching row, Other_Type and Other_Price are left unchanged instead of
