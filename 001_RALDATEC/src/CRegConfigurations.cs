@@ -554,6 +554,7 @@ namespace RALDATEC
 					R_MinDuration = r_DataReader.GetInt32(36);
 					// Keeps the static log level in step with the value just read.
 					LogLevel=R_LogRequired;
+					m_bIsRead = true;
 				}
 				if(r_DataReader.Read())
 				{
@@ -1223,6 +1224,7 @@ namespace RALDATEC
 						R_OutIPAdd4 = "";
 					else
 						R_OutIPAdd4 = r_DataReader.GetString(3);
+					m_bIsRead = true;
 				}
 				if(r_DataReader.Read())
 				{
