@@ -233,8 +233,8 @@ namespace Tests
                 Assert.True(roles.isAllowedTask(1, "All"));
 
                 DataTable dt = roles.getTasksByRoleID(nRole);
-                // one row per role-task row; the other roles' rows have no task name
-                Assert.Equal(3, dt.Rows.Count);
+                // one row per task of this role
+                Assert.Equal(2, dt.Rows.Count);
                 string strNames = "";
                 foreach (DataRow row in dt.Rows)
                     if (!(row[0] is DBNull))

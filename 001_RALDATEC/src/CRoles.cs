@@ -79,7 +79,7 @@ namespace RALDATEC
         }
 
         /// <summary>
-        /// An open reader left behind by IsRoleAssigned or SearchRolebyName is closed before the
+        /// Any reader still open in r_DataReader is closed before the
         /// connection itself.
         /// </summary>
         private Boolean DisConnect()
@@ -540,8 +540,8 @@ namespace RALDATEC
                     Connect();
 
                 String SQL = "SELECT " + DBSchema.TASK_NAME + " FROM " + DBSchema.TBLTASKS + " RIGHT JOIN " + DBSchema.TBLROLETASKS + " ON (" +
-                                DBSchema.TBLTASKS + "." + DBSchema.TASK_ID + "=" + DBSchema.TBLROLETASKS + "." + DBSchema.ROLETASK_TASKID + " AND " +
-                                DBSchema.TBLROLETASKS + "." + DBSchema.ROLETASK_ROLEID + "=" + RoleID + ")";
+                                DBSchema.TBLTASKS + "." + DBSchema.TASK_ID + "=" + DBSchema.TBLROLETASKS + "." + DBSchema.ROLETASK_TASKID + ")" +
+                                " WHERE " + DBSchema.TBLROLETASKS + "." + DBSchema.ROLETASK_ROLEID + "=" + RoleID;
                 
                 CLog.LogSQL("Query :" + SQL);
 
@@ -641,18 +641,17 @@ namespace RALDATEC
                     r_DataReader.Close();
                     r_DataReader = null;
                 }
-                // The reader stays open after the method returns. It is closed by the next reader
-                // call or by DisConnect.
+                // The reader is read once and closed before the method returns.
                 r_DataReader = getCommand().ExecuteReader();
 
                 if (r_DataReader == null)
                     return false;
                 else
                 {
-                    if (r_DataReader.Read())
-                        return true;
-
-                    return false;
+                    Boolean bFound = r_DataReader.Read();
+                    r_DataReader.Close();
+                    r_DataReader = null;
+                    return bFound;
                 }
             }
             catch (Exception x)
@@ -666,8 +665,8 @@ namespace RALDATEC
 
         /// <summary>
         /// Reports whether a role with exactly this name exists. A null or blank name returns false
-        /// before any query. As in IsRoleAssigned, the reader is left open in r_DataReader after
-        /// the method returns.
+        /// before any query. As in IsRoleAssigned, the reader is closed before the method
+        /// returns.
         /// </summary>
         public Boolean SearchRolebyName(string strRoleName)
         {
@@ -701,10 +700,10 @@ namespace RALDATEC
                     return false;
                 else
                 {
-                    if (r_DataReader.Read())
-                        return true;
-
-                    return false;
+                    Boolean bFound = r_DataReader.Read();
+                    r_DataReader.Close();
+                    r_DataReader = null;
+                    return bFound;
                 }
             }
             catch (Exception x)
