@@ -277,7 +277,7 @@ namespace RALDATEC
                 strSQL = "UPDATE " + RALDATEC.DBSchema.TBLTRANSACTIONS + " SET ";
 
                 strQuery = "";
-                if (!trans_UserName.Equals("null") && (trans_UserName.Trim() != ""))
+                if ((trans_UserName != null) && !trans_UserName.Equals("null") && (trans_UserName.Trim() != ""))
                 {
                     if (strQuery.Trim().Length != 0)
                     {
@@ -303,7 +303,7 @@ namespace RALDATEC
                     }
                     strQuery = strQuery + RALDATEC.DBSchema.Trans_PaymentID + "=" + trans_PaymentID;
                 }
-                if (!trans_TransName.Equals("null") && (trans_TransName.Trim() != ""))
+                if ((trans_TransName != null) && !trans_TransName.Equals("null") && (trans_TransName.Trim() != ""))
                 {
                     if (strQuery.Trim().Length != 0)
                     {
@@ -510,10 +510,11 @@ namespace RALDATEC
 
                 rVal = 0;
                 strsql = "SELECT " + DBSchema.Trans_TransID + " FROM " + DBSchema.TBLTRANSACTIONS + " WHERE " +
-                " Format([" + DBSchema.Trans_Time + "],\"mm/dd/yyyy HH:mm:ss\")>=Format('" +
-                time + "',\"mm/dd/yyyy HH:mm:ss\")";
+                " [" + DBSchema.Trans_Time + "]>=? ORDER BY [" + DBSchema.Trans_Time + "]";
                 RALDATEC.CLog.LogSQL("Query :" + strsql);
                 r_Connection.CreateSQLCommand(strsql);
+                getCommand().Parameters.Clear();
+                getCommand().Parameters.Add("?", OleDbType.Date).Value = time.AddTicks(-(time.Ticks % TimeSpan.TicksPerSecond));
                 DataTable rData = new DataTable();
                 OleDbDataAdapter adpOle = new OleDbDataAdapter(getCommand());
                 adpOle.Fill(rData);
