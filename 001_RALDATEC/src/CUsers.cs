@@ -462,6 +462,11 @@ namespace RALDATEC
 				
 				CLog.LogSQL("Query :"+strQuery);
 				u_Connection.CreateSQLCommand(strQuery);
+				if(u_DataReader!=null)//reader is not null 
+				{
+					u_DataReader.Close();
+					u_DataReader=null;
+				}
 				u_DataReader=getCommand().ExecuteReader();
 
 				// When no row matches, u_Name keeps whatever value it held before.
@@ -493,6 +498,11 @@ namespace RALDATEC
 				CLog.LogSQL("Query :"+strQuery);
 				u_Connection.CreateSQLCommand(strQuery);
 				AddTextParameter(UserName);
+				if(u_DataReader!=null)//reader is not null 
+				{
+					u_DataReader.Close();
+					u_DataReader=null;
+				}
 				u_DataReader=getCommand().ExecuteReader();
 
 				if(u_DataReader.Read()==true)//record found
