@@ -1,6 +1,7 @@
 using System;
 using System.Data;
 using System.Data.OleDb;
+using System.Globalization;
 
 namespace RALDATEC
 {
@@ -171,9 +172,11 @@ namespace RALDATEC
 				// Any earlier reader on this object is closed first, because an OLE DB connection
 				// allows only one open reader at a time.
 				r_DataReader = r_Connection.Command.ExecuteReader();
+				m_bIsRead = false;
 
 				if (r_DataReader.Read()) 
 				{
+					m_bIsRead = true;
 					// The columns are read by position, so these indexes must follow the order of
 					// the SELECT list above.
 					DataRate_ID = r_DataReader.GetInt32(0);
@@ -250,7 +253,7 @@ namespace RALDATEC
 					{
 						l_values += ",";
 					}
-					l_values = l_values + DBSchema.DataRate_ProviderRate + "=" + dataRate_ProviderRate;
+					l_values = l_values + DBSchema.DataRate_ProviderRate + "=" + dataRate_ProviderRate.ToString(CultureInfo.InvariantCulture);
 				}
 				if (!(dataRate_RatePerHour.Equals("null"))) 
 				{
@@ -258,7 +261,7 @@ namespace RALDATEC
 					{
 						l_values += ",";
 					}
-					l_values = l_values + DBSchema.DataRate_RatePerHour + "=" + dataRate_RatePerHour;
+					l_values = l_values + DBSchema.DataRate_RatePerHour + "=" + dataRate_RatePerHour.ToString(CultureInfo.InvariantCulture);
 				}
 				if (!dataRate_FirstInterval.Equals("null")) 
 				{
