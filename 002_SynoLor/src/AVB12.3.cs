@@ -818,7 +818,7 @@ namespace SynoLor
                     ConfID = GetConfIDofOngoingCall(BoothID);
                     // An empty or whitespace ConfID means there is no call to end. Nothing is sent
                     // to the switch even when the operator answered Yes.
-                    if (ConfID.Trim().Length > 0)
+                    if (ConfID != null && ConfID.Trim().Length > 0)
                     {
                         CSBooths oBooth = objSoftSwitch.GetBoothObjectByID(BoothID);
                         // The call is ended first and the booth cleared afterwards, both keyed by
@@ -833,13 +833,12 @@ namespace SynoLor
 
 
             }
-            catch
+            catch (Exception ex)
             {
-                // Any exception in the prompt or while ending the call is reported as "Yes".
-                // BC1_Mid_Click then goes on clearing the booth as if the operator had confirmed,
-                // though the call may not have ended. A null ConfID also lands here, because Trim
-                // throws on it.
-                return "Yes";
+                // Any exception in the prompt or while ending the call is logged and reported as
+                // "Cancel", so BC1_Mid_Click stops the clear because the call may not have ended.
+                RALDATEC.CLog.LogException(ex);
+                return "Cancel";
             }
         }
 
@@ -975,7 +974,7 @@ namespace SynoLor
                     TotalTime1 = 0;
                     dTimer1.AutoReset = true;
                     lblsum1.Text = "0.00";
-                    objPOrders.dataGridView1.DataSource = "";
+                    objPOrders.dataGridView1.DataSource = null;
                     StopTimer(1);
                     // Refresh the unpaid-call labels from the booth object as ResetBoothValues
                     // left it.
