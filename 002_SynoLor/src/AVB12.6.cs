@@ -460,18 +460,11 @@ namespace SynoLor
                     if (m.rdpostpaid.Checked == true)
                     {
                         m_objBooth.BoothType = m.rdpostpaid.Text.Trim();
-                        objMain.softswitch.GetBoothObjectByName(BoothName).BoothType = m.rdpostpaid.Text.Trim();
-                        // Switching to postpaid zeroes the live prepaid balance.
-                        objMain.softswitch.GetBoothObjectByName(BoothName).PrepaidBalance = 0;
                         m_objBooth.BoothType = m.rdpostpaid.Text.Trim();
                     }
                     if (m.rdprepaid.Checked == true)
                     {
                         m_objBooth.BoothType = m.rdprepaid.Text.Trim();
-                        objMain.softswitch.GetBoothObjectByName(BoothName).BoothType = m.rdprepaid.Text.Trim();
-                        // The live balance is rounded to the same number of digits as the value
-                        // shown.
-                        objMain.softswitch.GetBoothObjectByName(BoothName).PrepaidBalance = Math.Round(decimal.Parse(m.txtbalance.Text.Trim()), CMain.decimalpoint);
                         m_objBooth.BoothType = m.rdprepaid.Text.Trim();
                     }
 
@@ -527,6 +520,20 @@ namespace SynoLor
                     {
                         MessageBox.Show(CMain.ParseXMLTag("BoothMessage17"), CMain.ParseXMLTag("Booth") + " " + CMain.ParseXMLTag("ModificationFailure"), MessageBoxButtons.OK, MessageBoxIcon.Error);
                         return;
+                    }
+
+                    if (m.rdpostpaid.Checked == true)
+                    {
+                        objMain.softswitch.GetBoothObjectByName(BoothName).BoothType = m.rdpostpaid.Text.Trim();
+                        // Switching to postpaid zeroes the live prepaid balance.
+                        objMain.softswitch.GetBoothObjectByName(BoothName).PrepaidBalance = 0;
+                    }
+                    if (m.rdprepaid.Checked == true)
+                    {
+                        objMain.softswitch.GetBoothObjectByName(BoothName).BoothType = m.rdprepaid.Text.Trim();
+                        // The live balance is rounded to the same number of digits as the value
+                        // shown.
+                        objMain.softswitch.GetBoothObjectByName(BoothName).PrepaidBalance = Math.Round(decimal.Parse(m.txtbalance.Text.Trim()), CMain.decimalpoint);
                     }
 
                     // Live booth lookups keep using the name passed in, not the edited one.
@@ -811,7 +818,7 @@ namespace SynoLor
         private void DbTimer1_Elapsed(object sender, System.Timers.ElapsedEventArgs e)
         {
             Dbdt1 = Dbdt1.AddSeconds(59);
-            objSoftSwitch.DbTimerInQueue(1, int.Parse((Dbdt1.Ticks / 10000 / 1000).ToString()));
+            objSoftSwitch.DbTimerInQueue(1, int.Parse(Dbdt1.ToString("ss")));
         }
 
         /// <summary>
