@@ -417,7 +417,7 @@ namespace SynoLor
 
                 // This condition controls whether the balance check stays visible. The result is
                 // written in both branches.
-                if (obj.R_VoIPProvider.ToString().Trim().Equals("Other").Equals("1"))
+                if (obj.R_VoIPProvider.ToString().Trim().Equals("Other"))
                 {
                     checkBalanceToolStripMenuItem.Visible = true;
 
