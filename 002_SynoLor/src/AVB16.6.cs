@@ -39,8 +39,8 @@ namespace SynoLor
                         this.Cursor = System.Windows.Forms.Cursors.WaitCursor;
                         OthersReportView ofrmReport;
 
-                        // When IsOthersReport is false, nothing is shown, and the wait cursor set
-                        // above is not set back to Default on this path.
+                        // When IsOthersReport is false, nothing is shown; the finally block of this
+                        // method sets the wait cursor back to Default.
                         if (m_objUsagerep.IsOthersReport)
                         {
                             ofrmReport = new OthersReportView();
@@ -88,6 +88,10 @@ namespace SynoLor
             catch (Exception ex)
             {
                 CLog.LogException(ex);
+            }
+            finally
+            {
+                this.Cursor = System.Windows.Forms.Cursors.Default;
             }
             #endregion
         }
