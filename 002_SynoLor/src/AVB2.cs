@@ -476,9 +476,9 @@ namespace SynoLor
 			btnStop1.Enabled = false;
 			btnStart1.Enabled = true;
 			dTimer1.Enabled = false;
-			// The booth's stored TotalTime is added on every stop, on top of the running
+			// The booth's stored TotalTime is added once, on the first stop, on top of the running
 			// TotalTime1.
-			TotalTime1 += int.Parse(ElapsedSeconds1.ToString()) + objSoftSwitch.GetBoothObjectByID(1).TotalTime;
+			TotalTime1 += int.Parse(ElapsedSeconds1.ToString()) + (TotalTime1 == 0 ? objSoftSwitch.GetBoothObjectByID(1).TotalTime : 0);
 			// The surfing time is shown as a time of day from dTime1, so totals of 24 h or more
 			// wrap around.
 			ElapsedTime1 = dTime1.AddSeconds(Double.Parse(TotalTime1.ToString()));
