@@ -144,7 +144,7 @@ namespace SynoLor
                         lblsum21.Text = "0.00";
 
                         //flush the ongoing grid if the user has chosen YES to move call to unpaidcalls grid
-                        objPOrders.dataGridView1.DataSource = "";
+                        objPOrders.dataGridView1.DataSource = null;
                         StopTimer(21);
                         // The unpaid list for this booth is filled again only after its values
                         // have been reset.
