@@ -788,7 +788,7 @@ namespace SynoLor
                 lblLicense.Visible = false;
                 LoadBooth24Type();
                 obj.SetDefaultValues();
-                if (obj.R_VoIPProvider.ToString().Trim().Equals("Other").Equals("1"))
+                if (obj.R_VoIPProvider.ToString().Trim().Equals("Other"))
                 {
                     checkBalanceToolStripMenuItem.Visible = true;
                 }
