@@ -455,8 +455,7 @@ namespace SynoLor
         /// Asks the operator before touching the booth, then ends the booth's ongoing call and
         /// clears it. The operator's choice comes back as its enum name: "Yes", "No" or "Cancel".
         /// Any exception, including one from ending the call or clearing the booth, comes back as
-        /// "Yes", the same as a confirmation, so a caller cannot tell the two apart by the return
-        /// value.
+        /// "Cancel", so a caller does not take a failed clear for a confirmed one.
         /// </summary>
         private string CheckAndCloseOngoingCalls(int BoothID)
         {
@@ -472,10 +471,9 @@ namespace SynoLor
                 {
                     string sConfID = "";
                     sConfID = GetConfIDofOngoingCall(BoothID);
-                    // An ID that is empty or only whitespace counts as no ongoing call, so nothing
-                    // is ended or cleared. A null ID would throw on Trim and land in the catch,
-                    // which reports "Yes".
-                    if (sConfID.Trim().Length > 0)
+                    // An ID that is null, empty or only whitespace counts as no ongoing call, so
+                    // nothing is ended or cleared.
+                    if (sConfID != null && sConfID.Trim().Length > 0)
                     {
                         CSBooths objBooth = objSoftSwitch.GetBoothObjectByID(BoothID);
                         // The call is ended before the booth is cleared, using the booth's user
@@ -490,8 +488,8 @@ namespace SynoLor
             }
             catch
             {
-                // Failures are reported as a confirmed clear rather than rethrown.
-                return DialogResult.Yes.ToString();
+                // Failures are reported as a cancelled clear rather than rethrown.
+                return DialogResult.Cancel.ToString();
             }
         }
     }
