@@ -28,6 +28,7 @@ namespace SynoLor
             // against it. A change to the local clock during a session shifts the result by the
             // same amount.
             dStart12 = DateTime.Now;
+            ElapsedSeconds12 = 0;
 
             // The timer is enabled only after dStart12 is set, so its first tick measures from
             // this session's start.
