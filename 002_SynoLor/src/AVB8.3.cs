@@ -513,13 +513,17 @@ namespace SynoLor
         }
 
         /// <summary>
-        /// Grants by task name. "All" enables every booth control plus the printer, test call,
-        /// report and help menus. Otherwise each named task enables only its own group. Nothing is
+        /// Grants by task name. "All" enables every booth control plus the balance check, printer,
+        /// test call, report and help menus. Otherwise each named task enables only its own group. Nothing is
         /// ever disabled here, so it only widens what Load locked. It assumes TasksArray has
         /// already been filled from the role's tasks.
         /// </summary>
         private void EnableTasks()
         {
+            if ((TasksArray.Contains("All") == true) || (TasksArray.Contains("CheckBalance") == true))
+            {
+                checkBalanceToolStripMenuItem.Enabled = true;
+            }
             if ((TasksArray.Contains("All") == true))
             {
                 lblBooth1Balance.Enabled = true;
