@@ -295,9 +295,9 @@ namespace SynoLor
                     string strConfID = "";
                     strConfID = GetConfIDofOngoingCall(BoothID);                   
                     // The call is ended only when a conference ID is known. GetConfIDofOngoingCall
-                    // returns "" when the lookup throws, so in that case nothing is ended but the
-                    // result is still "Yes".
-                    if ((strConfID.Trim().Length > 0))
+                    // returns "" when the lookup throws, and a booth that has had no call yet has
+                    // none, so in that case nothing is ended but the result is still "Yes".
+                    if ((strConfID != null) && (strConfID.Trim().Length > 0))
                     {
                         CSBooths objBooth = objSoftSwitch.GetBoothObjectByID(BoothID);
                         // The call is ended on the softswitch before the booth is cleared, and
@@ -312,11 +312,12 @@ namespace SynoLor
                 // member name.
                 return result.ToString();
             }
-            catch(Exception)
+            catch(Exception Ex)
             {
-                // Any exception in the prompt or in ending the call is reported to the caller as
-                // confirmation.
-                return "Yes";
+                // Any exception in the prompt or in ending the call is logged and reported to the
+                // caller as a cancellation.
+                CLog.LogException(Ex);
+                return DialogResult.Cancel.ToString();
             }
         }//CheckAndCloseOngoingCalls() ends here
 
@@ -361,8 +362,8 @@ namespace SynoLor
                 if (CheckForOngoingCallsOnBooth(1) == true)
                 {
                     // CheckAndCloseOngoingCalls returns a DialogResult name, which is parsed back
-                    // here. On its own failure it returns "Yes", so a failed prompt carries on as
-                    // if the user confirmed. "No" skips both branches: the call is left running
+                    // here. On its own failure it returns "Cancel", so a failed prompt or call end
+                    // aborts the settlement. "No" skips both branches: the call is left running
                     // and settlement goes on.
                     result = (DialogResult)Enum.Parse(typeof(DialogResult), CheckAndCloseOngoingCalls(1).ToString());
                     if (result.Equals(DialogResult.Cancel))
