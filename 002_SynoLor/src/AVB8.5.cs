@@ -17,6 +17,7 @@ namespace SynoLor
             Font TabFont = new Font(e.Font, FontStyle.Bold | FontStyle.Italic);
             Brush BackBrush = new SolidBrush(Color.AliceBlue); 
             Brush ForeBrush = new SolidBrush(Color.Black); 
+            if (e.Index >= 0 && e.Index <= 2) { TabFont.Dispose(); BackBrush.Dispose(); ForeBrush.Dispose(); }
 
             // Each case replaces the font and brushes created above, so tabs 0 to 2 are drawn with
             // these objects and not the defaults.
@@ -54,9 +55,11 @@ namespace SynoLor
             {
                 TabFont.Dispose();
                 BackBrush.Dispose();
+                ForeBrush.Dispose();
             }
             else
             {
+                TabFont.Dispose();
                 BackBrush.Dispose();
                 ForeBrush.Dispose();
             }
@@ -71,6 +74,7 @@ namespace SynoLor
             Font TabFont = new Font(e.Font, FontStyle.Bold | FontStyle.Italic);
             Brush BackBrush = new SolidBrush(Color.AliceBlue); 
             Brush ForeBrush = new SolidBrush(Color.Black); 
+            if (e.Index >= 0 && e.Index <= 2) { TabFont.Dispose(); BackBrush.Dispose(); ForeBrush.Dispose(); }
 
             switch (e.Index)
             {
@@ -103,9 +107,11 @@ namespace SynoLor
             {
                 TabFont.Dispose();
                 BackBrush.Dispose();
+                ForeBrush.Dispose();
             }
             else
             {
+                TabFont.Dispose();
                 BackBrush.Dispose();
                 ForeBrush.Dispose();
             }
@@ -120,6 +126,7 @@ namespace SynoLor
             Font TabFont = new Font(e.Font, FontStyle.Bold | FontStyle.Italic);
             Brush BackBrush = new SolidBrush(Color.AliceBlue); 
             Brush ForeBrush = new SolidBrush(Color.Black); 
+            if (e.Index >= 0 && e.Index <= 2) { TabFont.Dispose(); BackBrush.Dispose(); ForeBrush.Dispose(); }
 
             switch (e.Index)
             {
@@ -152,9 +159,11 @@ namespace SynoLor
             {
                 TabFont.Dispose();
                 BackBrush.Dispose();
+                ForeBrush.Dispose();
             }
             else
             {
+                TabFont.Dispose();
                 BackBrush.Dispose();
                 ForeBrush.Dispose();
             }
@@ -169,6 +178,7 @@ namespace SynoLor
             Font TabFont = new Font(e.Font, FontStyle.Bold | FontStyle.Italic);
             Brush BackBrush = new SolidBrush(Color.AliceBlue); 
             Brush ForeBrush = new SolidBrush(Color.Black); 
+            if (e.Index >= 0 && e.Index <= 2) { TabFont.Dispose(); BackBrush.Dispose(); ForeBrush.Dispose(); }
 
             switch (e.Index)
             {
@@ -201,9 +211,11 @@ namespace SynoLor
             {
                 TabFont.Dispose();
                 BackBrush.Dispose();
+                ForeBrush.Dispose();
             }
             else
             {
+                TabFont.Dispose();
                 BackBrush.Dispose();
                 ForeBrush.Dispose();
             }
