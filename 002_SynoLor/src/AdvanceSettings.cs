@@ -123,7 +123,7 @@ namespace SynoLor
                 // "null" is the empty-slot marker written by btnclose_Click.
                 if (!sk.Equals("null") && sk.Trim() != "")
                 {
-                    index = listInerfaces.FindString(sk, index);
+                    index = listInerfaces.FindString(sk.TrimEnd() + " (", index);
                     if (index != -1)
                     {
                         listInerfaces.SetSelected(index, true);
