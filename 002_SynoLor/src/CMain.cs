@@ -895,7 +895,7 @@ namespace SynoLor
                 Ini.IniFile ini = new Ini.IniFile(path + "\\version.ini");
                 string newVersion = ini.IniReadValue("Info", "AvailableVersion");
                 
-                if (int.Parse(newVersion.Replace(".", "")) > int.Parse(CurrentVersion.Replace(".", "")))
+                if (CompareVersions(newVersion, CurrentVersion) > 0)
                 {
                     
                     DialogResult Ok = System.Windows.Forms.DialogResult.None;
@@ -923,6 +923,18 @@ namespace SynoLor
             MessageBox.Show(ParseXMLTag("ConnectionError"), ParseXMLTag("ErrorOccured"), MessageBoxButtons.OK, MessageBoxIcon.Error);
                
             }
+        }
+        private static int CompareVersions(string a, string b)
+        {
+            string[] pa = a.Split('.');
+            string[] pb = b.Split('.');
+            for (int i = 0; i < Math.Max(pa.Length, pb.Length); i++)
+            {
+                int x = i < pa.Length ? int.Parse(pa[i]) : 0;
+                int y = i < pb.Length ? int.Parse(pb[i]) : 0;
+                if (x != y) { return x.CompareTo(y); }
+            }
+            return 0;
         }
         #endregion
 
@@ -1828,8 +1840,8 @@ namespace SynoLor
                 string eff = "";
                 //check and connect again
                 objsetting.DisConnect();
-                while (objsetting.IsConnected() == false) { objsetting.Connect(); }
-                for (int i = 1; i <= softswitch.BoothsArray.Length; i++)
+                if (objsetting.IsConnected() == false) { objsetting.Connect(); }
+                for (int i = 1; objsetting.IsConnected() && i <= softswitch.BoothsArray.Length; i++)
                 {
                     objsetting.ResetBoothStatus(softswitch.GetBoothObjectByID(i).UserName, i, "", ref eff);
                 }
