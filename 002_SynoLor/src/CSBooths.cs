@@ -410,6 +410,7 @@ namespace SynoLor
 				{
 					UnpaidOrders = new decimal(0);
 				}
+				m_bIsRead = true;
 				return m_bIsRead;
 			}
 			catch(Exception ex)
