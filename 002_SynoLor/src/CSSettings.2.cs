@@ -735,7 +735,8 @@ namespace SynoLor
                     {
                         m_dbBooth.BoothType = dlg.rdprepaid.Text.Trim();
                         objMain.softswitch.GetBoothObjectByName(strListBoothName).BoothType = dlg.rdprepaid.Text.Trim();
-                        objMain.softswitch.GetBoothObjectByName(strListBoothName).PrepaidBalance = decimal.Parse(Math.Round(0.00, CMain.decimalpoint).ToString());
+                        if (item.SubItems[2].Text != CMain.ParseXMLTag("Prepaid"))
+                            objMain.softswitch.GetBoothObjectByName(strListBoothName).PrepaidBalance = decimal.Parse(Math.Round(0.00, CMain.decimalpoint).ToString());
                         m_dbBooth.BoothType = dlg.rdprepaid.Text.Trim();
                     }
 
@@ -953,6 +954,7 @@ namespace SynoLor
         }
         private void initializeList2()
         {
+            listViewg.Clear();
             listViewg.View = System.Windows.Forms.View.Details;
             listViewg.AllowColumnReorder = true;
             listViewg.FullRowSelect = true;
