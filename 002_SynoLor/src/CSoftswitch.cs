@@ -257,13 +257,15 @@ namespace SynoLor
         {
             while (true)
             {
+                byte[] item;
                 lock (ListenerQueue)
                 {
                     while (ListenerQueue.Count == 0)
                         Monitor.Wait(ListenerQueue);
 
-                    OnReceive((byte[])ListenerQueue.Dequeue(), 4096);
+                    item = (byte[])ListenerQueue.Dequeue();
                 }
+                OnReceive(item, 4096);
             }
         }
 
@@ -718,7 +720,7 @@ namespace SynoLor
 
             if (Error.Length == 0)
             {
-                if (objMain.ViewType != CMain.ViewTypes.rd16booth || objMain.ViewType != CMain.ViewTypes.rd24booth || objMain.ViewType != CMain.ViewTypes.rd32booth)
+                if (objMain.ViewType != CMain.ViewTypes.rd16booth && objMain.ViewType != CMain.ViewTypes.rd24booth && objMain.ViewType != CMain.ViewTypes.rd32booth)
                 {
                     UpdateBoothStatus(BoothID, "", false);
                 }
@@ -1324,6 +1326,7 @@ namespace SynoLor
                 objBooths.CalledNumber = strCalledNumber;
                 objBooths.ConfID = strConfID;
                 objBooths.StartTime = dtCallStart;
+                Error = "";
 
                 if (Error.Length == 0)
                 {
@@ -2394,7 +2397,7 @@ namespace SynoLor
                         }
                         else
                         {
-                            return;
+                            continue;
                         }
                     }
                 }
