@@ -1060,12 +1060,12 @@ namespace SynoLor
 					}
 
 					RALDATEC.CConfiguration.m_objConfig.GWIPAddress = this.txtIPAddress.Text.Trim();
-					RALDATEC.CConfiguration.m_objConfig.GWPort = this.txtSIPListenPort.Text.Trim();
+					RALDATEC.CConfiguration.m_objConfig.GWPort = this.txtdomainport.Text.Trim();
 
 					if (ValidIPAndPort())
 					{
 						RALDATEC.CRates objRate = new RALDATEC.CRates();
-						objRate.SetDefaultGateway(this.txtIPAddress.Text.Trim(), System.Convert.ToInt32(this.txtSIPListenPort.Text.Trim()),"0");
+						objRate.SetDefaultGateway(this.txtIPAddress.Text.Trim(), System.Convert.ToInt32(this.txtdomainport.Text.Trim()),"0");
 						if (MessageBox.Show(CMain.ParseXMLTag("RateMessage10"), CMain.ParseXMLTag("UpdationConfirmation"), MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
 						{
 							UpdateRates objRates = new UpdateRates();
