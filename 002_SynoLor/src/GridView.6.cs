@@ -198,19 +198,11 @@ namespace SynoLor
                     if (formModifyBooth.rdpostpaid.Checked)
                     {
                         m_objBooth.BoothType = formModifyBooth.rdpostpaid.Text.Trim();
-                        objMain.softswitch.GetBoothObjectByName(BoothName).BoothType = formModifyBooth.rdpostpaid.Text.Trim();
-                        // Switching a booth to postpaid zeroes the prepaid balance on the live
-                        // softswitch booth object, not just in the database record.
-                        objMain.softswitch.GetBoothObjectByName(BoothName).PrepaidBalance = 0;
                         m_objBooth.BoothType = formModifyBooth.rdpostpaid.Text.Trim();
                     }
                     if (formModifyBooth.rdprepaid.Checked)
                     {
                         m_objBooth.BoothType = formModifyBooth.rdprepaid.Text.Trim();
-                        objMain.softswitch.GetBoothObjectByName(BoothName).BoothType = formModifyBooth.rdprepaid.Text.Trim();
-                        // decimal.Parse throws on empty or non-numeric text. That exception is
-                        // caught by the outer handler and only logged.
-                        objMain.softswitch.GetBoothObjectByName(BoothName).PrepaidBalance = Math.Round(decimal.Parse(formModifyBooth.txtbalance.Text.Trim()), CMain.decimalpoint);
                         m_objBooth.BoothType = formModifyBooth.rdprepaid.Text.Trim();
                     }
                     if (formModifyBooth.txtbalance.Text == "" || formModifyBooth.txtbalance.Text.Length <= 0 || formModifyBooth.txtbalance.Text == null)
@@ -266,11 +258,23 @@ namespace SynoLor
                     // The live booth object and the grid are updated only after the database save
                     // succeeds.
                     objMain.softswitch.GetBoothObjectByName(BoothName).UserName = this.m_objBooth.BoothUserName;
-                    // These writes go to CurrentRow, so the selected row must be the booth being
-                    // edited. Column 1 holds the user name, 12 the type and 13 the balance.
-                    this.dgUsers.CurrentRow.Cells[1].Value = this.m_objBooth.BoothUserName;
-                    this.dgUsers.CurrentRow.Cells[12].Value = this.m_objBooth.BoothType;
-                    this.dgUsers.CurrentRow.Cells[13].Value = this.m_objBooth.PrepaidBalance;
+                    if (formModifyBooth.rdpostpaid.Checked)
+                    {
+                        objMain.softswitch.GetBoothObjectByName(BoothName).BoothType = formModifyBooth.rdpostpaid.Text.Trim();
+                        // Switching a booth to postpaid zeroes the prepaid balance on the live
+                        // softswitch booth object, not just in the database record.
+                        objMain.softswitch.GetBoothObjectByName(BoothName).PrepaidBalance = 0;
+                    }
+                    if (formModifyBooth.rdprepaid.Checked)
+                    {
+                        objMain.softswitch.GetBoothObjectByName(BoothName).BoothType = formModifyBooth.rdprepaid.Text.Trim();
+                        objMain.softswitch.GetBoothObjectByName(BoothName).PrepaidBalance = Math.Round(decimal.Parse(formModifyBooth.txtbalance.Text.Trim()), CMain.decimalpoint);
+                    }
+                    // These writes go to the grid row of the booth being edited (BoothID - 1).
+                    // Column 1 holds the user name, 12 the type and 13 the balance.
+                    this.dgUsers.Rows[objMain.softswitch.GetBoothObjectByName(BoothName).BoothID - 1].Cells[1].Value = this.m_objBooth.BoothUserName;
+                    this.dgUsers.Rows[objMain.softswitch.GetBoothObjectByName(BoothName).BoothID - 1].Cells[12].Value = this.m_objBooth.BoothType;
+                    this.dgUsers.Rows[objMain.softswitch.GetBoothObjectByName(BoothName).BoothID - 1].Cells[13].Value = this.m_objBooth.PrepaidBalance;
                     MessageBox.Show(CMain.ParseXMLTag("BoothMessage22"), CMain.ParseXMLTag("Booth") + " " + CMain.ParseXMLTag("Modification"), MessageBoxButtons.OK, MessageBoxIcon.Information);
                 }
             }
@@ -589,13 +593,13 @@ namespace SynoLor
         public void UpdateCallStatus(string UserName, string msg)
         {
             // msg is a colon-separated list. At least three fields go to columns 4, 7 and 8. When
-            // there are more than three, fields 3 and 4 go to columns 9 and 10, so a four-field
-            // message throws. For example, "Busy:a:b:c:d" fills all five columns.
+            // there are more than four, fields 3 and 4 go to columns 9 and 10. For example,
+            // "Busy:a:b:c:d" fills all five columns.
             string[] strmsg = msg.Split(":".ToCharArray());
             dgUsers.Rows[objSoftSwitch.GetBoothObject(UserName).BoothID - 1].Cells[4].Value = strmsg[0];
             dgUsers.Rows[objSoftSwitch.GetBoothObject(UserName).BoothID - 1].Cells[7].Value = strmsg[1];
             dgUsers.Rows[objSoftSwitch.GetBoothObject(UserName).BoothID - 1].Cells[8].Value = strmsg[2];
-            if (strmsg.Length > 3)
+            if (strmsg.Length > 4)
             {
                 dgUsers.Rows[objSoftSwitch.GetBoothObject(UserName).BoothID - 1].Cells[9].Value = strmsg[3];
                 dgUsers.Rows[objSoftSwitch.GetBoothObject(UserName).BoothID - 1].Cells[10].Value = strmsg[4];
@@ -679,15 +683,11 @@ namespace SynoLor
                     if (formModifyBooth.rdpostpaid.Checked)
                     {
                         m_objBooth.BoothType = formModifyBooth.rdpostpaid.Text.Trim();
-                        objMain.softswitch.GetBoothObjectByName(BoothName).BoothType = formModifyBooth.rdpostpaid.Text.Trim();
-                        objMain.softswitch.GetBoothObjectByName(BoothName).PrepaidBalance = 0;
                         m_objBooth.BoothType = formModifyBooth.rdpostpaid.Text.Trim();
                     }
                     if (formModifyBooth.rdprepaid.Checked)
                     {
                         m_objBooth.BoothType = formModifyBooth.rdprepaid.Text.Trim();
-                        objMain.softswitch.GetBoothObjectByName(BoothName).BoothType = formModifyBooth.rdprepaid.Text.Trim();
-                        objMain.softswitch.GetBoothObjectByName(BoothName).PrepaidBalance = Math.Round(decimal.Parse(formModifyBooth.txtbalance.Text.Trim()), CMain.decimalpoint);
                         m_objBooth.BoothType = formModifyBooth.rdprepaid.Text.Trim();
                     }
                     // In this method the balance checks run only for prepaid booths. A postpaid
@@ -743,6 +743,16 @@ namespace SynoLor
                         return;
                     }
                     objMain.softswitch.GetBoothObjectByName(BoothName).UserName = this.m_objBooth.BoothUserName;
+                    if (formModifyBooth.rdpostpaid.Checked)
+                    {
+                        objMain.softswitch.GetBoothObjectByName(BoothName).BoothType = formModifyBooth.rdpostpaid.Text.Trim();
+                        objMain.softswitch.GetBoothObjectByName(BoothName).PrepaidBalance = 0;
+                    }
+                    if (formModifyBooth.rdprepaid.Checked)
+                    {
+                        objMain.softswitch.GetBoothObjectByName(BoothName).BoothType = formModifyBooth.rdprepaid.Text.Trim();
+                        objMain.softswitch.GetBoothObjectByName(BoothName).PrepaidBalance = Math.Round(decimal.Parse(formModifyBooth.txtbalance.Text.Trim()), CMain.decimalpoint);
+                    }
                     this.dgUsers.CurrentRow.Cells[1].Value = this.m_objBooth.BoothUserName;
                     this.dgUsers.CurrentRow.Cells[12].Value = this.m_objBooth.BoothType;
                     this.dgUsers.CurrentRow.Cells[13].Value = this.m_objBooth.PrepaidBalance;
