@@ -468,7 +468,7 @@ namespace SynoLor
               lblLicense.Visible=false;
               LoadBooth12Type();
               obj.SetDefaultValues();
-              if (obj.R_VoIPProvider.ToString().Trim().Equals("Other").Equals("1"))
+              if (obj.R_VoIPProvider.ToString().Trim().Equals("Other"))
               {
                   checkBalanceToolStripMenuItem.Visible = true;
               }
