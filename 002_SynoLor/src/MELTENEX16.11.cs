@@ -129,7 +129,7 @@ namespace SynoLor
                     dTimer1.AutoReset = true;
                     lblsum1.Text = "0.00";
                     // Only one orders grid is shared by all booths. Settling any booth clears it.
-                    objPOrders.dataGridView1.DataSource = "";
+                    objPOrders.dataGridView1.DataSource = null;
                     StopTimer(1);
                     PopulateUnPaidCalls(1, "");
                     // Only a history that holds the "LastCallDetails" text restarts the booth
@@ -260,7 +260,7 @@ namespace SynoLor
                     dTimer2.AutoReset = true;
                     lblsum2.Text = "0.00";
                     // Clears the orders grid shared by all booths.
-                    objPOrders.dataGridView1.DataSource = "";
+                    objPOrders.dataGridView1.DataSource = null;
                     StopTimer(2);
                     PopulateUnPaidCalls(2, "");
                     if (Booth2_CallHistory.Text.Length > 0 && Booth2_CallHistory.Text.Contains(CMain.ParseXMLTag("LastCallDetails")))
@@ -381,7 +381,7 @@ namespace SynoLor
                     dTimer3.AutoReset = true;
                     lblsum3.Text = "0.00";
                     // Clears the orders grid shared by all booths.
-                    objPOrders.dataGridView1.DataSource = "";
+                    objPOrders.dataGridView1.DataSource = null;
                     StopTimer(3);
                     PopulateUnPaidCalls(3, "");
                     if (Booth3_CallHistory.Text.Length > 0 && Booth3_CallHistory.Text.Contains(CMain.ParseXMLTag("LastCallDetails")))
@@ -501,7 +501,7 @@ namespace SynoLor
                     dTimer4.AutoReset = true;
                     lblsum4.Text = "0.00";
                     // Clears the orders grid shared by all booths.
-                    objPOrders.dataGridView1.DataSource = "";
+                    objPOrders.dataGridView1.DataSource = null;
                     StopTimer(4);
                     PopulateUnPaidCalls(4, "");
                     if (Booth4_CallHistory.Text.Length > 0 && Booth4_CallHistory.Text.Contains(CMain.ParseXMLTag("LastCallDetails")))
@@ -620,7 +620,7 @@ namespace SynoLor
                     dTimer5.AutoReset = true;
                     lblsum5.Text = "0.00";
                     // Clears the orders grid shared by all booths.
-                    objPOrders.dataGridView1.DataSource = "";
+                    objPOrders.dataGridView1.DataSource = null;
                     StopTimer(5);
                     PopulateUnPaidCalls(5, "");
                     if (Booth5_CallHistory.Text.Length > 0 && Booth5_CallHistory.Text.Contains(CMain.ParseXMLTag("LastCallDetails")))
@@ -738,7 +738,7 @@ namespace SynoLor
                dTimer6.AutoReset = true;
                lblsum6.Text = "0.00";
                // Clears the orders grid shared by all booths.
-               objPOrders.dataGridView1.DataSource = "";
+               objPOrders.dataGridView1.DataSource = null;
                StopTimer(6);
                PopulateUnPaidCalls(6, "");
                if (Booth6_CallHistory.Text.Length > 0 && Booth6_CallHistory.Text.Contains(CMain.ParseXMLTag("LastCallDetails")))
