@@ -514,8 +514,8 @@ namespace SynoLor
         #region unPaid calls event handlers
         /// <summary>
         /// Fills the unpaid-calls panel for one booth. The panel is shown only when at least one
-        /// unpaid call with a charge above zero exists. Otherwise only the heading is cleared, and
-        /// the panel's visibility is left as it was.
+        /// unpaid call with a charge above zero exists. Otherwise the heading is cleared and the
+        /// panel is hidden.
         /// </summary>
         private void ShowUnPaidCalls(int BoothID)
         {
@@ -578,6 +578,7 @@ namespace SynoLor
             else
             {
                 lblGridHeading.Text = "";
+                PanelUnpaidCalls.Visible = false;
             }
         }
         /// <summary>
