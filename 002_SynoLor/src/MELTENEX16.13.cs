@@ -395,9 +395,10 @@ namespace SynoLor
             // The timer is disabled before ElapsedSeconds1 is read, so no further tick can change
             // the value being totalled.
             dTimer1.Enabled = false;
-            // The new total is the running total plus this session's elapsed seconds plus the
-            // booth object's stored TotalTime. For example, 100 + 60 + 40 gives 200 seconds.
-            TotalTime1 = TotalTime1 + int.Parse(ElapsedSeconds1.ToString()) + objSoftSwitch.GetBoothObjectByID(1).TotalTime;
+            // The new total is the running total plus this session's elapsed seconds. The booth
+            // object's stored TotalTime seeds the total only while it is still zero. For example,
+            // 40 stored + 60 gives 100 seconds, and a later 60-second session gives 160.
+            TotalTime1 = (TotalTime1 == 0 ? objSoftSwitch.GetBoothObjectByID(1).TotalTime : TotalTime1) + int.Parse(ElapsedSeconds1.ToString());
             ElapsedTime1 = dTime1.AddSeconds(Double.Parse(TotalTime1.ToString()));
             lblSerfingTime1.Text = ElapsedTime1.ToString("HH:mm:ss");
             lblDataTimer1.ForeColor = Color.Black;
