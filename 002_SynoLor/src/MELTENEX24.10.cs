@@ -145,7 +145,7 @@ namespace SynoLor
                     dTimer11.AutoReset = true;
                     lblsum11.Text = "0.00";
 
-                    objPOrders.dataGridView1.DataSource = "";
+                    objPOrders.dataGridView1.DataSource = null;
                     StopTimer(11);
                     PopulateUnPaidCalls(11, "");
 
@@ -285,7 +285,7 @@ namespace SynoLor
                     dTimer12.AutoReset = true;
                     lblsum12.Text = "0.00";
 
-                    objPOrders.dataGridView1.DataSource = "";
+                    objPOrders.dataGridView1.DataSource = null;
                     StopTimer(12);
                     PopulateUnPaidCalls(12, "");
 
