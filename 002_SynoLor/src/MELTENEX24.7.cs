@@ -616,22 +616,36 @@ namespace SynoLor
 
                     try
                     {
-                        // Booth IDs here are 1-based and run up to BoothsArray.Length. Any
-                        // exception ends the loop silently, so booths after the failing one are
-                        // left open.
+                        // Booth IDs here are 1-based and run up to BoothsArray.Length. An
+                        // exception while closing one booth is logged and the loop goes on to
+                        // the remaining booths.
                         for (i = 1; i <= objSoftSwitch.BoothsArray.Length; i++)
                         {
-                            if (CheckForOngoingCallsOnBooth(i))
+                            try
                             {
-                                CheckAndCloseOngoingCalls(i);
+                                if (CheckForOngoingCallsOnBooth(i))
+                                {
+                                    CheckAndCloseOngoingCalls(i);
+                                }
+                            }
+                            catch (Exception exp)
+                            {
+                                CLog.LogException(exp);
                             }
 
                             // Both checks run for every booth, so a booth with a call and an
                             // internet session has both closed, the call first.
-                            if (CheckOngoingInternetSession(i))
+                            try
                             {
+                                if (CheckOngoingInternetSession(i))
+                                {
 
-                                CheckAndCloseOngoingInternetSession(i);
+                                    CheckAndCloseOngoingInternetSession(i);
+                                }
+                            }
+                            catch (Exception exp)
+                            {
+                                CLog.LogException(exp);
                             }
                         }
                     }
