@@ -693,25 +693,17 @@ namespace SynoLor
 					m_objBooth.BoothUserName=objBoothModify.txtBoothUserName.Text.Trim();
 					m_objBooth.Description=objBoothModify.TXT_BOOTH_DESCRIP.Text.Trim();
 
-					// The live booth object is changed here, before the balance is checked below.
-					// If a later check fails and returns, the live type and balance stay changed
-					// while the stored record does not.
+					// Only the stored record's type is set here. The live booth object is changed
+					// after the record has been saved.
 					if(objBoothModify.rdpostpaid.Checked)
 					{
 						m_objBooth.BoothType=objBoothModify.rdpostpaid.Text.Trim();
-						this.objMain.softswitch.GetBoothObjectByName(BoothName).BoothType=objBoothModify.rdpostpaid.Text.Trim();
-						this.objMain.softswitch.GetBoothObjectByName(BoothName).PrepaidBalance = 0m;
 						m_objBooth.BoothType=objBoothModify.rdpostpaid.Text.Trim();
 					}
 
 					if(objBoothModify.rdprepaid.Checked)
 					{
 						m_objBooth.BoothType=objBoothModify.rdprepaid.Text.Trim();
-                        this.objMain.softswitch.GetBoothObjectByName(BoothName).BoothType = objBoothModify.rdprepaid.Text.Trim();
-                        // This parses the balance text before it is checked below, so text that is
-                        // not a number throws here and ends up in the outer catch, which only logs
-                        // it.
-                        this.objMain.softswitch.GetBoothObjectByName(BoothName).PrepaidBalance = Math.Round(decimal.Parse(objBoothModify.txtbalance.Text.Trim()), CMain.decimalpoint);
 						m_objBooth.BoothType=objBoothModify.rdprepaid.Text.Trim();
 					}
 
@@ -778,6 +770,18 @@ namespace SynoLor
                         MessageBox.Show(CMain.ParseXMLTag("BoothMessage17"),
                             CMain.ParseXMLTag("Booth") + " " + CMain.ParseXMLTag("ModificationFailure"), MessageBoxButtons.OK, MessageBoxIcon.Error);
                         return;
+					}
+
+					if(objBoothModify.rdpostpaid.Checked)
+					{
+						this.objMain.softswitch.GetBoothObjectByName(BoothName).BoothType=objBoothModify.rdpostpaid.Text.Trim();
+						this.objMain.softswitch.GetBoothObjectByName(BoothName).PrepaidBalance = 0m;
+					}
+
+					if(objBoothModify.rdprepaid.Checked)
+					{
+						this.objMain.softswitch.GetBoothObjectByName(BoothName).BoothType = objBoothModify.rdprepaid.Text.Trim();
+						this.objMain.softswitch.GetBoothObjectByName(BoothName).PrepaidBalance = m_objBooth.PrepaidBalance;
 					}
 
 					// The lookup still uses the original BoothName, so the live booth object is
