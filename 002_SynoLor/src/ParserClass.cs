@@ -99,16 +99,16 @@ namespace SynoLor
                                 dr["1"] = splitValues[0].ToString();
                                 dr["2"] = splitValues[1].ToString();
                                 dr["3"] = splitValues[2].ToString();
-                                dr["4"] = splitValues[3].ToString();
+                                if (dtFile.Columns.Contains("4")) dr["4"] = splitValues[3].ToString();
                                 break;
-                            // Every length other than 3 or 4 writes exactly five fields, and extra
-                            // fields are dropped.
+                            // Every length other than 3 or 4 writes up to five fields that have a
+                            // column, and extra fields are dropped.
                             default:
                                 dr["1"] = splitValues[0].ToString();
-                                dr["2"] = splitValues[1].ToString();
-                                dr["3"] = splitValues[2].ToString();
-                                dr["4"] = splitValues[3].ToString();
-                                dr["5"] = splitValues[4].ToString();
+                                if (splitValues.Length > 1) dr["2"] = splitValues[1].ToString();
+                                if (splitValues.Length > 2) dr["3"] = splitValues[2].ToString();
+                                if (splitValues.Length > 3 && dtFile.Columns.Contains("4")) dr["4"] = splitValues[3].ToString();
+                                if (splitValues.Length > 4 && dtFile.Columns.Contains("5")) dr["5"] = splitValues[4].ToString();
                                 break;
                         }
                         dtFile.Rows.Add(dr);
