@@ -49,9 +49,9 @@ namespace SynoLor
 
 		private void btnok_Click (object sender, EventArgs e)
 		{
-			// btnok's DialogResult is OK, so this click also closes the form; the flag tells the
-			// Closing handler to validate.
+			// The flag is set before the result closes the form, so the Closing handler validates.
 			m_IsOk = true;
+			this.DialogResult = DialogResult.OK;
 		}
 
 		private void PrepaidBalance_Closing (object sender, System.ComponentModel.CancelEventArgs e)
@@ -63,6 +63,7 @@ namespace SynoLor
 				if(lblBoothName.Text.Trim() == "")
 				{
 					MessageBox.Show(CMain.ParseXMLTag("EditBoothMsg1"));
+					m_IsOk = false;
 					e.Cancel = true;
 					return ;
 				}
@@ -238,7 +239,6 @@ namespace SynoLor
 			// btnok
 			// 
 			this.btnok.BackColor = System.Drawing.Color.DarkBlue;
-			this.btnok.DialogResult = System.Windows.Forms.DialogResult.OK;
 			this.btnok.ForeColor = System.Drawing.Color.Black;
 			this.btnok.Location = new System.Drawing.Point(30, 100);
 			this.btnok.Name = "btnok";
@@ -297,6 +297,7 @@ namespace SynoLor
 			this.SizeGripStyle = System.Windows.Forms.SizeGripStyle.Hide;
 			this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
 			this.Text = "PrepaidBalance";
+			this.Closing += new System.ComponentModel.CancelEventHandler(this.PrepaidBalance_Closing);
 			this.gpBalanceEdit.ResumeLayout(false);
 			this.gpBalanceEdit.PerformLayout();
 			this.groupBox1.ResumeLayout(false);
