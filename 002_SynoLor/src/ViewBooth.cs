@@ -559,6 +559,13 @@ namespace SynoLor
                 CLog.LogException(ee);
                 return -1;
             }
+            finally
+            {
+                if (objConn != null && objConn.IsConnected())
+                {
+                    objConn.DisConnect();
+                }
+            }
         }
 
         private void ViewBooth_KeyPress(object sender, KeyPressEventArgs e)
@@ -567,7 +574,7 @@ namespace SynoLor
         }
 
         /// <summary>
-        /// Any key released while the form has focus opens the edit flow for the selected booth;
+        /// Releasing Enter while a booth is selected opens the edit flow for that booth;
         /// KeyPreview lets the form see keys meant for child controls, and any exception from the
         /// edit is swallowed here.
         /// </summary>
@@ -575,6 +582,10 @@ namespace SynoLor
         {
             try
             {
+                if (e.KeyCode != Keys.Enter || listView.SelectedItems.Count <= 0)
+                {
+                    return;
+                }
                 EditBooth();
             }
             catch
