@@ -266,13 +266,13 @@ namespace SynoLor
             System.Net.IPAddress upperB;
             System.Net.IPAddress lowerC;
             System.Net.IPAddress upperC;
-            // A name that is not dotted IPv4 is not resolved here. It is replaced by
-            // checkLocalIP's result, so the range test then applies to this machine's address. An
+            // A name that is not dotted IPv4 is resolved here. It is replaced by
+            // GetIPfromURL's result, so the range test then applies to the resolved address. An
             // empty result makes IPAddress.Parse throw, and ValidateMe's catch returns false
             // without a message.
             if (!IsAddressValid(IPAdd))
             {
-                IPAdd = checkLocalIP(IPAdd);
+                IPAdd = GetIPfromURL(IPAdd);
             }
             address = System.Net.IPAddress.Parse(IPAdd);
             lowerA = System.Net.IPAddress.Parse("10.0.0.0");
