@@ -48,30 +48,36 @@ namespace SynoLor
             avalVersion = CurrentVersion;
             prevVersion = CurrentVersion;
             string myDir = Directory.GetCurrentDirectory();
-            var objClient = new WebClient();
-            objClient.DownloadFile(
-                "http://downloads.example/Downloads/Upgrade/" + objMain.appType + "/1_1_233/version.ini",
-                myDir + @"\version.ini");
-            var objIni = new IniFile(myDir + @"\version.ini");
             previousversion.Text = CurrentVersion;
             currentversion.Text = CurrentVersion;
-            availableversion.Text = objIni.IniReadValue("Info", "AvailableVersion");
-            avalVersion = objIni.IniReadValue("Info", "AvailableVersion");
+            try
+            {
+                var objClient = new WebClient();
+                objClient.DownloadFile(
+                    "http://downloads.example/Downloads/Upgrade/" + objMain.appType + "/1_1_233/version.ini",
+                    myDir + @"\version.ini");
+                var objIni = new IniFile(myDir + @"\version.ini");
+                availableversion.Text = objIni.IniReadValue("Info", "AvailableVersion");
+                avalVersion = objIni.IniReadValue("Info", "AvailableVersion");
+            }
+            catch (WebException)
+            {
+            }
 
             if (Directory.Exists(myDir + @"\backup"))
             {
                 var objInibckup = new IniFile(myDir + @"\backup\version.ini");
-                previousversion.Text = objInibckup.IniReadValue("Info", "AvailableVersion");
-                prevVersion = objInibckup.IniReadValue("Info", "AvailableVersion");
+                previousversion.Text = objInibckup.IniReadValue("Info", "PreviousVersion");
+                prevVersion = objInibckup.IniReadValue("Info", "PreviousVersion");
             }
 
 
-            if (avalVersion.CompareTo(CurrentVersion) == 1)
+            if (CompareVersions(avalVersion, CurrentVersion) > 0)
             {
                 upgrade.Enabled = true;
             }
 
-            if (CurrentVersion.CompareTo(prevVersion) == 1)
+            if (CompareVersions(CurrentVersion, prevVersion) > 0)
             {
                 rollback.Enabled = true;
             }
@@ -79,6 +85,24 @@ namespace SynoLor
             {
                 previousversion.Text = CurrentVersion;
             }
+        }
+
+        private static int CompareVersions(string a, string b)
+        {
+            try
+            {
+                return new Version(a).CompareTo(new Version(b));
+            }
+            catch (ArgumentException)
+            {
+            }
+            catch (FormatException)
+            {
+            }
+            catch (OverflowException)
+            {
+            }
+            return a.CompareTo(b);
         }
 
         private void close_Click(object sender, EventArgs e)
