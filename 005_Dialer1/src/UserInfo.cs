@@ -350,9 +350,11 @@ namespace Dialer1
                         this.strListReceivedCalls.Add(valReceived[i].InnerText);
                     }
 
+                    this.strListPhoneBook = new List<string>();
                     for (int i = 0; i < valPhoneBook.Count; i++)
                     {
                         this.phonebook.Add(valPhoneBook[i].InnerText);
+                        this.strListPhoneBook.Add(valPhoneBook[i].InnerText);
                     }
 
                     for (int i = 0; i < valCodecsEnabled.Count; i++)
@@ -755,7 +757,7 @@ namespace Dialer1
                     }
                 }
 
-                user.InnerXml = "<Name>" + username + "</Name><Number></Number><AuthName>" + authName + "</AuthName><AuthPasswd>" + authPassword + "</AuthPasswd><Registrar>" + registrarAddress + "</Registrar><RefreshTime>0</RefreshTime><KeepAlive>0</KeepAlive><Proxy>" + proxyAddress + "</Proxy><MissedCalls></MissedCalls><DialledCalls></DialledCalls><ReceivedCalls></ReceivedCalls><Phonebook></Phonebook><DisplayName>" + displayName + "</DisplayName><DisabledCodecs></DisabledCodecs><EnabledCodecs></EnabledCodecs><RegisrationEnabledCheck>" + RegisrationEnabledCheck + "</RegisrationEnabledCheck><Source>" + ip + "</Source><app></app><BalanceURL></BalanceURL><RatesURL></RatesURL><HistoryURL></HistoryURL><RechargeURL></RechargeURL>";
+                user.InnerXml = "<Name>" + System.Security.SecurityElement.Escape(username) + "</Name><Number></Number><AuthName>" + System.Security.SecurityElement.Escape(authName) + "</AuthName><AuthPasswd>" + System.Security.SecurityElement.Escape(authPassword) + "</AuthPasswd><Registrar>" + System.Security.SecurityElement.Escape(registrarAddress) + "</Registrar><RefreshTime>0</RefreshTime><KeepAlive>0</KeepAlive><Proxy>" + System.Security.SecurityElement.Escape(proxyAddress) + "</Proxy><MissedCalls></MissedCalls><DialledCalls></DialledCalls><ReceivedCalls></ReceivedCalls><Phonebook></Phonebook><DisplayName>" + System.Security.SecurityElement.Escape(displayName) + "</DisplayName><DisabledCodecs></DisabledCodecs><EnabledCodecs></EnabledCodecs><RegisrationEnabledCheck>" + RegisrationEnabledCheck + "</RegisrationEnabledCheck><Source>" + ip + "</Source><app></app><BalanceURL></BalanceURL><RatesURL></RatesURL><HistoryURL></HistoryURL><RechargeURL></RechargeURL>";
 
                 root.AppendChild(user);
 
@@ -908,7 +910,7 @@ namespace Dialer1
 
                 for (int i = 0; i < newPhoneBook.Count; i++)
                 {
-                    value += "<contact>" + newPhoneBook[i] + "</contact>";
+                    value += "<contact>" + System.Security.SecurityElement.Escape(newPhoneBook[i]) + "</contact>";
                 }
 
                 node.InnerXml = value;
