@@ -238,6 +238,8 @@ namespace Dialer1
 
                 this.strListMissedCalls = new List<string>();
 
+                this.strListPhoneBook = new List<string>();
+
                 this.phonebook = new List<string>();
 
                 this.strListEnabledCodecs = new List<string>();
