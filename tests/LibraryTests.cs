@@ -44,5 +44,12 @@ namespace Tests
             Assert.Equal(-3, new Dialer1.UserInfo("").nReturnStatus);
             Assert.Equal(-2, Dialer1.UserInfo.getActiveIndex());
         }
+
+        [Fact]
+        public void DialerGivesTheActiveUsersPhonebook()
+        {
+            Dialer1.UserInfo.CONFIG_FILE = Path.Combine(System.AppDomain.CurrentDomain.BaseDirectory, "sampleXML.xml");
+            Assert.Equal(new[] { "Office,12135550100" }, new Dialer1.UserInfo("").getPhoneBook());
+        }
     }
 }
