@@ -396,5 +396,24 @@ namespace Tests
                 Assert.False(Field<TabPage>(form, "Admintab").Enabled);
             }
         }
+
+        [Fact]
+        public void TheInternetRateIsSavedUnderACommaDecimalCulture()
+        {
+            using (new TestDb())
+            {
+                var rate = new RALDATEC.CDataRate();
+                rate.LoadValues();
+                rate.DataRate_RatePerHour = 2.5m;
+                rate.DataRate_ProviderRate = 1.25m;
+                var culture = System.Threading.Thread.CurrentThread.CurrentCulture;
+                System.Threading.Thread.CurrentThread.CurrentCulture = new System.Globalization.CultureInfo("de-DE");
+                try { Assert.True(rate.UpdateDataRates()); }
+                finally { System.Threading.Thread.CurrentThread.CurrentCulture = culture; }
+                var again = new RALDATEC.CDataRate();
+                again.LoadValues();
+                Assert.Equal(new[] { 2.5m, 1.25m }, new[] { again.DataRate_RatePerHour, again.DataRate_ProviderRate });
+            }
+        }
     }
 }
