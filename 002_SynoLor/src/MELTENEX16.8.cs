@@ -834,8 +834,8 @@ namespace SynoLor
         /// <summary>
         /// Asks the operator whether to end an ongoing call on the booth before it is cleared, and
         /// returns the dialog result as text: "Yes", "No" or "Cancel". On any exception the method
-        /// returns "Yes", so a failure in the lookup or in ending the call still lets the caller go
-        /// on as if the operator had agreed.
+        /// returns "Cancel", so a failure in the lookup or in ending the call stops the caller's
+        /// clear.
         /// </summary>
         private string CheckAndCloseOngoingCalls(int BoothID)
         {
@@ -851,7 +851,7 @@ namespace SynoLor
                     // An empty or all-whitespace conference ID means no call is in progress, so
                     // ending the call and clearing the booth are both skipped even though the
                     // operator answered Yes.
-                    if (ConfID.Trim().Length > 0)
+                    if (ConfID != null && ConfID.Trim().Length > 0)
                     {
 
                         CSBooths csConfTemp = objSoftSwitch.GetBoothObjectByID(BoothID);
@@ -866,9 +866,10 @@ namespace SynoLor
                 // running and nothing on the soft switch is touched.
                 return drOngoing.ToString();
             }
-            catch 
+            catch (Exception ex)
             {
-                return "Yes";
+                RALDATEC.CLog.LogException(ex);
+                return "Cancel";
             }
         }
     }
