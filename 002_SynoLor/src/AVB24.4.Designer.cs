@@ -326,6 +326,10 @@ namespace SynoLor
                 RALDATEC.CLog.LogException(ex);
 
             }
+            finally
+            {
+                this.Cursor = Cursors.Default;
+            }
 
         }
 

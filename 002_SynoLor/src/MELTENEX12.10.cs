@@ -144,6 +144,10 @@ namespace SynoLor
             {
                 CLog.LogException(ex);
             }
+            finally
+            {
+                this.Cursor = Cursors.Default;
+            }
         } 
         #endregion
 
