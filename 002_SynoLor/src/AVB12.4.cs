@@ -142,7 +142,7 @@ namespace SynoLor
                     lblsum8.Text = "0.00";
                     // This grid is shared by all booths, so paying any booth clears the orders
                     // shown for every booth.
-                    objPOrders.dataGridView1.DataSource = "";
+                    objPOrders.dataGridView1.DataSource = null;
                     StopTimer(8);
                     PopulateUnPaidCalls(8, "");
                     // The history is cleared a second time only when it still holds the last-call
@@ -268,7 +268,7 @@ namespace SynoLor
                     TotalTime9 = 0;
                     dTimer9.AutoReset = true;
                     lblsum9.Text = "0.00";
-                    objPOrders.dataGridView1.DataSource = "";
+                    objPOrders.dataGridView1.DataSource = null;
                     StopTimer(9);
                     PopulateUnPaidCalls(9, "");
                     if (Booth9_CallHistory.Text.Length > 0 && Booth9_CallHistory.Text.Contains(CMain.ParseXMLTag("LastCallDetails")))
@@ -380,7 +380,7 @@ namespace SynoLor
                     TotalTime10 = 0;
                     dTimer10.AutoReset = true;
                     lblsum10.Text = "0.00";
-                    objPOrders.dataGridView1.DataSource = "";
+                    objPOrders.dataGridView1.DataSource = null;
                     StopTimer(10);
                     PopulateUnPaidCalls(10, "");
                     if (Booth10_CallHistory.Text.Length > 0 && Booth10_CallHistory.Text.Contains(CMain.ParseXMLTag("LastCallDetails")))
@@ -492,7 +492,7 @@ namespace SynoLor
                     TotalTime11 = 0;
                     dTimer11.AutoReset = true;
                     lblsum11.Text = "0.00";
-                    objPOrders.dataGridView1.DataSource = "";
+                    objPOrders.dataGridView1.DataSource = null;
                     StopTimer(11);
                     PopulateUnPaidCalls(11, "");
                     if (Booth11_CallHistory.Text.Length > 0 && Booth11_CallHistory.Text.Contains(CMain.ParseXMLTag("LastCallDetails")))
@@ -604,7 +604,7 @@ namespace SynoLor
                     TotalTime12 = 0;
                     dTimer12.AutoReset = true;
                     lblsum12.Text = "0.00";
-                    objPOrders.dataGridView1.DataSource = "";
+                    objPOrders.dataGridView1.DataSource = null;
                     StopTimer(12);
                     PopulateUnPaidCalls(12, "");
                     if (Booth12_CallHistory.Text.Length > 0 && Booth12_CallHistory.Text.Contains(CMain.ParseXMLTag("LastCallDetails")))

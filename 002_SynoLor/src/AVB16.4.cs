@@ -148,7 +148,7 @@ namespace SynoLor
 
                     // The orders grid is shared by all booths, so paying for any one booth empties
                     // it.
-                    this.objPOrders.dataGridView1.DataSource = "";
+                    this.objPOrders.dataGridView1.DataSource = null;
 
                     this.StopTimer(7);
 
@@ -288,7 +288,7 @@ namespace SynoLor
                     this.TotalTime8 = 0;
                     this.dTimer8.AutoReset = true;
                     lblsum8.Text = "0.00";
-                    this.objPOrders.dataGridView1.DataSource = "";
+                    this.objPOrders.dataGridView1.DataSource = null;
 
                     this.StopTimer(8);
 
@@ -414,7 +414,7 @@ namespace SynoLor
                     this.dTimer9.AutoReset = true;
                     lblsum9.Text = "0.00";
 
-                    this.objPOrders.dataGridView1.DataSource = "";
+                    this.objPOrders.dataGridView1.DataSource = null;
 
                     this.StopTimer(9);
 
@@ -536,7 +536,7 @@ namespace SynoLor
                     this.dTimer10.AutoReset = true;
                     lblsum10.Text = "0.00";
 
-                    this.objPOrders.dataGridView1.DataSource = "";
+                    this.objPOrders.dataGridView1.DataSource = null;
 
                     this.StopTimer(10);
 
@@ -656,7 +656,7 @@ namespace SynoLor
                     this.dTimer11.AutoReset = true;
                     lblsum11.Text = "0.00";
 
-                    this.objPOrders.dataGridView1.DataSource = "";
+                    this.objPOrders.dataGridView1.DataSource = null;
 
                     this.StopTimer(11);
 
@@ -776,7 +776,7 @@ namespace SynoLor
                     this.dTimer12.AutoReset = true;
                     lblsum12.Text = "0.00";
 
-                    this.objPOrders.dataGridView1.DataSource = "";
+                    this.objPOrders.dataGridView1.DataSource = null;
 
                     this.StopTimer(12);
 

@@ -353,7 +353,7 @@ namespace SynoLor
                         lblsum22.Text = "0.00";
 
                         //flush the ongoing grid if the user has chosen YES to move call to unpaidcalls grid
-                        objPOrders.dataGridView1.DataSource = "";
+                        objPOrders.dataGridView1.DataSource = null;
                         StopTimer(22);
                         PopulateUnPaidCalls(22, "");
 
@@ -546,7 +546,7 @@ namespace SynoLor
                         lblsum23.Text = "0.00";
 
                         //flush the ongoing grid if the user has chosen YES to move call to unpaidcalls grid
-                        objPOrders.dataGridView1.DataSource = "";
+                        objPOrders.dataGridView1.DataSource = null;
                         StopTimer(23);
                         PopulateUnPaidCalls(23, "");
                         //If the last call interventions has happened on the booth, 
@@ -741,7 +741,7 @@ namespace SynoLor
                         lblsum24.Text = "0.00";
 
                         //flush the ongoing grid if the user has chosen YES to move call to unpaidcalls grid
-                        objPOrders.dataGridView1.DataSource = "";
+                        objPOrders.dataGridView1.DataSource = null;
                         StopTimer(24);
                         PopulateUnPaidCalls(24, "");
 

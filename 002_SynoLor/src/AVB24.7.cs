@@ -149,7 +149,7 @@ namespace SynoLor
                         dTimer5.AutoReset = true;
                         lblsum5.Text = "0.00";
                         // objPOrders is one grid for all booths, so settling any booth empties it.
-                        objPOrders.dataGridView1.DataSource = "";
+                        objPOrders.dataGridView1.DataSource = null;
 
                         StopTimer(5);
                         // The empty string is passed after the reset so the list is rebuilt from
@@ -297,7 +297,7 @@ namespace SynoLor
                         dTimer6.AutoReset = true;
                         lblsum6.Text = "0.00";
                         // objPOrders is shared, so this empties the grid for every booth.
-                        objPOrders.dataGridView1.DataSource = "";
+                        objPOrders.dataGridView1.DataSource = null;
 
                         StopTimer(6);
                         PopulateUnPaidCalls(6, "");
@@ -431,7 +431,7 @@ namespace SynoLor
                         TotalTime7 = 0;
                         dTimer7.AutoReset = true;
                         lblsum7.Text = "0.00";
-                        objPOrders.dataGridView1.DataSource = "";
+                        objPOrders.dataGridView1.DataSource = null;
 
 
                         StopTimer(7);
@@ -563,7 +563,7 @@ namespace SynoLor
                         TotalTime8 = 0;
                         dTimer8.AutoReset = true;
                         lblsum8.Text = "0.00";
-                        objPOrders.dataGridView1.DataSource = "";
+                        objPOrders.dataGridView1.DataSource = null;
 
 
                         StopTimer(8);
@@ -697,7 +697,7 @@ namespace SynoLor
                         TotalTime9 = 0;
                         dTimer9.AutoReset = true;
                         lblsum9.Text = "0.00";
-                        objPOrders.dataGridView1.DataSource = "";
+                        objPOrders.dataGridView1.DataSource = null;
 
 
                         StopTimer(9);
@@ -830,7 +830,7 @@ namespace SynoLor
                         TotalTime10 = 0;
                         dTimer10.AutoReset = true;
                         lblsum10.Text = "0.00";
-                        objPOrders.dataGridView1.DataSource = "";
+                        objPOrders.dataGridView1.DataSource = null;
 
 
                         StopTimer(10);

@@ -131,7 +131,7 @@ namespace SynoLor
                     lblsum2.Text = "0.00";
                     // objPOrders holds one grid for all booths, so its data is cleared whichever
                     // booth is closed.
-                    objPOrders.dataGridView1.DataSource = "";
+                    objPOrders.dataGridView1.DataSource = null;
                     StopTimer(2);
                     PopulateUnPaidCalls(2, "");
                     // The call history is cleared only while it still shows the last-call summary;
@@ -266,7 +266,7 @@ namespace SynoLor
                     dTimer3.AutoReset = true;
                     lblsum3.Text = "0.00";
                     // One grid is shared by all booths and is cleared for any of them.
-                    objPOrders.dataGridView1.DataSource = "";
+                    objPOrders.dataGridView1.DataSource = null;
                     StopTimer(3);
                     PopulateUnPaidCalls(3, "");
                     if (Booth3_CallHistory.Text.Length > 0)
@@ -391,7 +391,7 @@ namespace SynoLor
                     TotalTime4 = 0;
                     dTimer4.AutoReset = true;
                     lblsum4.Text = "0.00";
-                    objPOrders.dataGridView1.DataSource = "";
+                    objPOrders.dataGridView1.DataSource = null;
                     StopTimer(4);
                     PopulateUnPaidCalls(4, "");
                     if (Booth4_CallHistory.Text.Length > 0)
@@ -514,7 +514,7 @@ namespace SynoLor
                     TotalTime5 = 0;
                     dTimer5.AutoReset = true;
                     lblsum5.Text = "0.00";
-                    objPOrders.dataGridView1.DataSource = "";
+                    objPOrders.dataGridView1.DataSource = null;
                     StopTimer(5);
                     PopulateUnPaidCalls(5, "");
                     if (Booth5_CallHistory.Text.Length > 0)
@@ -637,7 +637,7 @@ namespace SynoLor
                     TotalTime6 = 0;
                     dTimer6.AutoReset = true;
                     lblsum6.Text = "0.00";
-                    objPOrders.dataGridView1.DataSource = "";
+                    objPOrders.dataGridView1.DataSource = null;
                     StopTimer(6);
                     PopulateUnPaidCalls(6, "");
                     if (Booth6_CallHistory.Text.Length > 0)
@@ -760,7 +760,7 @@ namespace SynoLor
                     TotalTime7 = 0;
                     dTimer7.AutoReset = true;
                     lblsum7.Text = "0.00";
-                    objPOrders.dataGridView1.DataSource = "";
+                    objPOrders.dataGridView1.DataSource = null;
                     StopTimer(7);
                     PopulateUnPaidCalls(7, "");
                     if (Booth7_CallHistory.Text.Length > 0)

@@ -684,7 +684,7 @@ namespace SynoLor
                         this.TotalTime13 = 0;
                         dTimer13.AutoReset = true;
                         lblsum13.Text = "0.00";
-                        objPOrders.dataGridView1.DataSource = "";
+                        objPOrders.dataGridView1.DataSource = null;
                         StopTimer(13);
                         this.PopulateUnPaidCalls(13, "");
                         // The call timer is reset only when the history still shows the last-call
@@ -882,7 +882,7 @@ namespace SynoLor
                         this.TotalTime14 = 0;
                         dTimer14.AutoReset = true;
                         lblsum14.Text = "0.00";
-                        objPOrders.dataGridView1.DataSource = "";
+                        objPOrders.dataGridView1.DataSource = null;
                         StopTimer(14);
                         this.PopulateUnPaidCalls(14, "");
                         if (Booth14_CallHistory.Text.Length > 0 && Booth14_CallHistory.Text.Contains(CMain.ParseXMLTag("LastCallDetails")))

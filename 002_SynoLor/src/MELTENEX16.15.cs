@@ -144,7 +144,7 @@ namespace SynoLor
                     TotalTime15 = 0;
                     dTimer15.AutoReset = true;
                     lblsum15.Text = "0.00";
-                    objPOrders.dataGridView1.DataSource = "";
+                    objPOrders.dataGridView1.DataSource = null;
                     StopTimer(15);
                     PopulateUnPaidCalls(15, "");
 
@@ -339,7 +339,7 @@ namespace SynoLor
                     TotalTime16 = 0;
                     dTimer16.AutoReset = true;
                     lblsum16.Text = "0.00";
-                    objPOrders.dataGridView1.DataSource = "";
+                    objPOrders.dataGridView1.DataSource = null;
                     StopTimer(16);
                     PopulateUnPaidCalls(16, "");
 

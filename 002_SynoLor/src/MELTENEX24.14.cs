@@ -119,7 +119,7 @@ namespace SynoLor
 						this.dTimer13.AutoReset = true;
 						this.lblsum13.Text = "0.00";
 						// The order grid is shared by all booths, so paying any booth clears it.
-						this.objPOrders.dataGridView1.DataSource = "";
+						this.objPOrders.dataGridView1.DataSource = null;
 						this.StopTimer(13);
 						this.PopulateUnPaidCalls(13, "");
 						// Only a history that still shows the last call's details is cleared. A
@@ -279,7 +279,7 @@ namespace SynoLor
 						this.TotalTime14 = 0;
 						this.dTimer14.AutoReset = true;
 						this.lblsum14.Text = "0.00";
-						this.objPOrders.dataGridView1.DataSource = "";
+						this.objPOrders.dataGridView1.DataSource = null;
 						this.StopTimer(14);
 						this.PopulateUnPaidCalls(14, "");
 						if (this.Booth14_CallHistory.Text.Length > 0 && this.Booth14_CallHistory.Text.Contains(CMain.ParseXMLTag("LastCallDetails")))
@@ -431,7 +431,7 @@ namespace SynoLor
 						this.TotalTime15 = 0;
 						this.dTimer15.AutoReset = true;
 						this.lblsum15.Text = "0.00";
-						this.objPOrders.dataGridView1.DataSource = "";
+						this.objPOrders.dataGridView1.DataSource = null;
 						this.StopTimer(15);
 						this.PopulateUnPaidCalls(15, "");
 						if (this.Booth15_CallHistory.Text.Length > 0 && this.Booth15_CallHistory.Text.Contains(CMain.ParseXMLTag("LastCallDetails")))
@@ -583,7 +583,7 @@ namespace SynoLor
 						this.TotalTime16 = 0;
 						this.dTimer16.AutoReset = true;
 						this.lblsum16.Text = "0.00";
-						this.objPOrders.dataGridView1.DataSource = "";
+						this.objPOrders.dataGridView1.DataSource = null;
 						this.StopTimer(16);
 						this.PopulateUnPaidCalls(16, "");
 						if (this.Booth16_CallHistory.Text.Length > 0 && this.Booth16_CallHistory.Text.Contains(CMain.ParseXMLTag("LastCallDetails")))

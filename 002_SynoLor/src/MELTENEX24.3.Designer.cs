@@ -94,7 +94,7 @@ namespace SynoLor
                         TotalTime17 = 0;
                         this.dTimer17.AutoReset = true;
                         this.lblsum17.Text = "0.00";
-                        this.objPOrders.dataGridView1.DataSource = "";
+                        this.objPOrders.dataGridView1.DataSource = null;
                         StopTimer(17);
                         PopulateUnPaidCalls(17, "");
                         if (this.Booth17_CallHistory.Text.Length > 0 && this.Booth17_CallHistory.Text.Contains(CMain.ParseXMLTag("LastCallDetails")))
@@ -257,7 +257,7 @@ namespace SynoLor
                         this.TotalTime18 = 0;
                         this.dTimer18.AutoReset = true;
                         this.lblsum18.Text = "0.00";
-                        this.objPOrders.dataGridView1.DataSource = "";
+                        this.objPOrders.dataGridView1.DataSource = null;
                         StopTimer(18);
                         PopulateUnPaidCalls(18, "");
                         if (this.Booth18_CallHistory.Text.Length > 0 && this.Booth18_CallHistory.Text.Contains(CMain.ParseXMLTag("LastCallDetails")))
@@ -421,7 +421,7 @@ namespace SynoLor
                         TotalTime19 = 0;
                         this.dTimer19.AutoReset = true;
                         this.lblsum19.Text = "0.00";
-                        this.objPOrders.dataGridView1.DataSource = "";
+                        this.objPOrders.dataGridView1.DataSource = null;
                         StopTimer(19);
                         PopulateUnPaidCalls(19, "");
                         if (this.Booth19_CallHistory.Text.Length > 0 && this.Booth19_CallHistory.Text.Contains(CMain.ParseXMLTag("LastCallDetails")))
@@ -587,7 +587,7 @@ namespace SynoLor
                         TotalTime20 = 0;
                         this.dTimer20.AutoReset = true;
                         this.lblsum20.Text = "0.00";
-                        this.objPOrders.dataGridView1.DataSource = "";
+                        this.objPOrders.dataGridView1.DataSource = null;
                         StopTimer(20);
                         PopulateUnPaidCalls(20, "");
                         if (this.Booth20_CallHistory.Text.Length > 0 && this.Booth20_CallHistory.Text.Contains(CMain.ParseXMLTag("LastCallDetails")))

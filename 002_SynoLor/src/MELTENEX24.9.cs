@@ -486,7 +486,7 @@ namespace SynoLor
                         lblsum1.Text = "0.00";
                         // The orders grid is shared by all booths, so settling any booth clears
                         // it.
-                        objPOrders.dataGridView1.DataSource = "";
+                        objPOrders.dataGridView1.DataSource = null;
                         StopTimer(1);
                         PopulateUnPaidCalls(1, "");
                         // History is cleared here only if it still holds the last-call details
@@ -613,7 +613,7 @@ namespace SynoLor
                         dTimer2.AutoReset = true;
                         lblsum2.Text = "0.00";
                         // The shared orders grid is cleared here too.
-                        objPOrders.dataGridView1.DataSource = "";
+                        objPOrders.dataGridView1.DataSource = null;
                         StopTimer(2);
                         PopulateUnPaidCalls(2, "");
                         if (Booth2_CallHistory.Text.Length > 0 && Booth2_CallHistory.Text.Contains(CMain.ParseXMLTag("LastCallDetails")))
@@ -728,7 +728,7 @@ namespace SynoLor
                         dTimer3.AutoReset = true;
                         lblsum3.Text = "0.00";
                         // The shared orders grid is cleared here too.
-                        objPOrders.dataGridView1.DataSource = "";
+                        objPOrders.dataGridView1.DataSource = null;
                         StopTimer(3);
                         PopulateUnPaidCalls(3, "");
                         if (Booth3_CallHistory.Text.Length > 0 && Booth3_CallHistory.Text.Contains(CMain.ParseXMLTag("LastCallDetails")))
@@ -842,7 +842,7 @@ namespace SynoLor
                         dTimer4.AutoReset = true;
                         lblsum4.Text = "0.00";
                         // The shared orders grid is cleared here too.
-                        objPOrders.dataGridView1.DataSource = "";
+                        objPOrders.dataGridView1.DataSource = null;
                         StopTimer(4);
                         PopulateUnPaidCalls(4, "");
                         if (Booth4_CallHistory.Text.Length > 0 && Booth4_CallHistory.Text.Contains(CMain.ParseXMLTag("LastCallDetails")))
