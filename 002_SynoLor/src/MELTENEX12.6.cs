@@ -873,6 +873,7 @@ namespace SynoLor
             else
             {
                 lblGridHeading.Text = "";
+                PanelUnpaidCalls.Visible = false;
             }
 
 

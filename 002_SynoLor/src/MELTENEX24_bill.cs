@@ -310,8 +310,8 @@ namespace SynoLor
 
         /// <summary>
         /// Lists the booth's calls that are not yet paid and carry a charge above zero, and shows
-        /// them in the unpaid-calls panel. When there are none, only the heading is blanked; the
-        /// panel's visibility is left as it was.
+        /// them in the unpaid-calls panel. When there are none, the heading is blanked and the
+        /// panel is hidden.
         /// </summary>
         private void ShowUnPaidCalls(int BoothID)
         {
@@ -369,6 +369,7 @@ namespace SynoLor
             else
             {
                 lblGridHeading.Text = "";
+                PanelUnpaidCalls.Visible = false;
             }
         }
 
