@@ -237,9 +237,10 @@ namespace SynoLor
             // ElapsedSeconds1 before it is read and priced.
             dTimer1.Enabled = false;
             // Running total in whole seconds: the stored TotalTime1, plus this session's seconds,
-            // plus the booth object's TotalTime. For example, 120 + 45 + 0 gives 165. int.Parse of
+            // plus the booth object's TotalTime while TotalTime1 is still zero. For example,
+            // 120 + 45 gives 165. int.Parse of
             // the text form narrows the count to int and throws if it falls outside int's range.
-            TotalTime1 = TotalTime1 + int.Parse(ElapsedSeconds1.ToString()) + objSoftSwitch.GetBoothObjectByID(1).TotalTime;
+            TotalTime1 = TotalTime1 + int.Parse(ElapsedSeconds1.ToString()) + (TotalTime1 == 0 ? objSoftSwitch.GetBoothObjectByID(1).TotalTime : 0);
             ElapsedTime1 = dTime1.AddSeconds(double.Parse(TotalTime1.ToString()));
             // The surfing-time label shows the cumulative TotalTime1, not only the session just
             // stopped.
@@ -301,8 +302,8 @@ namespace SynoLor
             btnStart2.Enabled = true;
             dTimer2.Enabled = false;
             // Same total rule as booth 1: the stored total, plus this session's seconds, plus the
-            // booth object's TotalTime.
-            TotalTime2 = TotalTime2 + int.Parse(ElapsedSeconds2.ToString()) + objSoftSwitch.GetBoothObjectByID(2).TotalTime;
+            // booth object's TotalTime while the stored total is still zero.
+            TotalTime2 = TotalTime2 + int.Parse(ElapsedSeconds2.ToString()) + (TotalTime2 == 0 ? objSoftSwitch.GetBoothObjectByID(2).TotalTime : 0);
             ElapsedTime2 = dTime1.AddSeconds(double.Parse(TotalTime2.ToString()));
             lblSerfingTime2.Text = ElapsedTime2.ToString("HH:mm:ss");
             lblDataTimer2.ForeColor = Color.Black;
@@ -349,7 +350,7 @@ namespace SynoLor
             btnStart3.Enabled = true;
             dTimer3.Enabled = false;
 
-            TotalTime3 = TotalTime3 + int.Parse(ElapsedSeconds3.ToString()) + objSoftSwitch.GetBoothObjectByID(3).TotalTime;
+            TotalTime3 = TotalTime3 + int.Parse(ElapsedSeconds3.ToString()) + (TotalTime3 == 0 ? objSoftSwitch.GetBoothObjectByID(3).TotalTime : 0);
             ElapsedTime3 = dTime1.AddSeconds(double.Parse(TotalTime3.ToString()));
             lblSerfingTime3.Text = ElapsedTime3.ToString("HH:mm:ss");
             lblDataTimer3.ForeColor = Color.Black;
@@ -393,7 +394,7 @@ namespace SynoLor
             btnStop4.Enabled = false;
             btnStart4.Enabled = true;
             dTimer4.Enabled = false;
-            TotalTime4 = TotalTime4 + int.Parse(ElapsedSeconds4.ToString()) + objSoftSwitch.GetBoothObjectByID(4).TotalTime;
+            TotalTime4 = TotalTime4 + int.Parse(ElapsedSeconds4.ToString()) + (TotalTime4 == 0 ? objSoftSwitch.GetBoothObjectByID(4).TotalTime : 0);
             ElapsedTime4 = dTime4.AddSeconds(double.Parse(TotalTime4.ToString()));
             lblSerfingTime4.Text = ElapsedTime4.ToString("HH:mm:ss");
             lblDataTimer4.ForeColor = Color.Black;
@@ -501,7 +502,7 @@ namespace SynoLor
             btnStop5.Enabled = false;
             btnStart5.Enabled = true;
             dTimer5.Enabled = false;
-            TotalTime5 = TotalTime5 + int.Parse(ElapsedSeconds5.ToString()) + objSoftSwitch.GetBoothObjectByID(5).TotalTime;
+            TotalTime5 = TotalTime5 + int.Parse(ElapsedSeconds5.ToString()) + (TotalTime5 == 0 ? objSoftSwitch.GetBoothObjectByID(5).TotalTime : 0);
             ElapsedTime5 = dTime5.AddSeconds(double.Parse(TotalTime5.ToString()));
             lblSerfingTime5.Text = ElapsedTime5.ToString("HH:mm:ss");
             lblDataTimer5.ForeColor = Color.Black;
@@ -546,7 +547,7 @@ namespace SynoLor
             btnStop6.Enabled = false;
             btnStart6.Enabled = true;
             dTimer6.Enabled = false;
-            TotalTime6 = TotalTime6 + int.Parse(ElapsedSeconds6.ToString()) + objSoftSwitch.GetBoothObjectByID(6).TotalTime;
+            TotalTime6 = TotalTime6 + int.Parse(ElapsedSeconds6.ToString()) + (TotalTime6 == 0 ? objSoftSwitch.GetBoothObjectByID(6).TotalTime : 0);
             ElapsedTime6 = dTime6.AddSeconds(double.Parse(TotalTime6.ToString()));
             lblSerfingTime6.Text = ElapsedTime6.ToString("HH:mm:ss");
             lblDataTimer6.ForeColor = Color.Black;
@@ -590,7 +591,7 @@ namespace SynoLor
             btnStop7.Enabled = false;
             btnStart7.Enabled = true;
             dTimer7.Enabled = false;
-            TotalTime7 = TotalTime7 + int.Parse(ElapsedSeconds7.ToString()) + objSoftSwitch.GetBoothObjectByID(7).TotalTime;
+            TotalTime7 = TotalTime7 + int.Parse(ElapsedSeconds7.ToString()) + (TotalTime7 == 0 ? objSoftSwitch.GetBoothObjectByID(7).TotalTime : 0);
             ElapsedTime7 = dTime7.AddSeconds(double.Parse(TotalTime7.ToString()));
             lblSerfingTime7.Text = ElapsedTime7.ToString("HH:mm:ss");
             lblDataTimer7.ForeColor = Color.Black;
@@ -632,7 +633,7 @@ namespace SynoLor
             btnStop8.Enabled = false;
             btnStart8.Enabled = true;
             dTimer8.Enabled = false;
-            TotalTime8 = TotalTime8 + int.Parse(ElapsedSeconds8.ToString()) + objSoftSwitch.GetBoothObjectByID(8).TotalTime;
+            TotalTime8 = TotalTime8 + int.Parse(ElapsedSeconds8.ToString()) + (TotalTime8 == 0 ? objSoftSwitch.GetBoothObjectByID(8).TotalTime : 0);
             ElapsedTime8 = dTime8.AddSeconds(double.Parse(TotalTime8.ToString()));
             lblSerfingTime8.Text = ElapsedTime8.ToString("HH:mm:ss");
             lblDataTimer8.ForeColor = Color.Black;
@@ -674,7 +675,7 @@ namespace SynoLor
             btnStop9.Enabled = false;
             btnStart9.Enabled = true;
             dTimer9.Enabled = false;
-            TotalTime9 = TotalTime9 + int.Parse(ElapsedSeconds9.ToString()) + objSoftSwitch.GetBoothObjectByID(9).TotalTime;
+            TotalTime9 = TotalTime9 + int.Parse(ElapsedSeconds9.ToString()) + (TotalTime9 == 0 ? objSoftSwitch.GetBoothObjectByID(9).TotalTime : 0);
             ElapsedTime9 = dTime9.AddSeconds(double.Parse(TotalTime9.ToString()));
             lblSerfingTime9.Text = ElapsedTime9.ToString("HH:mm:ss");
             lblDataTimer9.ForeColor = Color.Black;
@@ -719,7 +720,7 @@ namespace SynoLor
             btnStop10.Enabled = false;
             btnStart10.Enabled = true;
             dTimer10.Enabled = false;
-            TotalTime10 = TotalTime10 + int.Parse(ElapsedSeconds10.ToString()) + objSoftSwitch.GetBoothObjectByID(10).TotalTime;
+            TotalTime10 = TotalTime10 + int.Parse(ElapsedSeconds10.ToString()) + (TotalTime10 == 0 ? objSoftSwitch.GetBoothObjectByID(10).TotalTime : 0);
             ElapsedTime10 = dTime10.AddSeconds(double.Parse(TotalTime10.ToString()));
             lblSerfingTime10.Text = ElapsedTime10.ToString("HH:mm:ss");
             lblDataTimer10.ForeColor = Color.Black;
@@ -764,7 +765,7 @@ namespace SynoLor
             btnStop11.Enabled = false;
             btnStart11.Enabled = true;
             dTimer11.Enabled = false;
-            TotalTime11 = TotalTime11 + int.Parse(ElapsedSeconds11.ToString()) + objSoftSwitch.GetBoothObjectByID(11).TotalTime;
+            TotalTime11 = TotalTime11 + int.Parse(ElapsedSeconds11.ToString()) + (TotalTime11 == 0 ? objSoftSwitch.GetBoothObjectByID(11).TotalTime : 0);
             ElapsedTime11 = dTime11.AddSeconds(double.Parse(TotalTime11.ToString()));
             lblSerfingTime11.Text = ElapsedTime11.ToString("HH:mm:ss");
             lblDataTimer11.ForeColor = Color.Black;

@@ -45,10 +45,10 @@ namespace SynoLor
 
             // ElapsedSeconds12 changes only on timer ticks, so this adds the whole seconds counted
             // at the last tick rather than up to the click. The new total is the previous
-            // TotalTime12 plus those seconds plus the booth object's TotalTime; for example, 100 +
-            // 65 + 0 gives 165. The string round trip narrows the value to int and throws
-            // OverflowException if it does not fit.
-            TotalTime12 += int.Parse(ElapsedSeconds12.ToString()) + objSoftSwitch.GetBoothObjectByID(12).TotalTime;
+            // TotalTime12 plus those seconds plus, while TotalTime12 is still zero, the booth
+            // object's TotalTime; for example, 100 + 65 gives 165. The string round trip narrows
+            // the value to int and throws OverflowException if it does not fit.
+            TotalTime12 += int.Parse(ElapsedSeconds12.ToString()) + (TotalTime12 == 0 ? objSoftSwitch.GetBoothObjectByID(12).TotalTime : 0);
 
             // The total is shown as an offset from dTime12, and "HH:mm:ss" prints only the time of
             // day. From a midnight base, 165 seconds reads 00:02:45, and a span of 24 hours or
@@ -120,7 +120,7 @@ namespace SynoLor
             btnStop13.Enabled = false;
             btnStart13.Enabled = true;
             dTimer13.Enabled = false;
-            TotalTime13 += int.Parse(ElapsedSeconds13.ToString()) + objSoftSwitch.GetBoothObjectByID(13).TotalTime; ;
+            TotalTime13 += int.Parse(ElapsedSeconds13.ToString()) + (TotalTime13 == 0 ? objSoftSwitch.GetBoothObjectByID(13).TotalTime : 0); ;
 
             ElapsedTime13 = dTime13.AddSeconds(Double.Parse(TotalTime13.ToString()));
             lblSerfingTime13.Text = ElapsedTime13.ToString("HH:mm:ss");
@@ -169,7 +169,7 @@ namespace SynoLor
             btnStop14.Enabled = false;
             btnStart14.Enabled = true;
             dTimer14.Enabled = false;
-            TotalTime14 += int.Parse(ElapsedSeconds14.ToString()) + objSoftSwitch.GetBoothObjectByID(14).TotalTime;
+            TotalTime14 += int.Parse(ElapsedSeconds14.ToString()) + (TotalTime14 == 0 ? objSoftSwitch.GetBoothObjectByID(14).TotalTime : 0);
 
             ElapsedTime14 = dTime14.AddSeconds(Double.Parse(TotalTime14.ToString()));
             lblSerfingTime14.Text = ElapsedTime14.ToString("HH:mm:ss");
@@ -220,7 +220,7 @@ namespace SynoLor
 
             dTimer15.Enabled = false;
 
-            TotalTime15 += int.Parse(ElapsedSeconds15.ToString()) + objSoftSwitch.GetBoothObjectByID(15).TotalTime;
+            TotalTime15 += int.Parse(ElapsedSeconds15.ToString()) + (TotalTime15 == 0 ? objSoftSwitch.GetBoothObjectByID(15).TotalTime : 0);
 
             ElapsedTime15 = dTime15.AddSeconds(Double.Parse(TotalTime15.ToString()));
             lblSerfingTime15.Text = ElapsedTime15.ToString("HH:mm:ss");
@@ -269,7 +269,7 @@ namespace SynoLor
             btnStop16.Enabled = false;
             btnStart16.Enabled = true;
             dTimer16.Enabled = false;
-            TotalTime16 += int.Parse(ElapsedSeconds16.ToString()) + objSoftSwitch.GetBoothObjectByID(16).TotalTime;
+            TotalTime16 += int.Parse(ElapsedSeconds16.ToString()) + (TotalTime16 == 0 ? objSoftSwitch.GetBoothObjectByID(16).TotalTime : 0);
             ElapsedTime16 = dTime16.AddSeconds(Double.Parse(TotalTime16.ToString()));
             lblSerfingTime16.Text = ElapsedTime16.ToString("HH:mm:ss");
 
@@ -315,7 +315,7 @@ namespace SynoLor
             btnStop17.Enabled = false;
             btnStart17.Enabled = true;
             dTimer17.Enabled = false;
-            TotalTime17 += int.Parse(ElapsedSeconds17.ToString()) + objSoftSwitch.GetBoothObjectByID(17).TotalTime;
+            TotalTime17 += int.Parse(ElapsedSeconds17.ToString()) + (TotalTime17 == 0 ? objSoftSwitch.GetBoothObjectByID(17).TotalTime : 0);
 
 
             ElapsedTime17 = dTime17.AddSeconds(Double.Parse(TotalTime17.ToString()));
@@ -364,7 +364,7 @@ namespace SynoLor
             btnStart18.Enabled = true;
 
             dTimer18.Enabled = false;
-            TotalTime18 += int.Parse(ElapsedSeconds18.ToString()) + objSoftSwitch.GetBoothObjectByID(18).TotalTime;
+            TotalTime18 += int.Parse(ElapsedSeconds18.ToString()) + (TotalTime18 == 0 ? objSoftSwitch.GetBoothObjectByID(18).TotalTime : 0);
 
             ElapsedTime18 = dTime18.AddSeconds(Double.Parse(TotalTime18.ToString()));
             lblSerfingTime18.Text = ElapsedTime18.ToString("HH:mm:ss");
@@ -412,7 +412,7 @@ namespace SynoLor
             btnStart19.Enabled = true;
 
             dTimer19.Enabled = false;
-            TotalTime19 += int.Parse(ElapsedSeconds19.ToString()) + objSoftSwitch.GetBoothObjectByID(19).TotalTime;
+            TotalTime19 += int.Parse(ElapsedSeconds19.ToString()) + (TotalTime19 == 0 ? objSoftSwitch.GetBoothObjectByID(19).TotalTime : 0);
 
             ElapsedTime19 = dTime19.AddSeconds(Double.Parse(TotalTime19.ToString()));
             lblSerfingTime19.Text = ElapsedTime19.ToString("HH:mm:ss");
@@ -462,7 +462,7 @@ namespace SynoLor
             btnStart20.Enabled = true;
 
             dTimer20.Enabled = false;
-            TotalTime20 += int.Parse(ElapsedSeconds20.ToString()) + objSoftSwitch.GetBoothObjectByID(20).TotalTime;
+            TotalTime20 += int.Parse(ElapsedSeconds20.ToString()) + (TotalTime20 == 0 ? objSoftSwitch.GetBoothObjectByID(20).TotalTime : 0);
 
             ElapsedTime20 = dTime20.AddSeconds(Double.Parse(TotalTime20.ToString()));
             lblSerfingTime20.Text = ElapsedTime20.ToString("HH:mm:ss");
@@ -512,7 +512,7 @@ namespace SynoLor
             btnStart21.Enabled = true;
 
             dTimer21.Enabled = false;
-            TotalTime21 += int.Parse(ElapsedSeconds21.ToString()) + objSoftSwitch.GetBoothObjectByID(21).TotalTime;
+            TotalTime21 += int.Parse(ElapsedSeconds21.ToString()) + (TotalTime21 == 0 ? objSoftSwitch.GetBoothObjectByID(21).TotalTime : 0);
 
             ElapsedTime21 = dTime21.AddSeconds(Double.Parse(TotalTime21.ToString()));
             lblSerfingTime21.Text = ElapsedTime21.ToString("HH:mm:ss");
@@ -562,7 +562,7 @@ namespace SynoLor
             btnStart22.Enabled = true;
 
             dTimer22.Enabled = false;
-            TotalTime22 += int.Parse(ElapsedSeconds22.ToString()) + objSoftSwitch.GetBoothObjectByID(22).TotalTime;
+            TotalTime22 += int.Parse(ElapsedSeconds22.ToString()) + (TotalTime22 == 0 ? objSoftSwitch.GetBoothObjectByID(22).TotalTime : 0);
 
             ElapsedTime22 = dTime22.AddSeconds(Double.Parse(TotalTime22.ToString()));
             lblSerfingTime22.Text = ElapsedTime22.ToString("HH:mm:ss");
@@ -613,7 +613,7 @@ namespace SynoLor
 
             dTimer23.Enabled = false;
 
-            TotalTime23 += int.Parse(ElapsedSeconds23.ToString()) + objSoftSwitch.GetBoothObjectByID(23).TotalTime;
+            TotalTime23 += int.Parse(ElapsedSeconds23.ToString()) + (TotalTime23 == 0 ? objSoftSwitch.GetBoothObjectByID(23).TotalTime : 0);
            
             ElapsedTime23 = dTime23.AddSeconds(Double.Parse(TotalTime23.ToString()));
             lblSerfingTime23.Text = ElapsedTime23.ToString("HH:mm:ss");
@@ -664,7 +664,7 @@ namespace SynoLor
             btnStart24.Enabled = true;
             
             dTimer24.Enabled = false;
-            TotalTime24 += int.Parse(ElapsedSeconds24.ToString()) + objSoftSwitch.GetBoothObjectByID(24).TotalTime;
+            TotalTime24 += int.Parse(ElapsedSeconds24.ToString()) + (TotalTime24 == 0 ? objSoftSwitch.GetBoothObjectByID(24).TotalTime : 0);
 
             ElapsedTime24 = dTime24.AddSeconds(Double.Parse(TotalTime24.ToString()));
             lblSerfingTime24.Text = ElapsedTime24.ToString("HH:mm:ss");            

@@ -26,11 +26,11 @@ namespace SynoLor
             // from the last tick, not recomputed at the click. A session stopped between ticks
             // loses the seconds since that tick.
             dTimer1.Enabled = false;
-            // This adds the ended session's whole seconds and the booth object's stored TotalTime
-            // onto the running field. For example, with TotalTime1 at 0, 90 elapsed seconds and a
+            // This adds the ended session's whole seconds and, while the running field is still
+            // zero, the booth object's stored TotalTime onto the running field. For example, with TotalTime1 at 0, 90 elapsed seconds and a
             // stored 30 gives 120. The int.Parse round trip throws on a value above int.MaxValue,
             // and nothing in this handler catches it.
-            TotalTime1 += (int.Parse(ElapsedSeconds1.ToString())) + objSoftSwitch.GetBoothObjectByID(1).TotalTime;
+            TotalTime1 += (int.Parse(ElapsedSeconds1.ToString())) + (TotalTime1 == 0 ? objSoftSwitch.GetBoothObjectByID(1).TotalTime : 0);
             // HH:mm:ss prints the time of day of the base plus the seconds. It reads as a duration
             // only when the base falls at midnight, and it rolls over once a day's worth of
             // seconds is reached.
@@ -99,7 +99,7 @@ namespace SynoLor
             btnStop2.Enabled = false;
             btnStart2.Enabled = true;
             dTimer2.Enabled = false;
-            TotalTime2 += (int.Parse(ElapsedSeconds2.ToString())) + objSoftSwitch.GetBoothObjectByID(2).TotalTime;
+            TotalTime2 += (int.Parse(ElapsedSeconds2.ToString())) + (TotalTime2 == 0 ? objSoftSwitch.GetBoothObjectByID(2).TotalTime : 0);
             ElapsedTime2 = dTime1.AddSeconds(double.Parse(TotalTime2.ToString()));
             lblSerfingTime2.Text = ElapsedTime2.ToString("HH:mm:ss");
             lblDataTimer2.ForeColor = System.Drawing.Color.Black;
@@ -142,7 +142,7 @@ namespace SynoLor
             btnStop3.Enabled = false;
             btnStart3.Enabled = true;
             dTimer3.Enabled = false;
-            TotalTime3 += (int.Parse(ElapsedSeconds3.ToString())) + objSoftSwitch.GetBoothObjectByID(3).TotalTime;
+            TotalTime3 += (int.Parse(ElapsedSeconds3.ToString())) + (TotalTime3 == 0 ? objSoftSwitch.GetBoothObjectByID(3).TotalTime : 0);
             ElapsedTime3 = dTime1.AddSeconds(double.Parse(TotalTime3.ToString()));
             lblSerfingTime3.Text = ElapsedTime3.ToString("HH:mm:ss");
             lblDataTimer3.ForeColor = System.Drawing.Color.Black;
@@ -184,7 +184,7 @@ namespace SynoLor
             btnStop4.Enabled = false;
             btnStart4.Enabled = true;
             dTimer4.Enabled = false;
-            TotalTime4 += (int.Parse(ElapsedSeconds4.ToString())) + objSoftSwitch.GetBoothObjectByID(4).TotalTime;
+            TotalTime4 += (int.Parse(ElapsedSeconds4.ToString())) + (TotalTime4 == 0 ? objSoftSwitch.GetBoothObjectByID(4).TotalTime : 0);
             ElapsedTime4 = dTime4.AddSeconds(double.Parse(TotalTime4.ToString()));
             lblSerfingTime4.Text = ElapsedTime4.ToString("HH:mm:ss");
             lblDataTimer4.ForeColor = System.Drawing.Color.Black;
@@ -277,7 +277,7 @@ namespace SynoLor
             btnStop5.Enabled = false;
             btnStart5.Enabled = true;
             dTimer5.Enabled = false;
-            TotalTime5 += (int.Parse(ElapsedSeconds5.ToString())) + objSoftSwitch.GetBoothObjectByID(5).TotalTime;
+            TotalTime5 += (int.Parse(ElapsedSeconds5.ToString())) + (TotalTime5 == 0 ? objSoftSwitch.GetBoothObjectByID(5).TotalTime : 0);
             ElapsedTime5 = dTime5.AddSeconds(double.Parse(TotalTime5.ToString()));
             lblSerfingTime5.Text = ElapsedTime5.ToString("HH:mm:ss");
             lblDataTimer5.ForeColor = System.Drawing.Color.Black;
@@ -319,7 +319,7 @@ namespace SynoLor
             btnStop6.Enabled = false;
             btnStart6.Enabled = true;
             dTimer6.Enabled = false;
-            TotalTime6 += (int.Parse(ElapsedSeconds6.ToString())) + objSoftSwitch.GetBoothObjectByID(6).TotalTime;
+            TotalTime6 += (int.Parse(ElapsedSeconds6.ToString())) + (TotalTime6 == 0 ? objSoftSwitch.GetBoothObjectByID(6).TotalTime : 0);
             ElapsedTime6 = dTime6.AddSeconds(double.Parse(TotalTime6.ToString()));
             lblSerfingTime6.Text = ElapsedTime6.ToString("HH:mm:ss");
             lblDataTimer6.ForeColor = System.Drawing.Color.Black;
@@ -361,7 +361,7 @@ namespace SynoLor
             btnStop7.Enabled = false;
             btnStart7.Enabled = true;
             dTimer7.Enabled = false;
-            TotalTime7 += (int.Parse(ElapsedSeconds7.ToString())) + objSoftSwitch.GetBoothObjectByID(7).TotalTime;
+            TotalTime7 += (int.Parse(ElapsedSeconds7.ToString())) + (TotalTime7 == 0 ? objSoftSwitch.GetBoothObjectByID(7).TotalTime : 0);
             ElapsedTime7 = dTime7.AddSeconds(double.Parse(TotalTime7.ToString()));
             lblSerfingTime7.Text = ElapsedTime7.ToString("HH:mm:ss");
             lblDataTimer7.ForeColor = System.Drawing.Color.Black;
@@ -403,7 +403,7 @@ namespace SynoLor
             btnStop8.Enabled = false;
             btnStart8.Enabled = true;
             dTimer8.Enabled = false;
-            TotalTime8 += (int.Parse(ElapsedSeconds8.ToString())) + objSoftSwitch.GetBoothObjectByID(8).TotalTime;
+            TotalTime8 += (int.Parse(ElapsedSeconds8.ToString())) + (TotalTime8 == 0 ? objSoftSwitch.GetBoothObjectByID(8).TotalTime : 0);
             ElapsedTime8 = dTime8.AddSeconds(double.Parse(TotalTime8.ToString()));
             lblSerfingTime8.Text = ElapsedTime8.ToString("HH:mm:ss");
             lblDataTimer8.ForeColor = System.Drawing.Color.Black;
@@ -445,7 +445,7 @@ namespace SynoLor
             btnStop9.Enabled = false;
             btnStart9.Enabled = true;
             dTimer9.Enabled = false;
-            TotalTime9 += (int.Parse(ElapsedSeconds9.ToString())) + objSoftSwitch.GetBoothObjectByID(9).TotalTime;
+            TotalTime9 += (int.Parse(ElapsedSeconds9.ToString())) + (TotalTime9 == 0 ? objSoftSwitch.GetBoothObjectByID(9).TotalTime : 0);
             ElapsedTime9 = dTime9.AddSeconds(double.Parse(TotalTime9.ToString()));
             lblSerfingTime9.Text = ElapsedTime9.ToString("HH:mm:ss");
             lblDataTimer9.ForeColor = System.Drawing.Color.Black;
@@ -487,7 +487,7 @@ namespace SynoLor
             btnStop10.Enabled = false;
             btnStart10.Enabled = true;
             dTimer10.Enabled = false;
-            TotalTime10 += (int.Parse(ElapsedSeconds10.ToString())) + objSoftSwitch.GetBoothObjectByID(10).TotalTime;
+            TotalTime10 += (int.Parse(ElapsedSeconds10.ToString())) + (TotalTime10 == 0 ? objSoftSwitch.GetBoothObjectByID(10).TotalTime : 0);
             ElapsedTime10 = dTime10.AddSeconds(double.Parse(TotalTime10.ToString()));
             lblSerfingTime10.Text = ElapsedTime10.ToString("HH:mm:ss");
             lblDataTimer10.ForeColor = System.Drawing.Color.Black;
@@ -529,7 +529,7 @@ namespace SynoLor
             btnStop11.Enabled = false;
             btnStart11.Enabled = true;
             dTimer11.Enabled = false;
-            TotalTime11 += (int.Parse(ElapsedSeconds11.ToString())) + objSoftSwitch.GetBoothObjectByID(11).TotalTime;
+            TotalTime11 += (int.Parse(ElapsedSeconds11.ToString())) + (TotalTime11 == 0 ? objSoftSwitch.GetBoothObjectByID(11).TotalTime : 0);
             ElapsedTime11 = dTime11.AddSeconds(double.Parse(TotalTime11.ToString()));
             lblSerfingTime11.Text = ElapsedTime11.ToString("HH:mm:ss");
             lblDataTimer11.ForeColor = System.Drawing.Color.Black;
@@ -571,7 +571,7 @@ namespace SynoLor
             btnStop12.Enabled = false;
             btnStart12.Enabled = true;
             dTimer12.Enabled = false;
-            TotalTime12 += (int.Parse(ElapsedSeconds12.ToString())) + objSoftSwitch.GetBoothObjectByID(12).TotalTime;
+            TotalTime12 += (int.Parse(ElapsedSeconds12.ToString())) + (TotalTime12 == 0 ? objSoftSwitch.GetBoothObjectByID(12).TotalTime : 0);
             ElapsedTime12 = dTime12.AddSeconds(double.Parse(TotalTime12.ToString()));
             lblSerfingTime12.Text = ElapsedTime12.ToString("HH:mm:ss");
             lblDataTimer12.ForeColor = System.Drawing.Color.Black;

@@ -454,9 +454,9 @@ namespace SynoLor
             this.btnStop2.Enabled = false;
             this.btnStart2.Enabled = true;
             dTimer2.Enabled = false;
-            // The running total includes the booth object's stored TotalTime on each stop, so that
-            // value is added again on every stop.
-            TotalTime2 = TotalTime2 + int.Parse(ElapsedSeconds2.ToString()) + objSoftSwitch.GetBoothObjectByID(2).TotalTime;
+            // The booth object's stored TotalTime seeds the running total only while it is still
+            // zero, as for booth 1.
+            TotalTime2 = TotalTime2 + int.Parse(ElapsedSeconds2.ToString()) + (TotalTime2 == 0 ? objSoftSwitch.GetBoothObjectByID(2).TotalTime : 0);
             ElapsedTime2 = dTime1.AddSeconds(Convert.ToDouble(TotalTime2.ToString()));
             lblSerfingTime2.Text = ElapsedTime2.ToString("HH:mm:ss");
             lblDataTimer2.ForeColor = Color.Black;
@@ -499,7 +499,7 @@ namespace SynoLor
             this.btnStop3.Enabled = false;
             this.btnStart3.Enabled = true;
             dTimer3.Enabled = false;
-            TotalTime3 = TotalTime3 + int.Parse(ElapsedSeconds3.ToString()) + objSoftSwitch.GetBoothObjectByID(3).TotalTime;
+            TotalTime3 = TotalTime3 + int.Parse(ElapsedSeconds3.ToString()) + (TotalTime3 == 0 ? objSoftSwitch.GetBoothObjectByID(3).TotalTime : 0);
             ElapsedTime3 = dTime1.AddSeconds(Convert.ToDouble(TotalTime3.ToString()));
             lblSerfingTime3.Text = ElapsedTime3.ToString("HH:mm:ss");
             lblDataTimer3.ForeColor = Color.Black;
@@ -540,7 +540,7 @@ namespace SynoLor
             this.btnStop4.Enabled = false;
             this.btnStart4.Enabled = true;
             dTimer4.Enabled = false;
-            TotalTime4 = TotalTime4 + int.Parse(ElapsedSeconds4.ToString()) + objSoftSwitch.GetBoothObjectByID(4).TotalTime;
+            TotalTime4 = TotalTime4 + int.Parse(ElapsedSeconds4.ToString()) + (TotalTime4 == 0 ? objSoftSwitch.GetBoothObjectByID(4).TotalTime : 0);
             ElapsedTime4 = dTime4.AddSeconds(Convert.ToDouble(TotalTime4.ToString()));
             lblSerfingTime4.Text = ElapsedTime4.ToString("HH:mm:ss");
             lblDataTimer4.ForeColor = Color.Black;
@@ -632,7 +632,7 @@ namespace SynoLor
             this.btnStop5.Enabled = false;
             this.btnStart5.Enabled = true;
             dTimer5.Enabled = false;
-            TotalTime5 = TotalTime5 + int.Parse(ElapsedSeconds5.ToString()) + objSoftSwitch.GetBoothObjectByID(5).TotalTime;
+            TotalTime5 = TotalTime5 + int.Parse(ElapsedSeconds5.ToString()) + (TotalTime5 == 0 ? objSoftSwitch.GetBoothObjectByID(5).TotalTime : 0);
             ElapsedTime5 = dTime5.AddSeconds(Convert.ToDouble(TotalTime5.ToString()));
             lblSerfingTime5.Text = ElapsedTime5.ToString("HH:mm:ss");
             lblDataTimer5.ForeColor = Color.Black;
@@ -673,7 +673,7 @@ namespace SynoLor
             this.btnStop6.Enabled = false;
             this.btnStart6.Enabled = true;
             dTimer6.Enabled = false;
-            TotalTime6 = TotalTime6 + int.Parse(ElapsedSeconds6.ToString()) + objSoftSwitch.GetBoothObjectByID(6).TotalTime;
+            TotalTime6 = TotalTime6 + int.Parse(ElapsedSeconds6.ToString()) + (TotalTime6 == 0 ? objSoftSwitch.GetBoothObjectByID(6).TotalTime : 0);
             ElapsedTime6 = dTime6.AddSeconds(Convert.ToDouble(TotalTime6.ToString()));
             lblSerfingTime6.Text = ElapsedTime6.ToString("HH:mm:ss");
             lblDataTimer6.ForeColor = Color.Black;
@@ -714,7 +714,7 @@ namespace SynoLor
             this.btnStop7.Enabled = false;
             this.btnStart7.Enabled = true;
             dTimer7.Enabled = false;
-            TotalTime7 = TotalTime7 + int.Parse(ElapsedSeconds7.ToString()) + objSoftSwitch.GetBoothObjectByID(7).TotalTime;
+            TotalTime7 = TotalTime7 + int.Parse(ElapsedSeconds7.ToString()) + (TotalTime7 == 0 ? objSoftSwitch.GetBoothObjectByID(7).TotalTime : 0);
             ElapsedTime7 = dTime7.AddSeconds(Convert.ToDouble(TotalTime7.ToString()));
             lblSerfingTime7.Text = ElapsedTime7.ToString("HH:mm:ss");
             lblDataTimer7.ForeColor = Color.Black;
@@ -755,7 +755,7 @@ namespace SynoLor
             this.btnStop8.Enabled = false;
             this.btnStart8.Enabled = true;
             dTimer8.Enabled = false;
-            TotalTime8 = TotalTime8 + int.Parse(ElapsedSeconds8.ToString()) + objSoftSwitch.GetBoothObjectByID(8).TotalTime;
+            TotalTime8 = TotalTime8 + int.Parse(ElapsedSeconds8.ToString()) + (TotalTime8 == 0 ? objSoftSwitch.GetBoothObjectByID(8).TotalTime : 0);
             ElapsedTime8 = dTime8.AddSeconds(Convert.ToDouble(TotalTime8.ToString()));
             lblSerfingTime8.Text = ElapsedTime8.ToString("HH:mm:ss");
             lblDataTimer8.ForeColor = Color.Black;
@@ -796,7 +796,7 @@ namespace SynoLor
             this.btnStop9.Enabled = false;
             this.btnStart9.Enabled = true;
             dTimer9.Enabled = false;
-            TotalTime9 = TotalTime9 + int.Parse(ElapsedSeconds9.ToString()) + objSoftSwitch.GetBoothObjectByID(9).TotalTime;
+            TotalTime9 = TotalTime9 + int.Parse(ElapsedSeconds9.ToString()) + (TotalTime9 == 0 ? objSoftSwitch.GetBoothObjectByID(9).TotalTime : 0);
             ElapsedTime9 = dTime9.AddSeconds(Convert.ToDouble(TotalTime9.ToString()));
             lblSerfingTime9.Text = ElapsedTime9.ToString("HH:mm:ss");
             lblDataTimer9.ForeColor = Color.Black;

@@ -16,8 +16,9 @@ namespace SynoLor
     public partial class AVB16 : System.Windows.Forms.Form
     {
         /// <summary>
-        /// Ends the internet session on booth 10. The running seconds and the booth object's stored
-        /// TotalTime are both added into TotalTime10, and the total is then priced twice: once at
+        /// Ends the internet session on booth 10. The running seconds and, while TotalTime10 is
+        /// still zero, the booth object's stored TotalTime are added into TotalTime10, and the
+        /// total is then priced twice: once at
         /// the provider rate and once at the customer rate.
         /// </summary>
         private void btnStop10_Click(object sender, EventArgs e)
@@ -27,7 +28,7 @@ namespace SynoLor
             this.dTimer10.Enabled = false;
             // int.Parse on the long's text throws OverflowException past int.MaxValue seconds.
             // Nothing in this handler catches it, unlike the booth click handlers further down.
-            TotalTime10 = TotalTime10 + int.Parse(ElapsedSeconds10.ToString()) + objSoftSwitch.GetBoothObjectByID(10).TotalTime;
+            TotalTime10 = TotalTime10 + int.Parse(ElapsedSeconds10.ToString()) + (TotalTime10 == 0 ? objSoftSwitch.GetBoothObjectByID(10).TotalTime : 0);
             // Only the clock part of dTime10 plus the total seconds is shown. The label therefore
             // reads as a plain duration only while dTime10 sits at midnight, and the HH:mm:ss
             // format starts again from 00 after 24 hours.
@@ -108,9 +109,9 @@ namespace SynoLor
             btnStop11.Enabled = false;
             btnStart11.Enabled = true;
             dTimer11.Enabled = false;
-            // Same close-out as booth 10. Seconds from this run, the running TotalTime11 and the
-            // booth object's TotalTime are summed.
-            TotalTime11 = TotalTime11 + int.Parse(ElapsedSeconds11.ToString()) + objSoftSwitch.GetBoothObjectByID(11).TotalTime;
+            // Same close-out as booth 10. Seconds from this run, the running TotalTime11 and, while
+            // that is still zero, the booth object's TotalTime are summed.
+            TotalTime11 = TotalTime11 + int.Parse(ElapsedSeconds11.ToString()) + (TotalTime11 == 0 ? objSoftSwitch.GetBoothObjectByID(11).TotalTime : 0);
             ElapsedTime11 = dTime11.AddSeconds(double.Parse(TotalTime11.ToString()));
             lblSerfingTime11.Text = ElapsedTime11.ToString("HH:mm:ss");
             lblDataTimer11.ForeColor = System.Drawing.Color.Black;
@@ -173,7 +174,7 @@ namespace SynoLor
             btnStop12.Enabled = false;
             btnStart12.Enabled = true;
             dTimer12.Enabled = false;
-            TotalTime12 = TotalTime12 + int.Parse(ElapsedSeconds12.ToString()) + objSoftSwitch.GetBoothObjectByID(12).TotalTime;
+            TotalTime12 = TotalTime12 + int.Parse(ElapsedSeconds12.ToString()) + (TotalTime12 == 0 ? objSoftSwitch.GetBoothObjectByID(12).TotalTime : 0);
             ElapsedTime12 = dTime12.AddSeconds(double.Parse(TotalTime12.ToString()));
             lblSerfingTime12.Text = ElapsedTime12.ToString("HH:mm:ss");
             lblDataTimer12.ForeColor = System.Drawing.Color.Black;
@@ -231,7 +232,7 @@ namespace SynoLor
             btnStop13.Enabled = false;
             btnStart13.Enabled = true;
             dTimer13.Enabled = false;
-            TotalTime13 = TotalTime13 + int.Parse(ElapsedSeconds13.ToString()) + objSoftSwitch.GetBoothObjectByID(13).TotalTime;
+            TotalTime13 = TotalTime13 + int.Parse(ElapsedSeconds13.ToString()) + (TotalTime13 == 0 ? objSoftSwitch.GetBoothObjectByID(13).TotalTime : 0);
             ElapsedTime13 = dTime13.AddSeconds(double.Parse(TotalTime13.ToString()));
             lblSerfingTime13.Text = ElapsedTime13.ToString("HH:mm:ss");
             lblDataTimer13.ForeColor = System.Drawing.Color.Black;
@@ -289,7 +290,7 @@ namespace SynoLor
             btnStop14.Enabled = false;
             btnStart14.Enabled = true;
             dTimer14.Enabled = false;
-            TotalTime14 = TotalTime14 + int.Parse(ElapsedSeconds14.ToString()) + objSoftSwitch.GetBoothObjectByID(14).TotalTime;
+            TotalTime14 = TotalTime14 + int.Parse(ElapsedSeconds14.ToString()) + (TotalTime14 == 0 ? objSoftSwitch.GetBoothObjectByID(14).TotalTime : 0);
             ElapsedTime14 = dTime14.AddSeconds(double.Parse(TotalTime14.ToString()));
             lblSerfingTime14.Text = ElapsedTime14.ToString("HH:mm:ss");
             lblDataTimer14.ForeColor = System.Drawing.Color.Black;
@@ -346,7 +347,7 @@ namespace SynoLor
             btnStop15.Enabled = false;
             btnStart15.Enabled = true;
             dTimer15.Enabled = false;
-            TotalTime15 = TotalTime15 + int.Parse(ElapsedSeconds15.ToString()) + objSoftSwitch.GetBoothObjectByID(15).TotalTime;
+            TotalTime15 = TotalTime15 + int.Parse(ElapsedSeconds15.ToString()) + (TotalTime15 == 0 ? objSoftSwitch.GetBoothObjectByID(15).TotalTime : 0);
             ElapsedTime15 = dTime15.AddSeconds(double.Parse(TotalTime15.ToString()));
             lblSerfingTime15.Text = ElapsedTime15.ToString("HH:mm:ss");
             lblDataTimer15.ForeColor = System.Drawing.Color.Black;
@@ -404,7 +405,7 @@ namespace SynoLor
             btnStop16.Enabled = false;
             btnStart16.Enabled = true;
             dTimer16.Enabled = false;
-            TotalTime16 = TotalTime16 + int.Parse(ElapsedSeconds16.ToString()) + objSoftSwitch.GetBoothObjectByID(16).TotalTime;
+            TotalTime16 = TotalTime16 + int.Parse(ElapsedSeconds16.ToString()) + (TotalTime16 == 0 ? objSoftSwitch.GetBoothObjectByID(16).TotalTime : 0);
             ElapsedTime16 = dTime16.AddSeconds(double.Parse(TotalTime16.ToString()));
             lblSerfingTime16.Text = ElapsedTime16.ToString("HH:mm:ss");
             lblDataTimer16.ForeColor = System.Drawing.Color.Black;
