@@ -226,6 +226,7 @@ namespace SynoLor
             // dStart1 is set before the timer is enabled, so the first tick measures from this
             // start rather than from the previous session.
             dStart1 = DateTime.Now;
+            ElapsedSeconds1 = 0;
             dTimer1.Enabled = true;
         }
 
@@ -293,6 +294,7 @@ namespace SynoLor
             btnStop2.Enabled = true;
             btnStart2.Enabled = false;
             dStart2 = DateTime.Now;
+            ElapsedSeconds2 = 0;
             dTimer2.Enabled = true;
         }
 
@@ -341,6 +343,7 @@ namespace SynoLor
             btnStop3.Enabled = true;
             btnStart3.Enabled = false;
             dStart3 = DateTime.Now;
+            ElapsedSeconds3 = 0;
             dTimer3.Enabled = true;
         }
 
@@ -386,6 +389,7 @@ namespace SynoLor
             btnStop4.Enabled = true;
             btnStart4.Enabled = false;
             dStart4 = DateTime.Now;
+            ElapsedSeconds4 = 0;
             dTimer4.Enabled = true;
         }
 
@@ -494,6 +498,7 @@ namespace SynoLor
             btnStop5.Enabled = true;
             btnStart5.Enabled = false;
             dStart5 = DateTime.Now;
+            ElapsedSeconds5 = 0;
             dTimer5.Enabled = true;
         }
 
@@ -539,6 +544,7 @@ namespace SynoLor
             btnStop6.Enabled = true;
             btnStart6.Enabled = false;
             dStart6 = DateTime.Now;
+            ElapsedSeconds6 = 0;
             dTimer6.Enabled = true;
         }
 
@@ -583,6 +589,7 @@ namespace SynoLor
             btnStop7.Enabled = true;
             btnStart7.Enabled = false;
             dStart7 = DateTime.Now;
+            ElapsedSeconds7 = 0;
             dTimer7.Enabled = true;
         }
 
@@ -625,6 +632,7 @@ namespace SynoLor
             btnStop8.Enabled = true;
             btnStart8.Enabled = false;
             dStart8 = DateTime.Now;
+            ElapsedSeconds8 = 0;
             dTimer8.Enabled = true;
         }
 
@@ -667,6 +675,7 @@ namespace SynoLor
             btnStop9.Enabled = true;
             btnStart9.Enabled = false;
             dStart9 = DateTime.Now;
+            ElapsedSeconds9 = 0;
             dTimer9.Enabled = true;
         }
 
@@ -712,6 +721,7 @@ namespace SynoLor
             btnStop10.Enabled = true;
             btnStart10.Enabled = false;
             dStart10 = DateTime.Now;
+            ElapsedSeconds10 = 0;
             dTimer10.Enabled = true;
         }
 
@@ -757,6 +767,7 @@ namespace SynoLor
             btnStop11.Enabled = true;
             btnStart11.Enabled = false;
             dStart11 = DateTime.Now;
+            ElapsedSeconds11 = 0;
             dTimer11.Enabled = true;
         }
 

@@ -108,6 +108,7 @@ namespace SynoLor
             btnStop13.Enabled = true;
             btnStart13.Enabled = false;
             dStart13 = DateTime.Now;
+            ElapsedSeconds13 = 0;
             dTimer13.Enabled = true;
         }
 
@@ -158,6 +159,7 @@ namespace SynoLor
             btnStop14.Enabled = true;
             btnStart14.Enabled = false;
             dStart14 = DateTime.Now;
+            ElapsedSeconds14 = 0;
             dTimer14.Enabled = true;
         }
 
@@ -206,6 +208,7 @@ namespace SynoLor
             btnStop15.Enabled = true;
             btnStart15.Enabled = false;
             dStart15 = DateTime.Now;
+            ElapsedSeconds15 = 0;
 
             dTimer15.Enabled = true;
         }
@@ -257,6 +260,7 @@ namespace SynoLor
             btnStop16.Enabled = true;
             btnStart16.Enabled = false;
             dStart16 = DateTime.Now;
+            ElapsedSeconds16 = 0;
 
             dTimer16.Enabled = true;
         }
@@ -304,6 +308,7 @@ namespace SynoLor
             btnStop17.Enabled = true;
             btnStart17.Enabled = false;
             dStart17 = DateTime.Now;
+            ElapsedSeconds17 = 0;
             dTimer17.Enabled = true;
         }
 
@@ -352,6 +357,7 @@ namespace SynoLor
             btnStop18.Enabled = true;
             btnStart18.Enabled = false;
             dStart18 = DateTime.Now;
+            ElapsedSeconds18 = 0;
             dTimer18.Enabled = true;
         }
 
@@ -400,6 +406,7 @@ namespace SynoLor
             btnStop19.Enabled = true;
             btnStart19.Enabled = false;
             dStart19 = DateTime.Now;
+            ElapsedSeconds19 = 0;
             dTimer19.Enabled = true;
         }
 
@@ -449,6 +456,7 @@ namespace SynoLor
             btnStop20.Enabled = true;
             btnStart20.Enabled = false;
             dStart20 = DateTime.Now;
+            ElapsedSeconds20 = 0;
 
             dTimer20.Enabled = true;
         }
@@ -499,6 +507,7 @@ namespace SynoLor
             btnStop21.Enabled = true;
             btnStart21.Enabled = false;
             dStart21 = DateTime.Now;
+            ElapsedSeconds21 = 0;
 
             dTimer21.Enabled = true;
         }
@@ -549,6 +558,7 @@ namespace SynoLor
             btnStop22.Enabled = true;
             btnStart22.Enabled = false;
             dStart22 = DateTime.Now;
+            ElapsedSeconds22 = 0;
 
             dTimer22.Enabled = true;
         }
@@ -599,6 +609,7 @@ namespace SynoLor
             btnStop23.Enabled = true;
             btnStart23.Enabled = false;
             dStart23 = DateTime.Now;
+            ElapsedSeconds23 = 0;
 
             dTimer23.Enabled = true;
         }
@@ -651,6 +662,7 @@ namespace SynoLor
             btnStop24.Enabled = true;
             btnStart24.Enabled = false;
             dStart24 = DateTime.Now;
+            ElapsedSeconds24 = 0;
 
             dTimer24.Enabled = true;
         }

@@ -907,6 +907,7 @@ namespace SynoLor
             // The start stamp is taken before the timer is switched on, so the first Elapsed event
             // measures from this click and never from an earlier session's dStart1.
             dStart1 = DateTime.Now;
+            ElapsedSeconds1 = 0;
             dTimer1.Enabled = true;
         }
 

@@ -87,6 +87,7 @@ namespace SynoLor
             // The start time is set before the timer is enabled, so the first tick never measures
             // from an earlier session's start.
             dStart2 = System.DateTime.Now;
+            ElapsedSeconds2 = 0;
             dTimer2.Enabled = true;
         }
 
@@ -134,6 +135,7 @@ namespace SynoLor
             btnStop3.Enabled = true;
             btnStart3.Enabled = false;
             dStart3 = System.DateTime.Now;
+            ElapsedSeconds3 = 0;
             dTimer3.Enabled = true;
         }
         private void btnStop3_Click(object sender, System.EventArgs e)
@@ -175,6 +177,7 @@ namespace SynoLor
             btnStop4.Enabled = true;
             btnStart4.Enabled = false;
             dStart4 = System.DateTime.Now;
+            ElapsedSeconds4 = 0;
             dTimer4.Enabled = true;
         }
 
@@ -268,6 +271,7 @@ namespace SynoLor
             btnStop5.Enabled = true;
             btnStart5.Enabled = false;
             dStart5 = System.DateTime.Now;
+            ElapsedSeconds5 = 0;
             dTimer5.Enabled = true;
         }
 
@@ -310,6 +314,7 @@ namespace SynoLor
             btnStop6.Enabled = true;
             btnStart6.Enabled = false;
             dStart6 = System.DateTime.Now;
+            ElapsedSeconds6 = 0;
             dTimer6.Enabled = true;
         }
 
@@ -352,6 +357,7 @@ namespace SynoLor
             btnStop7.Enabled = true;
             btnStart7.Enabled = false;
             dStart7 = System.DateTime.Now;
+            ElapsedSeconds7 = 0;
             dTimer7.Enabled = true;
         }
 
@@ -394,6 +400,7 @@ namespace SynoLor
             btnStop8.Enabled = true;
             btnStart8.Enabled = false;
             dStart8 = System.DateTime.Now;
+            ElapsedSeconds8 = 0;
             dTimer8.Enabled = true;
         }
 
@@ -436,6 +443,7 @@ namespace SynoLor
             btnStop9.Enabled = true;
             btnStart9.Enabled = false;
             dStart9 = System.DateTime.Now;
+            ElapsedSeconds9 = 0;
             dTimer9.Enabled = true;
         }
 
@@ -478,6 +486,7 @@ namespace SynoLor
             btnStop10.Enabled = true;
             btnStart10.Enabled = false;
             dStart10 = System.DateTime.Now;
+            ElapsedSeconds10 = 0;
             dTimer10.Enabled = true;
         }
 
@@ -520,6 +529,7 @@ namespace SynoLor
             btnStop11.Enabled = true;
             btnStart11.Enabled = false;
             dStart11 = System.DateTime.Now;
+            ElapsedSeconds11 = 0;
             dTimer11.Enabled = true;
         }
 
@@ -562,6 +572,7 @@ namespace SynoLor
             btnStop12.Enabled = true;
             btnStart12.Enabled = false;
             dStart12 = System.DateTime.Now;
+            ElapsedSeconds12 = 0;
             dTimer12.Enabled = true;
         }
 

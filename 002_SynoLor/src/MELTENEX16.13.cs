@@ -381,6 +381,7 @@ namespace SynoLor
             this.btnStop1.Enabled = true;
             this.btnStart1.Enabled = false;
             dStart1 = DateTime.Now;
+            ElapsedSeconds1 = 0;
             this.dTimer1.Enabled = true;
         }
 
@@ -443,6 +444,7 @@ namespace SynoLor
             this.btnStop2.Enabled = true;
             this.btnStart2.Enabled = false;
             dStart2 = DateTime.Now;
+            ElapsedSeconds2 = 0;
             this.dTimer2.Enabled = true;
         }
 
@@ -491,6 +493,7 @@ namespace SynoLor
             this.btnStop3.Enabled = true;
             this.btnStart3.Enabled = false;
             dStart3 = DateTime.Now;
+            ElapsedSeconds3 = 0;
             this.dTimer3.Enabled = true;
         }
 
@@ -532,6 +535,7 @@ namespace SynoLor
             this.btnStop4.Enabled = true;
             this.btnStart4.Enabled = false;
             dStart4 = DateTime.Now;
+            ElapsedSeconds4 = 0;
             this.dTimer4.Enabled = true;
         }
 
@@ -624,6 +628,7 @@ namespace SynoLor
             this.btnStop5.Enabled = true;
             this.btnStart5.Enabled = false;
             dStart5 = DateTime.Now;
+            ElapsedSeconds5 = 0;
             this.dTimer5.Enabled = true;
         }
 
@@ -665,6 +670,7 @@ namespace SynoLor
             this.btnStop6.Enabled = true;
             this.btnStart6.Enabled = false;
             dStart6 = DateTime.Now;
+            ElapsedSeconds6 = 0;
             this.dTimer6.Enabled = true;
         }
 
@@ -706,6 +712,7 @@ namespace SynoLor
             this.btnStop7.Enabled = true;
             this.btnStart7.Enabled = false;
             dStart7 = DateTime.Now;
+            ElapsedSeconds7 = 0;
             this.dTimer7.Enabled = true;
         }
 
@@ -747,6 +754,7 @@ namespace SynoLor
             this.btnStop8.Enabled = true;
             this.btnStart8.Enabled = false;
             dStart8 = DateTime.Now;
+            ElapsedSeconds8 = 0;
             this.dTimer8.Enabled = true;
         }
 
@@ -788,6 +796,7 @@ namespace SynoLor
             this.btnStop9.Enabled = true;
             this.btnStart9.Enabled = false;
             dStart9 = DateTime.Now;
+            ElapsedSeconds9 = 0;
             this.dTimer9.Enabled = true;
         }
 
@@ -832,6 +841,7 @@ namespace SynoLor
             this.btnStop10.Enabled = true;
             this.btnStart10.Enabled = false;
             dStart10 = DateTime.Now;
+            ElapsedSeconds10 = 0;
             this.dTimer10.Enabled = true;
         }
 

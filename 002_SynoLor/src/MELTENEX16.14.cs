@@ -101,6 +101,7 @@ namespace SynoLor
             // Setting dStart before the timer is enabled means the first tick measures from this
             // click.
             dStart11 = System.DateTime.Now;
+            ElapsedSeconds11 = 0;
             dTimer11.Enabled = true;
         }
 
@@ -162,6 +163,7 @@ namespace SynoLor
             btnStop12.Enabled = true;
             btnStart12.Enabled = false;
             dStart12 = System.DateTime.Now;
+            ElapsedSeconds12 = 0;
             dTimer12.Enabled = true;
         }
 
@@ -220,6 +222,7 @@ namespace SynoLor
             btnStop13.Enabled = true;
             btnStart13.Enabled = false;
             dStart13 = System.DateTime.Now;
+            ElapsedSeconds13 = 0;
             dTimer13.Enabled = true;
         }
 
@@ -279,6 +282,7 @@ namespace SynoLor
             btnStop14.Enabled = true;
             btnStart14.Enabled = false;
             dStart14 = System.DateTime.Now;
+            ElapsedSeconds14 = 0;
             dTimer14.Enabled = true;
         }
 
@@ -336,6 +340,7 @@ namespace SynoLor
             btnStop15.Enabled = true;
             btnStart15.Enabled = false;
             dStart15 = System.DateTime.Now;
+            ElapsedSeconds15 = 0;
             dTimer15.Enabled = true;
         }
 
@@ -394,6 +399,7 @@ namespace SynoLor
             btnStop16.Enabled = true;
             btnStart16.Enabled = false;
             dStart16 = System.DateTime.Now;
+            ElapsedSeconds16 = 0;
             dTimer16.Enabled = true;
         }
 
