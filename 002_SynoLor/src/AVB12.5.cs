@@ -571,19 +571,25 @@ namespace SynoLor
 
                     try
                     {
-                        // Booth IDs run from 1 to BoothsArray.Length inclusive. If any booth
-                        // throws, the empty catch below ends the loop for the remaining booths,
-                        // but shutdown still goes on to the session log.
+                        // Booth IDs run from 1 to BoothsArray.Length inclusive. An exception while
+                        // closing one booth is logged and the loop goes on to the remaining booths.
                         for (int BoothID = 1; BoothID <= objSoftSwitch.BoothsArray.Length; BoothID++)
                         {
-                            if (CheckForOngoingCallsOnBooth(BoothID))
+                            try
                             {
-                                CheckAndCloseOngoingCalls(BoothID);
-                            }
+                                if (CheckForOngoingCallsOnBooth(BoothID))
+                                {
+                                    CheckAndCloseOngoingCalls(BoothID);
+                                }
 
-                            if (CheckOngoingInternetSession(BoothID))
+                                if (CheckOngoingInternetSession(BoothID))
+                                {
+                                    CheckAndCloseOngoingInternetSession(BoothID);
+                                }
+                            }
+                            catch (Exception ex)
                             {
-                                CheckAndCloseOngoingInternetSession(BoothID);
+                                CLog.LogException(ex);
                             }
                         }
                     }

@@ -180,21 +180,28 @@ namespace SynoLor
                 if (MessageBox.Show(CMain.ParseXMLTag("ExitMessage") + " " + Constants.CompanyName + "?", CMain.ParseXMLTag("ExitConfirmation"), MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
                 {
                     #region Close Booth Calls & Internet Sessions
-                    // If any booth fails, the loop ends silently and the remaining booths are
-                    // skipped, but the exit still goes ahead.
+                    // If any booth fails, the error is logged and the loop goes on to the remaining
+                    // booths.
                     try
                     {
                         // Booth numbers run from 1 up to and including the array length. This
                         // matches the Booth1–Booth12 names and the per-booth timers.
                         for (int i = 1; i <= objSoftSwitch.BoothsArray.Length; i++)
                         {
-                            if (CheckForOngoingCallsOnBooth(i))
+                            try
                             {
-                                CheckAndCloseOngoingCalls(i);
+                                if (CheckForOngoingCallsOnBooth(i))
+                                {
+                                    CheckAndCloseOngoingCalls(i);
+                                }
+                                if (CheckOngoingInternetSession(i))
+                                {
+                                    CheckAndCloseOngoingInternetSession(i);
+                                }
                             }
-                            if (CheckOngoingInternetSession(i))
+                            catch (Exception ex)
                             {
-                                CheckAndCloseOngoingInternetSession(i);
+                                CLog.LogException(ex);
                             }
                         }
                     }

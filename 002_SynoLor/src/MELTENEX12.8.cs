@@ -696,18 +696,25 @@ namespace SynoLor
                 if (MessageBox.Show(CMain.ParseXMLTag("LogoutMessage") + "?", CMain.ParseXMLTag("LogoutConfirmation"), MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
                 {
                     int start;
-                    // Any failure while closing booths ends the loop for the remaining booths, and
-                    // the error is discarded. The logout still goes on.
+                    // A failure while closing one booth is logged and the loop goes on to the
+                    // remaining booths. The logout still goes on.
                     try
                     {
                         // Booth IDs start at 1 and run up to the array length inclusive, matching
                         // the IDs used by the per-booth handlers.
                         for (start = 1; start <= objSoftSwitch.BoothsArray.Length; start++)
                         {
-                            if (CheckForOngoingCallsOnBooth(start))
-                                CheckAndCloseOngoingCalls(start);
-                            if (CheckOngoingInternetSession(start))
-                                CheckAndCloseOngoingInternetSession(start);
+                            try
+                            {
+                                if (CheckForOngoingCallsOnBooth(start))
+                                    CheckAndCloseOngoingCalls(start);
+                                if (CheckOngoingInternetSession(start))
+                                    CheckAndCloseOngoingInternetSession(start);
+                            }
+                            catch (Exception ex)
+                            {
+                                CLog.LogException(ex);
+                            }
                         }
                     }
                     catch

@@ -282,14 +282,21 @@ namespace SynoLor
                         // booth array.
                         for (int i = 1; i <= objSoftSwitch.BoothsArray.Length; i++)
                         {
-                            // Open calls and internet sessions are closed for each booth before
-                            // the session end is written, so their records end before the user
-                            // session does.
-                            if (this.CheckForOngoingCallsOnBooth(i))
-                                CheckAndCloseOngoingCalls(i);
-                            if (this.CheckOngoingInternetSession(i))
-                                CheckAndCloseOngoingInternetSession(i);
+                            try
+                            {
+                                // Open calls and internet sessions are closed for each booth before
+                                // the session end is written, so their records end before the user
+                                // session does.
+                                if (this.CheckForOngoingCallsOnBooth(i))
+                                    CheckAndCloseOngoingCalls(i);
+                                if (this.CheckOngoingInternetSession(i))
+                                    CheckAndCloseOngoingInternetSession(i);
 
+                            }
+                            catch (Exception ex)
+                            {
+                                CLog.LogException(ex);
+                            }
                         }
                     }
                     catch { }
@@ -319,17 +326,24 @@ namespace SynoLor
                 if (MessageBox.Show(CMain.ParseXMLTag("ExitMessage") + " " + Constants.CompanyName + "?", CMain.ParseXMLTag("ExitConfirmation"), MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
                 {
 
-                    // Errors while closing booth calls and sessions are ignored so the exit can
-                    // still record the session end.
+                    // An error while closing one booth is logged and the loop goes on to the
+                    // remaining booths, so the exit can still record the session end.
                     try
                     {
                         for (int i = 1; i <= objSoftSwitch.BoothsArray.Length; i++)
                         {
-                            if (this.CheckForOngoingCallsOnBooth(i))
-                                CheckAndCloseOngoingCalls(i);
-                            if (this.CheckOngoingInternetSession(i))
-                                CheckAndCloseOngoingInternetSession(i);
+                            try
+                            {
+                                if (this.CheckForOngoingCallsOnBooth(i))
+                                    CheckAndCloseOngoingCalls(i);
+                                if (this.CheckOngoingInternetSession(i))
+                                    CheckAndCloseOngoingInternetSession(i);
 
+                            }
+                            catch (Exception ex)
+                            {
+                                CLog.LogException(ex);
+                            }
                         }
                     }
                     catch { }

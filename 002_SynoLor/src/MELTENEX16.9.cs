@@ -577,19 +577,25 @@ namespace SynoLor
                         // from 1 to Length. The session closer handles IDs up to 16 only.
                         for (int ith = 1; ith <= objSoftSwitch.BoothsArray.Length; ith++)
                         {
-                            // Calls are closed before internet sessions on each booth, and the
-                            // booths are handled one at a time in ID order.
-                            if (this.CheckForOngoingCallsOnBooth(ith))
+                            try
                             {
-                                CheckAndCloseOngoingCalls(ith);
+                                // Calls are closed before internet sessions on each booth, and the
+                                // booths are handled one at a time in ID order.
+                                if (this.CheckForOngoingCallsOnBooth(ith))
+                                {
+                                    CheckAndCloseOngoingCalls(ith);
+                                }
+                                // An exception on one booth, for example from the Decimal.Parse in
+                                // the session closer, is logged and the loop goes on to the next
+                                // booth.
+                                if (this.CheckOngoingInternetSession(ith))
+                                {
+                                    CheckAndCloseOngoingInternetSession(ith);
+                                }
                             }
-                            // The loop sits inside one try with an empty catch. An exception on
-                            // one booth, for example from the Decimal.Parse in the session closer,
-                            // skips every later booth and goes straight on to ending the operator
-                            // session.
-                            if (this.CheckOngoingInternetSession(ith))
+                            catch (Exception ex)
                             {
-                                CheckAndCloseOngoingInternetSession(ith);
+                                CLog.LogException(ex);
                             }
                         }
                     }

@@ -614,9 +614,8 @@ namespace SynoLor
                 if (MessageBox.Show(CMain.ParseXMLTag("LogoutMessage") + "?", CMain.ParseXMLTag("LogoutConfirmation"), MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
                 {
                     int nTmp;
-                    // This try wraps the whole booth loop, not each booth. An exception on one
-                    // booth ends the loop there, and logout still carries on to end the user
-                    // session.
+                    // An exception on one booth is logged and the loop goes on to the remaining
+                    // booths; logout then carries on to end the user session.
                     try
                     {                        
 
@@ -624,16 +623,23 @@ namespace SynoLor
                         // BoothsArray.Length. For example, with 24 booths it checks 1..24.
                         for (nTmp = 1; nTmp <= objSoftSwitch.BoothsArray.Length; nTmp++)
                         { 
-                            // Any ongoing call and any internet session on the booth are closed
-                            // before the user session is ended. Otherwise they would still be open
-                            // after the session end time is written.
-                            if (CheckForOngoingCallsOnBooth ( nTmp))
+                            try
                             {
-                                CheckAndCloseOngoingCalls(nTmp);
+                                // Any ongoing call and any internet session on the booth are closed
+                                // before the user session is ended. Otherwise they would still be open
+                                // after the session end time is written.
+                                if (CheckForOngoingCallsOnBooth ( nTmp))
+                                {
+                                    CheckAndCloseOngoingCalls(nTmp);
+                                }
+                                if (CheckOngoingInternetSession(nTmp))
+                                {
+                                    CheckAndCloseOngoingInternetSession(nTmp);
+                                }
                             }
-                            if (CheckOngoingInternetSession(nTmp))
+                            catch (Exception ex)
                             {
-                                CheckAndCloseOngoingInternetSession(nTmp);
+                                CLog.LogException(ex);
                             }
                         }
                     }
@@ -667,18 +673,24 @@ namespace SynoLor
                     try
                     {                        
 
-                        // This uses the same one-based booth sweep as logout. The single try
-                        // around the loop means an exception stops the sweep, but the exit still
-                        // goes ahead.
+                        // This uses the same one-based booth sweep as logout. An exception on one
+                        // booth is logged and the sweep goes on, and the exit still goes ahead.
                         for (nTmp = 1; nTmp <= objSoftSwitch.BoothsArray.Length; nTmp++)
                         {                            
-                            if (CheckForOngoingCallsOnBooth(nTmp))
+                            try
                             {
-                                CheckAndCloseOngoingCalls(nTmp);                                
+                                if (CheckForOngoingCallsOnBooth(nTmp))
+                                {
+                                    CheckAndCloseOngoingCalls(nTmp);                                
+                                }
+                                if (CheckOngoingInternetSession(nTmp))
+                                {
+                                    CheckAndCloseOngoingInternetSession(nTmp);
+                                }
                             }
-                            if (CheckOngoingInternetSession(nTmp))
+                            catch (Exception ex)
                             {
-                                CheckAndCloseOngoingInternetSession(nTmp);
+                                CLog.LogException(ex);
                             }
                         }
                     }
