@@ -241,5 +241,28 @@ namespace Tests
             Assert.Equal(System.TimeSpan.FromDays(7), report.TimeTo - report.DateFrom);
             Assert.True(report.TimeTo > DateTime.Now.AddHours(1));
         }
+
+        [Fact]
+        public void AnInternetSessionStoppedTwiceOnTheSixteenBoothViewKeepsTheStoredUnpaidTimeOnce()
+        {
+            using (TestDb db = new TestDb())
+            {
+                CMain.xDoc = new XmlDocument();
+                CMain.xDoc.Load(Path.Combine(BinFolder, "Default.xml"));
+                Exec("INSERT INTO tblTransactions (TransID, UserName, ExtensionId, PaymentId, TransName, UsageRate, Charges, IsPaymentOk, TransactionTime, Tax1, Tax2, Userid) VALUES (7, 'u1', 1, 0, 'Internet', 40, 0.5, 0, '2026-03-12 09:00:00', 0, 0, 1)");
+                CMain main = new CMain();
+                main.softswitch.InitBooths();
+                main.softswitch.LoadBoothValues();
+                AVB16 view = new AVB16(main, main.softswitch);
+                try
+                {
+                    for (int i = 0; i < 2; i++)
+                        foreach (string button in new[] { "btnStart_Click", "btnStop_Click" })
+                            typeof(AVB16).GetMethod(button, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(view, new object[] { null, EventArgs.Empty });
+                }
+                finally { view.Dispose(); }
+                Assert.Equal(40, Convert.ToInt32(db.Scalar("SELECT UsageRate FROM tblTransactions WHERE TransID = 7")));
+            }
+        }
     }
 }
