@@ -264,5 +264,37 @@ namespace Tests
                 Assert.Equal(40, Convert.ToInt32(db.Scalar("SELECT UsageRate FROM tblTransactions WHERE TransID = 7")));
             }
         }
+
+        [Fact]
+        public void AnInternetSessionStoppedBeforeItsFirstTickOnTheTwentyFourBoothViewAddsNoTimeOfTheSessionBefore()
+        {
+            using (TestDb db = new TestDb())
+            {
+                CMain.xDoc = new XmlDocument();
+                CMain.xDoc.Load(Path.Combine(BinFolder, "Default.xml"));
+                CMain main = new CMain();
+                main.ViewType = CMain.ViewTypes.rd24booth;
+                main.softswitch.InitBooths();
+                main.softswitch.LoadBoothValues();
+                AVB24 view = new AVB24(main, main.softswitch);
+                try
+                {
+                    Click(view, "btnStart12_Click");
+                    typeof(AVB24).GetField("dStart12", BindingFlags.NonPublic | BindingFlags.Instance).SetValue(view, DateTime.Now.AddSeconds(-30));
+                    Click(view, "dTimer12_Elapsed");
+                    Click(view, "btnStop12_Click");
+                    Click(view, "btnStart12_Click");
+                    Click(view, "btnStop12_Click");
+                }
+                finally { view.Dispose(); }
+                Assert.Equal(30, Convert.ToInt32(db.Scalar("SELECT UsageRate FROM tblTransactions WHERE ExtensionId = 12")));
+            }
+        }
+
+        static void Click(Form view, string handler)
+        {
+            MethodInfo method = view.GetType().GetMethod(handler, BindingFlags.NonPublic | BindingFlags.Instance);
+            method.Invoke(view, new object[] { null, method.GetParameters()[1].ParameterType == typeof(EventArgs) ? EventArgs.Empty : null });
+        }
     }
 }
