@@ -520,7 +520,7 @@ namespace SynoLor
 			btnStop2.Enabled = false;
 			btnStart2.Enabled = true;
 			dTimer2.Enabled = false;
-			TotalTime2 += int.Parse(ElapsedSeconds2.ToString()) +  objSoftSwitch.GetBoothObjectByID(2).TotalTime;
+			TotalTime2 += int.Parse(ElapsedSeconds2.ToString()) + (TotalTime2 == 0 ? objSoftSwitch.GetBoothObjectByID(2).TotalTime : 0);
 			ElapsedTime2 = dTime1.AddSeconds(Double.Parse(TotalTime2.ToString()));
 			lblSerfingTime2.Text = ElapsedTime2.ToString("HH:mm:ss");
 			lblDataTimer2.ForeColor = Color.Black;
