@@ -54,9 +54,9 @@ namespace SynoLor
             // The timer is stopped before the totals are read. This keeps ElapsedSeconds1 from
             // changing while the cost is computed.
             dTimer1.Enabled = false;
-            // The total adds this run's seconds to TotalTime1 and to the time the booth object
-            // already holds. int.Parse fails if the long seconds value exceeds int range.
-            TotalTime1 = TotalTime1 + int.Parse(ElapsedSeconds1.ToString()) + objSoftSwitch.GetBoothObjectByID(1).TotalTime;
+            // The total adds this run's seconds to TotalTime1, and on the first stop the time the
+            // booth object already holds. int.Parse fails if the long seconds value exceeds int range.
+            TotalTime1 = TotalTime1 + int.Parse(ElapsedSeconds1.ToString()) + (TotalTime1 == 0 ? objSoftSwitch.GetBoothObjectByID(1).TotalTime : 0);
             ElapsedTime1 = dTime1.AddSeconds(double.Parse(TotalTime1.ToString()));
             lblSerfingTime1.Text = ElapsedTime1.ToString("HH:mm:ss");
             lblDataTimer1.ForeColor = System.Drawing.Color.Black;
@@ -111,7 +111,7 @@ namespace SynoLor
             this.btnStop2.Enabled = false;
             this.btnStart2.Enabled = true;
             dTimer2.Enabled = false;
-            TotalTime2 = TotalTime2 + int.Parse(ElapsedSeconds2.ToString()) + objSoftSwitch.GetBoothObjectByID(2).TotalTime;
+            TotalTime2 = TotalTime2 + int.Parse(ElapsedSeconds2.ToString()) + (TotalTime2 == 0 ? objSoftSwitch.GetBoothObjectByID(2).TotalTime : 0);
             ElapsedTime2 = dTime1.AddSeconds(double.Parse(TotalTime2.ToString()));
             lblSerfingTime2.Text = ElapsedTime2.ToString("HH:mm:ss");
             lblDataTimer2.ForeColor = System.Drawing.Color.Black;
@@ -158,7 +158,7 @@ namespace SynoLor
             this.btnStop3.Enabled = false;
             this.btnStart3.Enabled = true;
             dTimer3.Enabled = false;
-            TotalTime3 = TotalTime3 + int.Parse(ElapsedSeconds3.ToString()) + objSoftSwitch.GetBoothObjectByID(3).TotalTime;
+            TotalTime3 = TotalTime3 + int.Parse(ElapsedSeconds3.ToString()) + (TotalTime3 == 0 ? objSoftSwitch.GetBoothObjectByID(3).TotalTime : 0);
             ElapsedTime3 = dTime1.AddSeconds(double.Parse(TotalTime3.ToString()));
             lblSerfingTime3.Text = ElapsedTime3.ToString("HH:mm:ss");
             lblDataTimer3.ForeColor = System.Drawing.Color.Black;
@@ -205,7 +205,7 @@ namespace SynoLor
             this.btnStop4.Enabled = false;
             this.btnStart4.Enabled = true;
             dTimer4.Enabled = false;
-            TotalTime4 = TotalTime4 + int.Parse(ElapsedSeconds4.ToString()) + objSoftSwitch.GetBoothObjectByID(4).TotalTime;
+            TotalTime4 = TotalTime4 + int.Parse(ElapsedSeconds4.ToString()) + (TotalTime4 == 0 ? objSoftSwitch.GetBoothObjectByID(4).TotalTime : 0);
             ElapsedTime4 = dTime4.AddSeconds(double.Parse(TotalTime4.ToString()));
             lblSerfingTime4.Text = ElapsedTime4.ToString("HH:mm:ss");
             lblDataTimer4.ForeColor = System.Drawing.Color.Black;
