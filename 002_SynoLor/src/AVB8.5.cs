@@ -304,9 +304,10 @@ namespace SynoLor
             btnStop1.Enabled = false;
             btnStart1.Enabled = true;
             dTimer1.Enabled = false;
-            // The booth's stored TotalTime is added to this run's seconds and to the running
-            // TotalTime1. For example, 90 s this run plus a stored 600 s raises TotalTime1 by 690.
-            TotalTime1 += Convert.ToInt32(ElapsedSeconds1) + objSoftSwitch.GetBoothObjectByID(1).TotalTime;
+            // The booth's stored TotalTime is added once, on the first stop, to this run's seconds
+            // and to the running TotalTime1. For example, 90 s this run plus a stored 600 s raises
+            // TotalTime1 from 0 to 690; a later 60 s run raises it to 750.
+            TotalTime1 += Convert.ToInt32(ElapsedSeconds1) + (TotalTime1 == 0 ? objSoftSwitch.GetBoothObjectByID(1).TotalTime : 0);
             // The same "HH:mm:ss" display as the live timer, so totals of 24 hours or more wrap
             // around.
             ElapsedTime1 = dTime1.AddSeconds(Convert.ToDouble(TotalTime1));
@@ -365,8 +366,8 @@ namespace SynoLor
             btnStart2.Enabled = true;
             dTimer2.Enabled = false;
             lblSerfingTime2.Visible = true;
-            // Adds this run's seconds plus the booth's stored TotalTime onto TotalTime2.
-            TotalTime2 += Convert.ToInt32(ElapsedSeconds2) + objSoftSwitch.GetBoothObjectByID(2).TotalTime;
+            // Adds this run's seconds plus, on the first stop, the booth's stored TotalTime onto TotalTime2.
+            TotalTime2 += Convert.ToInt32(ElapsedSeconds2) + (TotalTime2 == 0 ? objSoftSwitch.GetBoothObjectByID(2).TotalTime : 0);
             ElapsedTime2 = dTime1.AddSeconds(Convert.ToDouble(TotalTime2));
             lblSerfingTime2.Text = ElapsedTime2.ToString("HH:mm:ss");
             lblDataTimer2.ForeColor = System.Drawing.Color.Black;
@@ -420,8 +421,8 @@ namespace SynoLor
             btnStop3.Enabled = false;
             btnStart3.Enabled = true;
             dTimer3.Enabled = false;
-            // Adds this run's seconds plus the booth's stored TotalTime onto TotalTime3.
-            TotalTime3 += Convert.ToInt32(ElapsedSeconds3) + objSoftSwitch.GetBoothObjectByID(3).TotalTime;
+            // Adds this run's seconds plus, on the first stop, the booth's stored TotalTime onto TotalTime3.
+            TotalTime3 += Convert.ToInt32(ElapsedSeconds3) + (TotalTime3 == 0 ? objSoftSwitch.GetBoothObjectByID(3).TotalTime : 0);
             ElapsedTime3 = dTime1.AddSeconds(Convert.ToDouble(TotalTime3));
             lblSerfingTime3.Text = ElapsedTime3.ToString("HH:mm:ss");
             lblDataTimer3.ForeColor = System.Drawing.Color.Black;
@@ -471,8 +472,8 @@ namespace SynoLor
             btnStop4.Enabled = false;
             btnStart4.Enabled = true;
             dTimer4.Enabled = false;
-            // Adds this run's seconds plus the booth's stored TotalTime onto TotalTime4.
-            TotalTime4 += Convert.ToInt32(ElapsedSeconds4) + objSoftSwitch.GetBoothObjectByID(4).TotalTime;
+            // Adds this run's seconds plus, on the first stop, the booth's stored TotalTime onto TotalTime4.
+            TotalTime4 += Convert.ToInt32(ElapsedSeconds4) + (TotalTime4 == 0 ? objSoftSwitch.GetBoothObjectByID(4).TotalTime : 0);
             ElapsedTime4 = dTime4.AddSeconds(Convert.ToDouble(TotalTime4));
             lblSerfingTime4.Text = ElapsedTime4.ToString("HH:mm:ss");
             lblDataTimer4.ForeColor = System.Drawing.Color.Black;
@@ -561,8 +562,8 @@ namespace SynoLor
             btnStop5.Enabled = false;
             btnStart5.Enabled = true;
             dTimer5.Enabled = false;
-            // Adds this run's seconds plus the booth's stored TotalTime onto TotalTime5.
-            TotalTime5 += Convert.ToInt32(ElapsedSeconds5) + objSoftSwitch.GetBoothObjectByID(5).TotalTime;
+            // Adds this run's seconds plus, on the first stop, the booth's stored TotalTime onto TotalTime5.
+            TotalTime5 += Convert.ToInt32(ElapsedSeconds5) + (TotalTime5 == 0 ? objSoftSwitch.GetBoothObjectByID(5).TotalTime : 0);
             ElapsedTime5 = dTime5.AddSeconds(Convert.ToDouble(TotalTime5));
             lblSerfingTime5.Text = ElapsedTime5.ToString("HH:mm:ss");
             lblDataTimer5.ForeColor = System.Drawing.Color.Black;
@@ -612,8 +613,8 @@ namespace SynoLor
             btnStop6.Enabled = false;
             btnStart6.Enabled = true;
             dTimer6.Enabled = false;
-            // Adds this run's seconds plus the booth's stored TotalTime onto TotalTime6.
-            TotalTime6 += Convert.ToInt32(ElapsedSeconds6) + objSoftSwitch.GetBoothObjectByID(6).TotalTime;
+            // Adds this run's seconds plus, on the first stop, the booth's stored TotalTime onto TotalTime6.
+            TotalTime6 += Convert.ToInt32(ElapsedSeconds6) + (TotalTime6 == 0 ? objSoftSwitch.GetBoothObjectByID(6).TotalTime : 0);
             ElapsedTime6 = dTime6.AddSeconds(Convert.ToDouble(TotalTime6));
             lblSerfingTime6.Text = ElapsedTime6.ToString("HH:mm:ss");
             lblDataTimer6.ForeColor = System.Drawing.Color.Black;
@@ -663,8 +664,8 @@ namespace SynoLor
             btnStop7.Enabled = false;
             btnStart7.Enabled = true;
             dTimer7.Enabled = false;
-            // Adds this run's seconds plus the booth's stored TotalTime onto TotalTime7.
-            TotalTime7 += Convert.ToInt32(ElapsedSeconds7) + objSoftSwitch.GetBoothObjectByID(7).TotalTime;
+            // Adds this run's seconds plus, on the first stop, the booth's stored TotalTime onto TotalTime7.
+            TotalTime7 += Convert.ToInt32(ElapsedSeconds7) + (TotalTime7 == 0 ? objSoftSwitch.GetBoothObjectByID(7).TotalTime : 0);
             ElapsedTime7 = dTime7.AddSeconds(Convert.ToDouble(TotalTime7));
             lblSerfingTime7.Text = ElapsedTime7.ToString("HH:mm:ss");
             lblDataTimer7.ForeColor = System.Drawing.Color.Black;
@@ -714,8 +715,8 @@ namespace SynoLor
             btnStop8.Enabled = false;
             btnStart8.Enabled = true;
             dTimer8.Enabled = false;
-            // Adds this run's seconds plus the booth's stored TotalTime onto TotalTime8.
-            TotalTime8 += Convert.ToInt32(ElapsedSeconds8) + objSoftSwitch.GetBoothObjectByID(8).TotalTime;
+            // Adds this run's seconds plus, on the first stop, the booth's stored TotalTime onto TotalTime8.
+            TotalTime8 += Convert.ToInt32(ElapsedSeconds8) + (TotalTime8 == 0 ? objSoftSwitch.GetBoothObjectByID(8).TotalTime : 0);
             ElapsedTime8 = dTime8.AddSeconds(Convert.ToDouble(TotalTime8));
             lblSerfingTime8.Text = ElapsedTime8.ToString("HH:mm:ss");
             lblDataTimer8.ForeColor = System.Drawing.Color.Black;
