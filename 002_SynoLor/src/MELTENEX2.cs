@@ -540,6 +540,10 @@ namespace SynoLor
         /// </summary>
         private void EnableTasks()
         {
+            if (TasksArray.Contains("All") || TasksArray.Contains("CheckBalance"))
+            {
+                checkBalanceToolStripMenuItem1.Enabled = true;
+            }
             if (TasksArray.Contains("All"))
             {
                 lblBooth1Balance.Enabled = true;
