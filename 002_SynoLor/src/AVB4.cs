@@ -667,6 +667,10 @@ namespace SynoLor
 
         private void EnableTasks()
         {
+            if (TasksArray.Contains("All") || TasksArray.Contains("CheckBalance"))
+            {
+                checkBalanceToolStripMenuItem1.Enabled = true;
+            }
             if (TasksArray.Contains("All"))
             {
                 lblBooth1Balance.Enabled = true;
