@@ -1136,7 +1136,7 @@ namespace SynoLor
                 {
                     string strConfID = "";
                     strConfID = GetConfIDofOngoingCall(BoothID);
-                    if ((strConfID.Trim().Length > 0))
+                    if ((strConfID != null) && (strConfID.Trim().Length > 0))
                     {
                         CSBooths objBooth = objSoftSwitch.GetBoothObjectByID(BoothID);
                         objSoftSwitch.CallEndbyCallshop(objBooth.UserName, objBooth.CalledNumber, strConfID);
@@ -1145,9 +1145,10 @@ namespace SynoLor
                 }
                 return result.ToString();
             }
-            catch (Exception)
+            catch (Exception Ex)
             {
-                return "Yes";
+                CLog.LogException(Ex);
+                return DialogResult.Cancel.ToString();
             }
         }
 
