@@ -843,6 +843,7 @@ namespace SynoLor
             Font currentFont = new Font(e.Font, FontStyle.Bold | FontStyle.Italic);
             Brush BrushColor = new SolidBrush(Color.AliceBlue);
             Brush textBrush = new SolidBrush(Color.Black);
+            if (e.Index >= 0 && e.Index <= 1) { currentFont.Dispose(); BrushColor.Dispose(); textBrush.Dispose(); }
             switch (e.Index)
             {
                 case 0:
@@ -869,15 +870,16 @@ namespace SynoLor
             e.Graphics.DrawString(tabName, currentFont, textBrush, recF, sf);
             sf.Dispose();
 
-            // Which objects are disposed depends on whether this tab is the selected one. The
-            // selected tab keeps its text brush, and the other tabs keep their font.
+            // Both branches dispose the same objects, so every paint releases its GDI objects.
             if (e.Index == this.BoothControl1.SelectedIndex)
             {
                 currentFont.Dispose();
                 BrushColor.Dispose();
+                textBrush.Dispose();
             }
             else
             {
+                currentFont.Dispose();
                 BrushColor.Dispose();
                 textBrush.Dispose();
             }
@@ -891,6 +893,7 @@ namespace SynoLor
             Font currentFont = new Font(e.Font, FontStyle.Bold | FontStyle.Italic);
             Brush BrushColor = new SolidBrush(Color.AliceBlue);
             Brush textBrush = new SolidBrush(Color.Black);
+            if (e.Index >= 0 && e.Index <= 1) { currentFont.Dispose(); BrushColor.Dispose(); textBrush.Dispose(); }
             switch (e.Index)
             {
                 case 0:
@@ -918,9 +921,11 @@ namespace SynoLor
             {
                 currentFont.Dispose();
                 BrushColor.Dispose();
+                textBrush.Dispose();
             }
             else
             {
+                currentFont.Dispose();
                 BrushColor.Dispose();
                 textBrush.Dispose();
             }
@@ -934,6 +939,7 @@ namespace SynoLor
             Font currentFont = new Font(e.Font, FontStyle.Bold | FontStyle.Italic);
             Brush BrushColor = new SolidBrush(Color.AliceBlue);
             Brush textBrush = new SolidBrush(Color.Black);
+            if (e.Index >= 0 && e.Index <= 1) { currentFont.Dispose(); BrushColor.Dispose(); textBrush.Dispose(); }
             switch (e.Index)
             {
                 case 0:
@@ -961,9 +967,11 @@ namespace SynoLor
             {
                 currentFont.Dispose();
                 BrushColor.Dispose();
+                textBrush.Dispose();
             }
             else
             {
+                currentFont.Dispose();
                 BrushColor.Dispose();
                 textBrush.Dispose();
             }
@@ -977,6 +985,7 @@ namespace SynoLor
             Font currentFont = new Font(e.Font, FontStyle.Bold | FontStyle.Italic);
             Brush BrushColor = new SolidBrush(Color.AliceBlue);
             Brush textBrush = new SolidBrush(Color.Black);
+            if (e.Index >= 0 && e.Index <= 1) { currentFont.Dispose(); BrushColor.Dispose(); textBrush.Dispose(); }
             switch (e.Index)
             {
                 case 0:
@@ -1004,9 +1013,11 @@ namespace SynoLor
             {
                 currentFont.Dispose();
                 BrushColor.Dispose();
+                textBrush.Dispose();
             }
             else
             {
+                currentFont.Dispose();
                 BrushColor.Dispose();
                 textBrush.Dispose();
             }
