@@ -232,7 +232,7 @@ namespace SynoLor
 					
 					dTimer1.AutoReset = true;
 					lblsum1.Text = "0.00";
-					objPOrders.dataGridView1.DataSource = "";
+					objPOrders.dataGridView1.DataSource = null;
 		
 					StopTimer(1);
 					PopulateUnPaidCalls(1, "");
@@ -346,7 +346,7 @@ namespace SynoLor
 					
 					dTimer2.AutoReset = true;
 					lblsum2.Text = "0.00";
-					objPOrders.dataGridView1.DataSource = "";
+					objPOrders.dataGridView1.DataSource = null;
 		
 					StopTimer(2);
 					PopulateUnPaidCalls(2, "");
