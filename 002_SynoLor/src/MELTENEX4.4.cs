@@ -347,7 +347,7 @@ namespace SynoLor
 
                     dTimer1.AutoReset = true;
                     lblsum1.Text = "0.00";
-                    objPOrders.dataGridView1.DataSource = "";
+                    objPOrders.dataGridView1.DataSource = null;
                     StopTimer(1);
                     PopulateUnPaidCalls(1, "");
                     if ((Booth1_CallHistory.Text.Length > 0) && (Booth1_CallHistory.Text.Contains(CMain.ParseXMLTag("LastCallDetails")) == true))
@@ -457,7 +457,7 @@ namespace SynoLor
 
                     dTimer2.AutoReset = true;
                     lblsum2.Text = "0.00";
-                    objPOrders.dataGridView1.DataSource = "";
+                    objPOrders.dataGridView1.DataSource = null;
                     StopTimer(2);
                     PopulateUnPaidCalls(2, "");
                     if ((Booth2_CallHistory.Text.Length > 0) && (Booth2_CallHistory.Text.Contains(CMain.ParseXMLTag("LastCallDetails")) == true))
@@ -567,7 +567,7 @@ namespace SynoLor
 
                     dTimer3.AutoReset = true;
                     lblsum3.Text = "0.00";
-                    objPOrders.dataGridView1.DataSource = "";
+                    objPOrders.dataGridView1.DataSource = null;
                     StopTimer(3);
                     PopulateUnPaidCalls(3,"");
                     if ((Booth3_CallHistory.Text.Length > 0) && (Booth3_CallHistory.Text.Contains(CMain.ParseXMLTag("LastCallDetails")) == true))
@@ -676,7 +676,7 @@ namespace SynoLor
 
                     dTimer4.AutoReset = true;
                     lblsum4.Text = "0.00";
-                    objPOrders.dataGridView1.DataSource = "";
+                    objPOrders.dataGridView1.DataSource = null;
                     StopTimer(4);
                     PopulateUnPaidCalls(4,"");
                     if ((Booth4_CallHistory.Text.Length > 0) && (Booth4_CallHistory.Text.Contains(CMain.ParseXMLTag("LastCallDetails")) == true))
