@@ -455,7 +455,7 @@ namespace SynoLor
                     dTimer1.AutoReset = true;
                     lblsum1.Text = "0.00";
                     // This clears the shared orders grid, whichever booth is being settled.
-                    objPOrders.dataGridView1.DataSource = "";
+                    objPOrders.dataGridView1.DataSource = null;
                     StopTimer(1);
                     PopulateUnPaidCalls(1, "");
                     // The call history is cleared only when it still shows last-call details.
@@ -583,7 +583,7 @@ namespace SynoLor
 
                     dTimer2.AutoReset = true;
                     lblsum2.Text = "0.00";
-                    objPOrders.dataGridView1.DataSource = "";
+                    objPOrders.dataGridView1.DataSource = null;
                     StopTimer(2);
                     PopulateUnPaidCalls(2, "");
                     if ((Booth2_CallHistory.Text.Length > 0) && (Booth2_CallHistory.Text.Contains(CMain.ParseXMLTag("LastCallDetails")) == true))
@@ -702,7 +702,7 @@ namespace SynoLor
 
                     dTimer3.AutoReset = true;
                     lblsum3.Text = "0.00";
-                    objPOrders.dataGridView1.DataSource = "";
+                    objPOrders.dataGridView1.DataSource = null;
                     StopTimer(3);
                     PopulateUnPaidCalls(3,"");
                     if ((Booth3_CallHistory.Text.Length > 0) && (Booth3_CallHistory.Text.Contains(CMain.ParseXMLTag("LastCallDetails")) == true))
@@ -820,7 +820,7 @@ namespace SynoLor
 
                     dTimer4.AutoReset = true;
                     lblsum4.Text = "0.00";
-                    objPOrders.dataGridView1.DataSource = "";
+                    objPOrders.dataGridView1.DataSource = null;
                     StopTimer(4);
                     PopulateUnPaidCalls(4,"");
                     if ((Booth4_CallHistory.Text.Length > 0) && (Booth4_CallHistory.Text.Contains(CMain.ParseXMLTag("LastCallDetails")) == true))
