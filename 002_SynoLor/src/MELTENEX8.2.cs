@@ -145,7 +145,7 @@ namespace SynoLor
                     dTimer5.AutoReset = true;
                     lblsum5.Text = "0.00";
                     // Clears the shared orders grid, not only this booth's rows.
-                    objPOrders.dataGridView1.DataSource = "";
+                    objPOrders.dataGridView1.DataSource = null;
                     StopTimer(5);
                     PopulateUnPaidCalls(5, "");
                     // A call history still showing the last call details is cleared with the live
@@ -263,7 +263,7 @@ namespace SynoLor
                     TotalTime6 = 0;
                     dTimer6.AutoReset = true;
                     lblsum6.Text = "0.00";
-                    objPOrders.dataGridView1.DataSource = "";
+                    objPOrders.dataGridView1.DataSource = null;
                     StopTimer(6);
                     PopulateUnPaidCalls(6, "");
                     if (Booth6_CallHistory.Text.Length > 0 && Booth6_CallHistory.Text.Contains(CMain.ParseXMLTag("LastCallDetails")))
@@ -375,7 +375,7 @@ namespace SynoLor
                     TotalTime7 = 0;
                     dTimer7.AutoReset = true;
                     lblsum7.Text = "0.00";
-                    objPOrders.dataGridView1.DataSource = "";
+                    objPOrders.dataGridView1.DataSource = null;
                     StopTimer(7);
                     PopulateUnPaidCalls(7, "");
                     if (Booth7_CallHistory.Text.Length > 0 && Booth7_CallHistory.Text.Contains(CMain.ParseXMLTag("LastCallDetails")))
@@ -484,7 +484,7 @@ namespace SynoLor
                     TotalTime8 = 0;
                     dTimer8.AutoReset = true;
                     lblsum8.Text = "0.00";
-                    objPOrders.dataGridView1.DataSource = "";
+                    objPOrders.dataGridView1.DataSource = null;
                     StopTimer(8);
                     PopulateUnPaidCalls(8, "");
                     if (Booth8_CallHistory.Text.Length > 0 && Booth8_CallHistory.Text.Contains(CMain.ParseXMLTag("LastCallDetails")))
