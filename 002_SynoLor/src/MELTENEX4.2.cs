@@ -799,22 +799,16 @@ namespace SynoLor
                 m_objBooth.Description = objbooth.TXT_BOOTH_DESCRIP.Text.Trim();
 
 
-                // The live booth type and balance are set before the balance input is checked
-                // below. If a check then fails, the live object is already changed but the stored
-                // record is not.
+                // Only the stored record's type is set here. The live booth object is changed
+                // after the record has been saved.
                 if (objbooth.rdpostpaid.Checked)
                 {
                     m_objBooth.BoothType = objbooth.rdpostpaid.Text.Trim();
-                    objMain.softswitch.GetBoothObjectByName(BoothName).BoothType = objbooth.rdpostpaid.Text.Trim();
-                    // Switching to postpaid sets the live prepaid balance to zero.
-                    objMain.softswitch.GetBoothObjectByName(BoothName).PrepaidBalance = 0;
                     m_objBooth.BoothType = objbooth.rdpostpaid.Text.Trim();
                 }
                 if (objbooth.rdprepaid.Checked)
                 {
                     m_objBooth.BoothType = objbooth.rdprepaid.Text.Trim();
-                    objMain.softswitch.GetBoothObjectByName(BoothName).BoothType = objbooth.rdprepaid.Text.Trim();
-                    objMain.softswitch.GetBoothObjectByName(BoothName).PrepaidBalance = Math.Round(decimal.Parse(objbooth.txtbalance.Text.Trim()),CMain.decimalpoint);
                     m_objBooth.BoothType = objbooth.rdprepaid.Text.Trim();
                 }
                if (objbooth.rdprepaid.Checked)
@@ -886,6 +880,18 @@ namespace SynoLor
                         MessageBoxButtons.OK,
                         MessageBoxIcon.Error);
                     return;
+                }
+
+                if (objbooth.rdpostpaid.Checked)
+                {
+                    objMain.softswitch.GetBoothObjectByName(BoothName).BoothType = objbooth.rdpostpaid.Text.Trim();
+                    // Switching to postpaid sets the live prepaid balance to zero.
+                    objMain.softswitch.GetBoothObjectByName(BoothName).PrepaidBalance = 0;
+                }
+                if (objbooth.rdprepaid.Checked)
+                {
+                    objMain.softswitch.GetBoothObjectByName(BoothName).BoothType = objbooth.rdprepaid.Text.Trim();
+                    objMain.softswitch.GetBoothObjectByName(BoothName).PrepaidBalance = m_objBooth.PrepaidBalance;
                 }
 
                 // The live booth is still looked up by its old name, because it is not renamed in
