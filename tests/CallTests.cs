@@ -311,6 +311,24 @@ namespace Tests
             }
         }
 
+        [Fact]
+        public void InternetTimeLeftUnpaidBeforeARestartIsCountedOnceOverTwoStops()
+        {
+            // 600 s of internet time on booth 1 were left unpaid when the program last stopped.
+            using (Shop shop = new Shop("INSERT INTO tblTransactions (ExtensionId, TransName, UsageRate, Charges, IsPaymentOk) VALUES (1, 'DataRate', 600, 0.60, 0)"))
+            {
+                AVB8 view = shop.Main.objAVB8;
+                ((CDataRate)Field(view, "objDataRate")).LoadValues();
+                // Two sessions of 60 s each, stopped with the Stop button.
+                for (int i = 0; i < 2; i++)
+                {
+                    typeof(AVB8).GetField("ElapsedSeconds1", BindingFlags.NonPublic | BindingFlags.Instance).SetValue(view, 60L);
+                    Invoke(view, "btnStop_Click");
+                }
+                Assert.Equal(720L, Convert.ToInt64(shop.Db.Scalar("SELECT UsageRate FROM tblTransactions WHERE ExtensionId=1")));
+            }
+        }
+
         static object Field(object target, string name)
         {
             return target.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(target);
