@@ -329,6 +329,42 @@ namespace Tests
             }
         }
 
+        [Fact]
+        public void ABoothEditRefusedForANegativeBalanceLeavesTheLiveBoothAsItWas()
+        {
+            using (Shop shop = new Shop(null))
+            {
+                // The settings object the program makes at its start tells whether the booth is busy.
+                shop.Main.objSettings = new CSSettings(shop.Main);
+                // The edit dialog is answered Prepaid with -5 and OK; the refusal that follows is closed.
+                Timer answer = new Timer { Interval = 200 };
+                answer.Tick += delegate
+                {
+                    foreach (Form f in Application.OpenForms)
+                    {
+                        if (!f.Visible || f == shop.Main.objAVB8)
+                            continue;
+                        ModifyBooth dlg = f as ModifyBooth;
+                        if (dlg != null)
+                        {
+                            dlg.rdprepaid.Checked = true;
+                            dlg.txtbalance.Text = "-5";
+                            dlg.DialogResult = DialogResult.OK;
+                        }
+                        else
+                            f.Close();
+                        return;
+                    }
+                };
+                answer.Start();
+                shop.Main.objAVB8.GetType().GetMethod("lblBooth_Edit", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(shop.Main.objAVB8, new object[] { "Booth1" });
+                answer.Stop();
+                CSBooths booth = shop.Ss.GetBoothObjectByID(1);
+                Assert.Equal("Postpaid", booth.BoothType);
+                Assert.Equal(0m, booth.PrepaidBalance);
+            }
+        }
+
         static object Field(object target, string name)
         {
             return target.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(target);
