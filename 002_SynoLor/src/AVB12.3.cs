@@ -14,6 +14,10 @@ namespace SynoLor
 
         private void EnableTasks()
         {
+            if ((TasksArray.Contains("All") == true) || (TasksArray.Contains("CheckBalance") == true))
+            {
+                checkBalanceToolStripMenuItem.Enabled = true;
+            }
             // "All" grants every control below, including all four menu items; otherwise each task
             // name grants only its own group. This method only ever enables controls. A control
             // whose task is absent keeps whatever Enabled state it already had.

@@ -32,6 +32,10 @@ namespace SynoLor
         /// </summary>
         private void EnableTasks()
         {
+            if ((TasksArray.Contains("All") == true) || (TasksArray.Contains("CheckBalance") == true))
+            {
+                checkBalanceToolStripMenuItem.Enabled = true;
+            }
             if ((TasksArray.Contains("All")))
             {
                 lblBooth1Balance.Enabled = true;

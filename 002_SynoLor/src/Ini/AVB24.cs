@@ -120,6 +120,10 @@ namespace SynoLor
         /// </summary>
         private void EnableTasks()
         {
+            if ((TasksArray.Contains("All") == true) || (TasksArray.Contains("CheckBalance") == true))
+            {
+                checkBalanceToolStripMenuItem.Enabled = true;
+            }
             #region AllTAsks
             // "All" returns early, so none of the individual checks below run for it. This branch
             // must enable exactly the union of what the individual grants enable. Keep both lists
