@@ -87,6 +87,24 @@ namespace Tests
         }
 
         [Fact]
+        public void ABoothFoundByNameOrIdIsLoaded()
+        {
+            using (new TestDb())
+            {
+                CBooth booth = new CBooth();
+                booth.Connect();
+                Assert.True(booth.SearchByBoothName("Booth3"));
+                Assert.True(booth.MoveNext());
+                Assert.Equal(3, booth.ID);
+                Assert.True(booth.Search(4));
+                Assert.True(booth.MoveNext());
+                Assert.Equal("Booth4", booth.BoothName);
+                Assert.Equal("Postpaid", booth.BoothType);
+                booth.DisConnect();
+            }
+        }
+
+        [Fact]
         public void ACallIsRecordedListedUnpaidAndMarkedPaid()
         {
             using (TestDb db = new TestDb())
