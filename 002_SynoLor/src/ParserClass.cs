@@ -177,6 +177,10 @@ namespace SynoLor
                         FirstLineColumn = false;
                         sLine = sr.ReadLine();
                     }
+                    else if (sLine.Trim().Length == 0)
+                    {
+                        sLine = sr.ReadLine();
+                    }
                     else
                     {
                         LineCount++;
