@@ -415,5 +415,21 @@ namespace Tests
                 Assert.Equal(new[] { 2.5m, 1.25m }, new[] { again.DataRate_RatePerHour, again.DataRate_ProviderRate });
             }
         }
+
+        [Fact]
+        public void ARateSheetEndingInAnEmptyLineImports()
+        {
+            LoadDefaultXml();
+            string file = Path.GetTempFileName();
+            File.WriteAllText(file, File.ReadAllText(Path.Combine(BinFolder, "SampleRateSheet_dot.csv")) + "\r\n");
+            string error = "";
+            int columns = 0;
+            Assert.NotNull(ReadSheet(file, ref columns, ref error));
+            Assert.Equal("", error);
+            DataTable sheet = ParseSheet(file, columns, 1, 2, 3, 4, 5, ref error);
+            Assert.Equal("", error);
+            Assert.Equal("", SynoLor.DestRatest.CheckRateSheet(sheet));
+            File.Delete(file);
+        }
     }
 }
