@@ -431,5 +431,24 @@ namespace Tests
             Assert.Equal("", SynoLor.DestRatest.CheckRateSheet(sheet));
             File.Delete(file);
         }
+
+        [Fact]
+        public void TheUpgradeDialogOpensWhenTheUpdateServerIsUnreachable()
+        {
+            LoadDefaultXml();
+            System.Net.IWebProxy proxy = System.Net.WebRequest.DefaultWebProxy;
+            using (new TestDb())
+            {
+                System.Net.WebRequest.DefaultWebProxy = new System.Net.WebProxy("http://127.0.0.1:1");
+                try
+                {
+                    var main = (SynoLor.CMain)FormatterServices.GetUninitializedObject(typeof(SynoLor.CMain));
+                    var dialog = new SynoLor.upgradeapp(main);
+                    Assert.False(dialog.upgrade.Enabled);
+                    Assert.Equal("1.2.436", Field<Label>(dialog, "currentversion").Text);
+                }
+                finally { System.Net.WebRequest.DefaultWebProxy = proxy; }
+            }
+        }
     }
 }
