@@ -190,7 +190,7 @@ namespace SynoLor
                 lblLicense.Visible = false;
 
                 obj.SetDefaultValues();
-                if (obj.R_VoIPProvider.ToString().Trim().Equals("Other").Equals("1"))
+                if (obj.R_VoIPProvider.ToString().Trim().Equals("Other"))
                 {
                     checkBalanceToolStripMenuItem.Visible = true;
                 }
