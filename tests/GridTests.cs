@@ -40,5 +40,44 @@ namespace Tests
                 grid.Dispose();
             }
         }
+
+        [Fact]
+        public void ARefusedBoothEditLeavesTheLiveBoothAsItWas()
+        {
+            using (TestDb db = new TestDb())
+            {
+                CMain main = new CMain();
+                main.ViewType = CMain.ViewTypes.rd32booth;
+                CSoftswitch ss = main.softswitch;
+                ss.InitBooths();
+                ss.LoadBoothValues();
+                main.objSettings = (CSSettings)System.Runtime.Serialization.FormatterServices.GetUninitializedObject(typeof(CSSettings));
+                GridView grid = new GridView(main, ss);
+                // Booth1 made prepaid with 20 but renamed to the taken name Booth2: the edit is refused
+                Timer answer = new Timer { Interval = 100 };
+                answer.Tick += delegate
+                {
+                    foreach (Form f in new System.Collections.Generic.List<Form>(System.Linq.Enumerable.Cast<Form>(Application.OpenForms)))
+                        if (f is ModifyBooth)
+                        {
+                            ModifyBooth dialog = (ModifyBooth)f;
+                            dialog.TXT_BOOTH_NAME.Text = "Booth2";
+                            dialog.rdprepaid.Checked = true;
+                            dialog.txtbalance.Text = "20";
+                            dialog.DialogResult = DialogResult.OK;
+                        }
+                        else if (f.GetType().Name == "MessageBoxForm")
+                            f.Close();
+                };
+                answer.Start();
+                typeof(GridView).GetMethod("EditBooth", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(grid, new object[] { "Booth1" });
+                answer.Stop();
+
+                Assert.Equal("Postpaid", db.Scalar("SELECT BoothType FROM tblExtensions WHERE ExtensionId=1"));
+                Assert.Equal("Postpaid", ss.GetBoothObjectByID(1).BoothType);
+                Assert.Equal(0m, ss.GetBoothObjectByID(1).PrepaidBalance);
+                grid.Dispose();
+            }
+        }
     }
 }
