@@ -261,6 +261,21 @@ namespace Tests
             }
         }
 
+        [Fact]
+        public void TheProgramClosesWhenTheDatabaseCannotBeReached()
+        {
+            using (var db = new TestDb())
+            {
+                var main = new SynoLor.CMain();
+                main.softswitch.InitBooths();
+                File.Move("AVBilling.mdb", "moved.mdb");
+                Directory.CreateDirectory("AVBilling.mdb");
+                var close = new Thread(main.CloseThread) { IsBackground = true };
+                close.Start();
+                Assert.True(close.Join(10000));
+            }
+        }
+
         // The update stand-in as the README start runs it, reached as the program's proxy: the views'
         // update check then asks on the view's thread instead of showing a connection error from its own.
         static Process StartUpdateServer(int port)
