@@ -254,6 +254,10 @@ namespace SynoLor
 
         private void EnableTasks()
         {
+            if ((TasksArray.Contains("All") == true) || (TasksArray.Contains("CheckBalance") == true))
+            {
+                checkBalanceToolStripMenuItem.Enabled = true;
+            }
             // "All" enables every gated item at once. Otherwise, each item needs its own task name
             // in TasksArray.
             if (TasksArray.Contains("All"))
