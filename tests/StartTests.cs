@@ -215,6 +215,7 @@ namespace Tests
                 // this view's evaluation-ended question is answered Yes, Activate with Cancel, any other box No
                 var asked = new HashSet<System.Windows.Forms.Form>();
                 var cancelled = new HashSet<System.Windows.Forms.Form>();
+                var others = new HashSet<System.Windows.Forms.Form>();
                 var answer = new System.Windows.Forms.Timer { Interval = 100 };
                 answer.Tick += delegate
                 {
@@ -222,7 +223,7 @@ namespace Tests
                         if (f.GetType().Name == "MessageBoxForm")
                         {
                             bool evaluation = f.Text == SynoLor.CMain.ParseXMLTag("EvaluationExpired") && f.Owner == main.objAVB2;
-                            if (evaluation) asked.Add(f);
+                            (evaluation ? asked : others).Add(f);
                             f.DialogResult = evaluation ? System.Windows.Forms.DialogResult.Yes : System.Windows.Forms.DialogResult.No;
                         }
                         else if (f is SynoLor.Activate && f.Visible)
@@ -237,6 +238,8 @@ namespace Tests
                 {
                     main.objAVB2 = new SynoLor.AVB2(main, main.softswitch);
                     main.objAVB2.Show();
+                    // the update question is answered first, so that it does not come up inside the licence dialogs
+                    Assert.True(Within(() => others.Count > 0));
                     // the licence server's "not registered, 0 days" (13) as the softswitch hands it on
                     byte[] buf = new byte[4096];
                     BitConverter.GetBytes(13).CopyTo(buf, 4);
