@@ -1,5 +1,5 @@
 /*
- * Stand-in for the two Windows kernel32 functions that Ini.IniFile (002_SynoLor/src/Ini/AVB24.cs)
+ * Stand-in for the two Windows kernel32 functions that Ini.IniFile (SynoLor/src/Ini/AVB24.cs)
  * calls through DllImport("kernel32"): GetPrivateProfileString and WritePrivateProfileString.
  * Linux has no kernel32; Mono finds this library as libkernel32.so beside SynoLor.exe.
  * It reads and writes the same INI format: "[section]" lines and "key=value" lines, section and
