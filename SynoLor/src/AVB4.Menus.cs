@@ -165,8 +165,8 @@ namespace SynoLor
 
                 string strVoipProvier = "";
                 string strAVBURL = "";
-                string strMELTENEXUsername = "";
-                string strMELTENEXPassword = "";
+                string strProviderUsername = "";
+                string strProviderPassword = "";
 
 
 
@@ -188,12 +188,12 @@ namespace SynoLor
                 if (strVoipProvier.Equals("BeyondPhone"))
                 {
                     strAVBURL = obj.R_AVBURL.ToString();
-                    strMELTENEXUsername = obj.R_UserName.ToString();
-                    strMELTENEXPassword = config.GetDecryptedText(obj.R_Password.ToString());
+                    strProviderUsername = obj.R_UserName.ToString();
+                    strProviderPassword = config.GetDecryptedText(obj.R_Password.ToString());
 
                     string strStatus = "";
                     string strMessage = "";
-                    string strOutput = config.GetBillingURLResult(ref strStatus, strAVBURL, strMELTENEXUsername, strMELTENEXPassword);
+                    string strOutput = config.GetBillingURLResult(ref strStatus, strAVBURL, strProviderUsername, strProviderPassword);
 
 
                     bool bSuccess = false;
