@@ -121,7 +121,7 @@ namespace SynoLor
             }
             catch
             {
-                txtdomainport.Text = "5060";
+                txtdomainport.Text = RALDATEC.Constants.DefaultDomainPort;
             }
             
             try
@@ -499,11 +499,11 @@ namespace SynoLor
                 {
                     txtdomainport.Text = m_objGateway.GWPort.ToString();
                 }
-                else txtdomainport.Text = "5060";
+                else txtdomainport.Text = RALDATEC.Constants.DefaultDomainPort;
             }
             catch
             {
-                txtdomainport.Text = "5060";
+                txtdomainport.Text = RALDATEC.Constants.DefaultDomainPort;
             }
             try
             {

@@ -293,12 +293,12 @@ namespace SynoLor
 				}
 				else
 				{
-					this.txtdomainport.Text = "5060";
+					this.txtdomainport.Text = RALDATEC.Constants.DefaultDomainPort;
 				}
 			}
 			catch (Exception)
 			{
-				txtdomainport.Text = "5060";
+				txtdomainport.Text = RALDATEC.Constants.DefaultDomainPort;
 			}
 			try
 			{
