@@ -1153,8 +1153,8 @@ namespace SynoLor
         private void aboutToolStripMenuItem1_Click(object sender, EventArgs e)
         {
             
-            About MeltenexAboutFormDlg = new About(objMain);
-            MeltenexAboutFormDlg.ShowDialog();
+            About AboutFormDlg = new About(objMain);
+            AboutFormDlg.ShowDialog();
         }
         #endregion
     }
