@@ -1,1627 +1,1278 @@
 namespace SynoLor
 {
-	using System;
-	using System.ComponentModel;
-	using System.Drawing;
-	using System.Net;
-	using System.Net.NetworkInformation;
-	using System.Text.RegularExpressions;
-	using System.Threading;
-	using System.Windows.Forms;
-
-	public partial class Configuration_Wizard : Form
-	{
-		private ThreadStart TestURLDelegate;
-		private Thread TestURLThread;
-		public Configuration_Wizard(CMain objMain)
-		{
-			this.InitializeComponent();
-			this.objMain = objMain;
-			obj = new RALDATEC.CRegConfigurations();
-			m_bIsFirstRun = false;
-			objConf = new RALDATEC.CConfiguration();
-			objDRate = new RALDATEC.CDataRate();
-			objConf.GetUserInfo(ref m_bIsFirstRun);
-			m_objGateway = new RALDATEC.CGateway();
-			objothers = new RALDATEC.COthers();
-			//Tabs
-			this.VOIPProvidertab.Text = CMain.ParseXMLTag("VoIPProviders");
-			this.gbtestcall.Text = CMain.ParseXMLTag("Test") + " " + CMain.ParseXMLTag("Call");
-			label6.Text = CMain.ParseXMLTag("TestMessage");
-			btntestcall.Text = CMain.ParseXMLTag("Test") + " " + CMain.ParseXMLTag("Call");
-			this.label1.Text = CMain.ParseXMLTag("WizardMessage");
-			this.label5.Text = CMain.ParseXMLTag("WizardMessage");
-			this.lblIPAddress1.Text = CMain.ParseXMLTag("LocalRegistrar");
-			this.lblsipport.Text = CMain.ParseXMLTag("Port");
-			this.lbldomainport.Text = CMain.ParseXMLTag("Port");
-			this.lblTechPrefix.Text = CMain.ParseXMLTag("TechPrefix");
-			this.lblIPAddress.Text = CMain.ParseXMLTag("Registrar") + " / " + CMain.ParseXMLTag("Domain");
-			this.VoIPProvidersgb.Text = CMain.ParseXMLTag("VoIPProviders");
-			this.lblvoipprovider.Text = CMain.ParseXMLTag("VoIPProvider");
-			this.lblOutIPAddress.Text = CMain.ParseXMLTag("OutIPAddress");
-			this.outPort.Text = CMain.ParseXMLTag("Port");
-			this.logininfogb.Text = CMain.ParseXMLTag("LoginInfo");
-			this.toolTip1.SetToolTip(this.picInfo, CMain.ParseXMLTag("Help"));
-			this.toolTip3.SetToolTip(this.pictureBox1, CMain.ParseXMLTag("Help"));
-			this.toolTip4.SetToolTip(this.pictureBox3, CMain.ParseXMLTag("Help"));
-			this.lbluname.Text = CMain.ParseXMLTag("UserName");
-			this.lblpas.Text = CMain.ParseXMLTag("Password");
-			this.Ratestab.Text = CMain.ParseXMLTag("Rates");
-			this.label2.Text = CMain.ParseXMLTag("WizardMessage");
-			this.groupBox4.Text = CMain.ParseXMLTag("NumberofDecimals");
-			this.lbldecimal.Text = CMain.ParseXMLTag("NoofDecimals");
-			this.groupBox2.Text = CMain.ParseXMLTag("VoiceRateSheets");
-			this.btnsamplerates.Text = CMain.ParseXMLTag("GetSampleRates");
-			this.btnImport.Text = CMain.ParseXMLTag("ImportRateSheet");
-			this.btnEditRates.Text = CMain.ParseXMLTag("AddEdit") + " " + CMain.ParseXMLTag("Rates");
-			this.btnGetRates.Text = CMain.ParseXMLTag("GetRates");
-			this.groupBox1.Text = CMain.ParseXMLTag("SellingCurrency");
-			this.lblcurrency.Text = CMain.ParseXMLTag("Currency");
-			this.AdminAccountTab.Text = CMain.ParseXMLTag("AdminAccounts");
-			this.gbadminacc.Text = CMain.ParseXMLTag("Login") + " " + CMain.ParseXMLTag("Settings");
-			this.lblConfirmpass.Text = CMain.ParseXMLTag("ConfirmPassword");
-			this.chkLoginRequired.Text = CMain.ParseXMLTag("LoginMessage");
-			this.lblPassword.Text = CMain.ParseXMLTag("Password");
-			this.lblAppUserName.Text = CMain.ParseXMLTag("UserName");
-			this.btnfinish.Text = CMain.ParseXMLTag("Finish");
-			this.btnnext.Text = CMain.ParseXMLTag("Next");
-			this.btnback.Text = CMain.ParseXMLTag("Back");
-			this.btncancel.Text = CMain.ParseXMLTag("Cancel");
-			this.btnrate_next.Text = CMain.ParseXMLTag("Next");
-			this.btnback_acc.Text = CMain.ParseXMLTag("Back");
-			this.Text = CMain.ParseXMLTag("ConfigurationWizard");		
-			this.groupBox3.Text = CMain.ParseXMLTag("Taxes");
-			this.lblTax1.Text = CMain.ParseXMLTag("Tax1");
-			this.lblTax2.Text = CMain.ParseXMLTag("Tax2");
-			this.txtrecDP.Text = CMain.ParseXMLTag("RecDecimals");
-			groupBox6.Text = CMain.ParseXMLTag("Registration");
-			rdoin.Text = CMain.ParseXMLTag("Compounded");
-			rdoex.Text = CMain.ParseXMLTag("Simple");
-			this.RegBox.Text = CMain.ParseXMLTag("Registration")+" "+CMain.ParseXMLTag("Required");
-			this.lblFIntrvl.Text = CMain.ParseXMLTag("FirstInterval");
-			this.lblName.Text = CMain.ParseXMLTag("Name");
-			this.lblSIntrvl.Text = CMain.ParseXMLTag("SecondInterval");
-			this.lblDataRate.Text = CMain.ParseXMLTag("InternetRate");
-			this.gbDrates.Text = CMain.ParseXMLTag("InternetRates");
-			this.backdata.Text = CMain.ParseXMLTag("Back");
-			this.nextdata.Text = CMain.ParseXMLTag("Next");
-			this.DataRatetab.Text = CMain.ParseXMLTag("TaxCurrency");
-			this.lblPRate.Text = CMain.ParseXMLTag("ProviderRPH");
-			this.lblRate.Text = CMain.ParseXMLTag("SellingRPH");
-			this.groupBox6.Text = CMain.ParseXMLTag("Registration");
-			this.groupBox5.Text = CMain.ParseXMLTag("Softswitch");
-			label7.Text = CMain.ParseXMLTag("min");
-			label14.Text = CMain.ParseXMLTag("min");
-			//others
-			groupBox12.Text = CMain.ParseXMLTag("OthersRate");
-			btnAddItem.Text = CMain.ParseXMLTag("AddItem");
-			btnEditItem.Text = CMain.ParseXMLTag("EditItem");
-			btndeleteitem.Text = CMain.ParseXMLTag("DeleteItem");
-		}
-
-		private void CSSettingstab_DrawItem(object sender, DrawItemEventArgs e)
-		{
-			Font font;
-			Brush brush2;
-			Brush brush3;
-			if (e.Index == this.CSSettingstab.SelectedIndex)
-			{
-				font = new Font(e.Font, FontStyle.Bold | FontStyle.Italic);
-				brush2 = new SolidBrush(Color.DarkSlateBlue);
-				brush3 = new SolidBrush(Color.AliceBlue);
-			}
-			else
-			{
-				font = e.Font;
-				brush2 = new SolidBrush(Color.AliceBlue);
-				brush3 = new SolidBrush(Color.DarkSlateBlue);
-			}
-			string text = this.CSSettingstab.TabPages[e.Index].Text;
-			e.Graphics.FillRectangle(brush2, e.Bounds);
-			StringFormat format = new StringFormat {
-				Alignment = StringAlignment.Center
-			};
-			Rectangle bounds = e.Bounds;
-			bounds = new Rectangle(bounds.X, bounds.Y + 4, bounds.Width, bounds.Height - 3);
-			e.Graphics.DrawString(text, font, brush3, bounds, format);
-			format.Dispose();
-			if (e.Index == this.CSSettingstab.SelectedIndex)
-			{
-				font.Dispose();
-				brush2.Dispose();
-			}
-			else
-			{
-				brush2.Dispose();
-				brush3.Dispose();
-			}
-		}
-
-		private void Configuration_Wizard_Load(object sender, EventArgs e)
-		{
-			try
-			{
-				System.Collections.ArrayList tabArray = new System.Collections.ArrayList();
-				tabArray = objMain.InterfaceArray;
-				txtSIPIPAddress.Items.Clear();
-				txtOutIPBox.Items.Clear();
-				for (int i = 0; i < tabArray.Count; i++)
-				{
-
-					txtSIPIPAddress.Items.Add(tabArray[i]);
-					txtOutIPBox.Items.Add(tabArray[i]);
-				}
-				txtSIPIPAddress.SelectedIndex = 0;
-				txtOutIPBox.SelectedIndex = 0;
-			}
-			catch(Exception ex)
-			{
-				RALDATEC.CLog.LogException(ex);
-			}
-			// Database code
-			obj.SetDefaultValues();
-			ddVoIPProvider.SelectedItem = obj.R_VoIPProvider.ToString();
-			if (obj.R_VoIPProvider.ToString() == "null")
-			{
-				ddVoIPProvider.SelectedItem = RALDATEC.Constants.DefaultVoIPProvider;
-			}
-			DefProvider.Text = RALDATEC.Constants.DefaultVoIPProvider;
-			ddVoIPProvider.Visible = false;
-			txtIPAddress.ReadOnly = true;
-			txtIPAddress.BorderStyle = BorderStyle.None;
-			txtIPAddress.BackColor = Color.AliceBlue;
-			picInfo.Visible = false;
-			DefProvider.Visible = true;
-
-			txtIPAddress.Text = obj.R_Domain.ToString();
-			if ((txtIPAddress.Text == "null") || (txtIPAddress.Text == ""))
-			{
-				txtIPAddress.Text = RALDATEC.Constants.DefaultDomainName;
-			}
-			
-			txtTechPrefix.Text = obj.R_TechPrefix.ToString();
-			if ((txtTechPrefix.Text == "null") || (txtTechPrefix.Text == ""))
-			{
-				txtTechPrefix.Text = "";
-			}
-
-			txtusername.Text = obj.R_UserName.ToString();
-			if ((txtusername.Text == "null") || (txtusername.Text == ""))
-			{
-				txtusername.Text = RALDATEC.Constants.DefaultUserName;
-			}
-			if (obj.R_Password.ToString().Equals("null") || (obj.R_Password.ToString() == ""))
-			{
-				txtpassword.Text = objConf.GetDecryptedText(RALDATEC.Constants.DefaultPassword);
-			}
-			else
-			{
-				txtpassword.Text = objConf.GetDecryptedText(obj.R_Password.ToString());
-			}
-
-			txtdomainport.Text = obj.R_DomainListenPort.ToString();
-			if ((txtdomainport.Text == "null") || (txtdomainport.Text == ""))
-			{
-				txtdomainport.Text = RALDATEC.Constants.DefaultDomainPort;
-			}
-			txtSIPListenPort.Text = obj.R_SIPListenPort.ToString();
-			txtOutPort.Text = obj.R_OutPort.ToString();
-
-			txtminDuration.Text = obj.R_MinDuration.ToString();
-
-			if (obj.R_RegRequired == 1)
-			{
-				RegBox.Checked = true;
-			}
-
-			try
-			{
-				initializeListItems();
-				FillListListItemsFromDb();
-			}
-			catch(Exception ex)
-			{
-				RALDATEC.CLog.LogException(ex);
-			}
-			
-			btnfinish.Visible = false;
-		}
-
-		private void VOIPProvidertab_Enter(object sender, EventArgs e)
-		{
-			btnback.Visible = true;
-			btnback.Enabled = false;
-			btnfinish.Visible = false;
-			btnfinish.Enabled = false;
-			btnnext.Visible = true;
-			btnnext.Enabled = true;
-			btnback_acc.Visible = false;
-			btnback_acc.Enabled = false;
-			btnrate_next.Visible = false;
-		}
-
-		private void ddVoIPProvider_SelectedIndexChanged(object sender, EventArgs e)
-		{
-			m_objGateway.SetProviderValues(ddVoIPProvider.SelectedItem.ToString());
-			try
-			{
-				this.txtTechPrefix.Text = this.m_objGateway.TechPrefix.ToString();
-				if (this.txtTechPrefix.Text == "null")
-				{
-					this.txtTechPrefix.Text = "";
-				}
-			}
-			catch (Exception)
-			{
-				txtTechPrefix.Text = "";
-
-			}
-			try
-			{
-				this.txtusername.Text = this.m_objGateway.Username.ToString();
-				if (this.txtusername.Text == "null")
-				{
-					this.txtusername.Text = "";
-				}
-			}
-			catch (Exception)
-			{
-				txtusername.Text = "";
-
-			}
-			try
-			{
-				if (this.m_objGateway.Password.ToString().Equals("null"))
-				{
-					this.txtpassword.Text = "";
-				}
-				else
-				{
-					this.txtpassword.Text = objConf.GetDecryptedText(this.m_objGateway.Password.ToString());
-				}
-			}
-			catch (Exception)
-			{
-				txtpassword.Text = "";
-
-			}
-			try
-			{
-				if (!this.m_objGateway.GWPort.Equals("null"))
-				{
-					this.txtdomainport.Text = this.m_objGateway.GWPort.ToString();
-				}
-				else
-				{
-					this.txtdomainport.Text = RALDATEC.Constants.DefaultDomainPort;
-				}
-			}
-			catch (Exception)
-			{
-				txtdomainport.Text = RALDATEC.Constants.DefaultDomainPort;
-			}
-			try
-			{
-				int port = m_objGateway.ListnerPort;
-				if (!port.Equals("null"))
-				{
-					this.txtSIPListenPort.Text = this.m_objGateway.ListnerPort.ToString();
-				}
-				else
-				{
-					this.txtSIPListenPort.Text = "5060";
-				}
-			}
-			catch (Exception)
-			{
-				txtSIPListenPort.Text = "5060";
-
-			}
-			try
-			{
-				if (!this.m_objGateway.GWIP.Equals("null"))
-				{
-					this.txtIPAddress.Text = this.m_objGateway.GWIP.ToString();
-				}
-				else
-				{
-					this.txtIPAddress.Text = "";
-				}
-			}
-			catch (Exception)
-			{
-				txtIPAddress.Text = "";
-
-			}
-			if (this.m_objGateway.IsRegistered.ToString().Equals("1"))
-			{
-				this.RegBox.Checked = true;
-			}
-			else
-			{
-				this.RegBox.Checked = false;
-			}
-			if (this.ddVoIPProvider.SelectedItem.ToString().Equals("Other"))
-			{
-				this.txtIPAddress.Enabled = true;
-				this.txtIPAddress.ReadOnly = false;
-			}
-			else
-			{
-				this.txtIPAddress.ReadOnly = true;
-				this.txtIPAddress.BackColor = Color.White;
-			}
-
-			RALDATEC.CRates rateObj = new RALDATEC.CRates();
-			int destID = 0;
-			destID = rateObj.GetMaxDestID();
-			if ((destID != 0) && (ddVoIPProvider.SelectedItem.ToString() != obj.R_VoIPProvider) && (obj.R_VoIPProvider != "null"))
-			{
-				MessageBox.Show(CMain.ParseXMLTag("Warningmsg"), CMain.ParseXMLTag("Warning") + "!", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
-
-			}
-		}
-
-		private void btnnext_Click(object sender, EventArgs e)
-		{
-			try
-			{
-				if (!this.ValidateAll("Provider"))
-				{
-					this.CSSettingstab.SelectTab(0);
-				}
-				else
-				{
-					if (objMain.appType.Equals("Free"))
-					{
-						btnGetRates.Enabled = true;
-						btnGetRates.Visible = true;
-					}
-					RALDATEC.CRates obj = new RALDATEC.CRates();
-
-					if (!GatewayExists())
-					{
-						obj.AddDefaultGateway(txtIPAddress.Text.Trim(), txtdomainport.Text.Trim());
-					}
-					
-					//Currently only one gateway allowed in callshop
-					obj.SetDefaultGateway(this.txtIPAddress.Text.Trim(), System.Convert.ToInt32(this.txtdomainport.Text.Trim()),"0");
-					
-					RALDATEC.CConfiguration.m_objConfig.GWIPAddress = this.txtIPAddress.Text.Trim();
-					RALDATEC.CConfiguration.m_objConfig.GWPort = this.txtdomainport.Text.Trim();
-					RALDATEC.CConfiguration.m_objConfig.SIPListenPort = this.txtSIPListenPort.Text.Trim();
-
-					this.CSSettingstab.SelectTab(1);
-					this.btnback.Enabled = true;
-					this.btnnext.Visible = false;
-					this.btnnext.Enabled = false;
-					CheckForRateSheet(true);
-				}
-			}
-			catch (Exception ex)
-			{
-				MessageBox.Show(ex.ToString());
-			}
-		}
-
-		private void ratestab_Enter(object sender, EventArgs e)
-		{
-			btnfinish.Visible = false;
-			if (!ValidateAll("Provider"))
-			{
-				CSSettingstab.SelectTab(0);
-			}
-			else
-			{
-				obj.R_Domain = this.txtIPAddress.Text;
-				obj.R_DomainListenPort = this.txtdomainport.Text;
-				obj.R_UserName = this.txtusername.Text;
-				obj.R_Password = objConf.GetEncryptedText(this.txtpassword.Text);
-				obj.R_SIPListenAddress = this.txtSIPIPAddress.SelectedItem.ToString();
-				obj.R_OutIPAdd = txtOutIPBox.SelectedItem.ToString();
-				obj.R_OutPort = this.txtOutPort.Text;
-				obj.R_SIPListenPort = this.txtSIPListenPort.Text;
-				obj.R_VoIPProvider = DefProvider.Text;
-				m_objGateway.ProviderName = DefProvider.Text;
-				obj.R_TechPrefix = this.txtTechPrefix.Text;
-
-				if (RegBox.Checked == true)
-				{
-					obj.R_RegRequired = 1;
-				}
-				else
-				{
-					obj.R_RegRequired = 0;
-				}
-
-				obj.UpdateRegistry();
-
-				m_objGateway.GWIP = this.txtIPAddress.Text;
-				m_objGateway.GWPort = this.txtdomainport.Text.ToString();
-				m_objGateway.Username = this.txtusername.Text;
-				m_objGateway.Password = objConf.GetEncryptedText(this.txtpassword.Text);
-				m_objGateway.IsRegistered = obj.R_RegRequired;
-				m_objGateway.ListnerInterface = this.txtSIPIPAddress.SelectedItem.ToString();
-				m_objGateway.ListnerPort = Int32.Parse(txtSIPListenPort.Text);
-				m_objGateway.SendingInterface = txtOutIPBox.SelectedItem.ToString();
-				m_objGateway.SendingPort = Int32.Parse(txtOutPort.Text);
-				m_objGateway.TechPrefix = txtTechPrefix.Text;
-				m_objGateway.UpdateValuesinDB();
-				btnback.Enabled = true;
-				btnback.Visible = true;
-				btnfinish.Visible = false;
-				btnfinish.Enabled = false;
-				btnnext.Visible = false;
-				btnnext.Enabled = false;
-				btnrate_next.Visible = true;
-				btnrate_next.Enabled = true;
-				btnback_acc.Visible = false;
-				lblRateError.Visible = true;
-				backdata.Enabled = false;
-				nextdata.Enabled = false;
-				backdata.Visible = false;
-				nextdata.Visible = false;
-
-				CheckForRateSheet(true);
-
-				if(lblRateError.Text == "No RateSheet found")
-				{
-					btnEditRates.Text = CMain.ParseXMLTag("AddRatesManually");
-				}
-				else
-				{
-					lblRateError.Text = "";
-					lblRateError.Visible = false;
-					linkViewratesheet.Visible = true;
-					btnEditRates.Text = CMain.ParseXMLTag("AddEdit") + " " + CMain.ParseXMLTag("Rates");
-				}
-			}
-			if (objMain.appType.Equals("Free"))
-			{
-				btnGetRates.Enabled = true;
-				btnGetRates.Visible = true;
-				linkViewratesheet.Text = CMain.ParseXMLTag("RateMessage7");
-			}
-		}
-
-		private void CheckForRateSheet(bool IsShow)
-		{
-			if (IsShow == true)
-			{
-				RALDATEC.CRates obj = new RALDATEC.CRates();
-				int newDestID = 0;
-				newDestID = obj.GetMaxDestID();
-				if (newDestID == 0)
-				{
-					// no record found
-					lblRateError.Visible = true;
-					lblRateError.Text = CMain.ParseXMLTag("RateMessage");
-					return;
-				}
-			}
-
-			lblRateError.Text = "";
-			lblRateError.Visible = false;
-			linkViewratesheet.Text = CMain.ParseXMLTag("RateMessage7");
-			linkViewratesheet.Visible = true;
-		}
-
-		private void btnback_Click(object sender, EventArgs e)
-		{
-			this.CSSettingstab.SelectTab(0);
-		}
-
-		private void btnfinish_Click(object sender, EventArgs e)
-		{
-			try
-			{
-				if (!ValidateAll("DataRates"))
-				{
-					CSSettingstab.SelectTab(2);
-					return;
-				}
-				if (!ValidateAppLogin())
-				{
-					CSSettingstab.SelectTab(3);
-					return;
-				}
-
-				if (SaveAllSettings())
-				{
-					MessageBox.Show(CMain.ParseXMLTag("MessageSettings"), CMain.ParseXMLTag("Saved"), MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
-					IsFinish = true;
-					objMain.CloseTestCallThread();
-					this.Close();
-				}
-			}
-			catch 
-			{
-			}
-		}
-
-		private bool ValidateAll(string type)
-		{
-			try
-			{
-				if (type.Equals("All") || type.Equals("Provider"))
-				{
-					if (txtTechPrefix.Text.Trim().Length > 0)
-					{
-						try
-						{
-							int check  = System.Convert.ToInt32(txtTechPrefix.Text.Trim());
-						}
-						catch
-						{
-							MessageBox.Show(CMain.ParseXMLTag("VoIProviderMessage21"), CMain.ParseXMLTag("InvalidData"), MessageBoxButtons.OK, MessageBoxIcon.Hand);
-							txtTechPrefix.Focus();
-							return false;
-						}
-					}
-
-					if (txtdomainport.Text.Trim().Length == 0)
-					{
-						MessageBox.Show(CMain.ParseXMLTag("VoIProviderMessage3"), CMain.ParseXMLTag("DataRequired"), MessageBoxButtons.OK, MessageBoxIcon.Hand);
-						txtdomainport.Focus();
-						return false;
-					}
-
-					if (txtSIPListenPort.Text.Trim().Length == 0)
-					{
-						MessageBox.Show(CMain.ParseXMLTag("VoIProviderMessage3"), CMain.ParseXMLTag("DataRequired"), MessageBoxButtons.OK, MessageBoxIcon.Hand);
-						txtSIPListenPort.Focus();
-						return false;
-					}
-
-					if (txtusername.Text.Trim().Length == 0)
-					{
-						MessageBox.Show(CMain.ParseXMLTag("VoIProviderMessage4"), CMain.ParseXMLTag("DataRequired"), MessageBoxButtons.OK, MessageBoxIcon.Hand);
-						txtusername.Focus();
-						return false;
-					}
-					if (txtpassword.Text.Trim().Length == 0)
-					{
-						MessageBox.Show(CMain.ParseXMLTag("VoIProviderMessage5"), CMain.ParseXMLTag("DataRequired"), MessageBoxButtons.OK, MessageBoxIcon.Hand);
-						txtpassword.Focus();
-						return false;
-					}
-					try
-					{
-						System.Convert.ToInt32(txtdomainport.Text.Trim());
-					}
-					catch
-					{
-						MessageBox.Show(CMain.ParseXMLTag("VoIProviderMessage7"), CMain.ParseXMLTag("InvalidData"), MessageBoxButtons.OK, MessageBoxIcon.Hand);
-						txtdomainport.Focus();
-						return false;
-					}
-					try
-					{
-						System.Convert.ToInt32(txtSIPListenPort.Text.Trim());
-					}
-					catch
-					{
-						MessageBox.Show(CMain.ParseXMLTag("VoIProviderMessage8"), CMain.ParseXMLTag("InvalidData"), MessageBoxButtons.OK, MessageBoxIcon.Hand);
-						txtSIPListenPort.Focus();
-						return false;
-					}
-				}
-
-				if (type.Equals("All") || type.Equals("Rates"))
-				{
-					RALDATEC.CRates objRate = new RALDATEC.CRates();
-					int destID = 0;
-					destID = objRate.GetMaxDestID();
-					if (destID == 0)
-					{
-						MessageBox.Show(CMain.ParseXMLTag("RateMessage13"), CMain.ParseXMLTag("DataRequired"), MessageBoxButtons.OK, MessageBoxIcon.Hand);
-						return false;
-					}
-
-					if (txtProviderRate.Text.Trim().Length > 0)
-					{
-						try
-						{
-							decimal check = System.Math.Round(decimal.Parse(txtProviderRate.Text.Trim()), CMain.decimalpoint);
-						}
-						catch
-						{
-							MessageBox.Show(CMain.ParseXMLTag("RateMessage3"), CMain.ParseXMLTag("InvalidData"), MessageBoxButtons.OK, MessageBoxIcon.Hand);
-							txtProviderRate.Focus();
-							return false;
-						}
-					}
-					if (txtProviderRate.Text.Trim().Length == 0)
-					{
-						MessageBox.Show(CMain.ParseXMLTag("oRateMsg1"), CMain.ParseXMLTag("DataRequired"), MessageBoxButtons.OK, MessageBoxIcon.Hand);
-						txtProviderRate.Focus();
-						return false;
-					}
-
-					if (txtrateperhour.Text.Trim().Length > 0)
-					{
-						try
-						{
-							decimal check = System.Math.Round(decimal.Parse(txtrateperhour.Text.Trim()), CMain.decimalpoint);
-						}
-						catch
-						{
-							MessageBox.Show(CMain.ParseXMLTag("RateMessage4"), CMain.ParseXMLTag("InvalidData"), MessageBoxButtons.OK, MessageBoxIcon.Hand);
-							txtrateperhour.Focus();
-							return false;
-						}
-					}
-					if (txtrateperhour.Text.Trim().Length == 0)
-					{
-						MessageBox.Show(CMain.ParseXMLTag("oRateMsg2"), CMain.ParseXMLTag("DataRequired"), MessageBoxButtons.OK, MessageBoxIcon.Hand);
-						txtrateperhour.Focus();
-						return false;
-					}
-					
-					if (txtFInterval.Text.Trim().Length > 0)
-					{
-						try
-						{
-							int check = System.Convert.ToInt32(txtFInterval.Text.Trim());
-						}
-						catch
-						{
-							MessageBox.Show(CMain.ParseXMLTag("DestRatesMessage2"), CMain.ParseXMLTag("InvalidData"), MessageBoxButtons.OK, MessageBoxIcon.Hand);
-							txtFInterval.Focus();
-							return false;
-						}
-					}
-					if (txtFInterval.Text.Trim().Length == 0)
-					{
-						MessageBox.Show(CMain.ParseXMLTag("oRateMsg3"), CMain.ParseXMLTag("DataRequired"), MessageBoxButtons.OK, MessageBoxIcon.Hand);
-						txtFInterval.Focus();
-						return false;
-					}
-					
-					if (txtSInterval.Text.Trim().Length > 0)
-					{
-						try
-						{
-							int check = System.Convert.ToInt32(txtSInterval.Text.Trim());
-						}
-						catch
-						{
-							MessageBox.Show(CMain.ParseXMLTag("DestRatesMessage4"), CMain.ParseXMLTag("InvalidData"), MessageBoxButtons.OK, MessageBoxIcon.Hand);
-							txtSInterval.Focus();
-							return false;
-						}
-					}
-					if (txtSInterval.Text.Trim().Length == 0)
-					{
-						MessageBox.Show(CMain.ParseXMLTag("oRateMsg4"), CMain.ParseXMLTag("DataRequired"), MessageBoxButtons.OK, MessageBoxIcon.Hand);
-						txtSInterval.Focus();
-						return false;
-					}
-				}
-
-				if (type.Equals("All") || type.Equals("DataRates"))
-				{
-					if (txtcurrency.Text.Trim().Length == 0)
-					{
-						MessageBox.Show(CMain.ParseXMLTag("VoIProviderMessage6"), CMain.ParseXMLTag("DataRequired"), MessageBoxButtons.OK, MessageBoxIcon.Hand);
-						txtcurrency.Focus();
-						return false;
-					}
-
-					try
-					{
-						int check = System.Convert.ToInt32(txtminDuration.Text.Trim());
-					}
-					catch
-					{
-						MessageBox.Show(CMain.ParseXMLTag("VoIProviderMessage23"), CMain.ParseXMLTag("InvalidData"), MessageBoxButtons.OK, MessageBoxIcon.Hand);
-						txtminDuration.Focus();
-						return false;
-					}
-					if (txtminDuration.Text.Trim().Length == 0)
-					{
-						MessageBox.Show(CMain.ParseXMLTag("VoIProviderMessage22"), CMain.ParseXMLTag("DataRequired"), MessageBoxButtons.OK, MessageBoxIcon.Hand);
-						txtminDuration.Focus();
-						return false;
-					}
-					
-					if (int.Parse(txtminDuration.Text.Trim()) < 0)
-					{
-						MessageBox.Show(CMain.ParseXMLTag("VoIProviderMessage23"), CMain.ParseXMLTag("InvalidData"), MessageBoxButtons.OK, MessageBoxIcon.Hand);
-						txtminDuration.Focus();
-						return false;
-					}
-
-					try
-					{
-						int check = System.Convert.ToInt32(decimalBox.Text.Trim());
-					}
-					catch
-					{
-						MessageBox.Show(CMain.ParseXMLTag("VoIProviderMessage9"), CMain.ParseXMLTag("InvalidData"), MessageBoxButtons.OK, MessageBoxIcon.Hand);
-						decimalBox.Focus();
-						return false;
-					}
-					if (decimalBox.Text.Trim().Length == 0)
-					{
-						MessageBox.Show(CMain.ParseXMLTag("VoIProviderMessage10"), CMain.ParseXMLTag("DataRequired"), MessageBoxButtons.OK, MessageBoxIcon.Hand);
-						decimalBox.Focus();
-						return false;
-					}
-					if (int.Parse(decimalBox.Text.Trim()) < 2 || int.Parse(decimalBox.Text.Trim()) > 5)
-					{
-						MessageBox.Show(CMain.ParseXMLTag("VoIProviderMessage10"), CMain.ParseXMLTag("InvalidData"), MessageBoxButtons.OK, MessageBoxIcon.Hand);
-						decimalBox.Focus();
-						return false;
-					}
-
-					try
-					{
-						System.Convert.ToDecimal(tax1Box.Text.Trim());
-					}
-					catch
-					{
-						MessageBox.Show(CMain.ParseXMLTag("TaxMsg1"), CMain.ParseXMLTag("Error"), MessageBoxButtons.OK, MessageBoxIcon.Hand);
-						tax1Box.Focus();
-						return false;
-					}
-
-					if (tax1Box.Text.Trim().Length == 0)
-					{
-						MessageBox.Show(CMain.ParseXMLTag("TaxMsg2"), CMain.ParseXMLTag("DataRequired"), MessageBoxButtons.OK, MessageBoxIcon.Hand);
-						tax1Box.Focus();
-						return false;
-					}
-					
-					try
-					{
-						System.Convert.ToDecimal(tax2Box.Text.Trim());
-					}
-					catch
-					{
-						MessageBox.Show(CMain.ParseXMLTag("TaxMsg3"), CMain.ParseXMLTag("Error"), MessageBoxButtons.OK, MessageBoxIcon.Hand);
-						tax2Box.Focus();
-						return false;
-					}
-
-					if (tax2Box.Text.Trim().Length == 0)
-					{
-						MessageBox.Show(CMain.ParseXMLTag("TaxMsg4"), CMain.ParseXMLTag("DataRequired"), MessageBoxButtons.OK, MessageBoxIcon.Hand);
-						tax2Box.Focus();
-						return false;
-					}
-				}
-
-			}
-			catch
-			{
-			}
-			return true;
-		}
-
-		private bool SaveAllSettings()
-		{
-			try
-			{
-				if (chkLoginRequired.Checked)
-				{
-					RALDATEC.CConnection obCon = new RALDATEC.CConnection();
-					obCon.Connect();
-					if (obCon.InsertUpdate("UPDATE " + RALDATEC.DBSchema.TBLUSERS + " SET " + RALDATEC.DBSchema.USER_PASSWORD + " ='" + this.objConf.GetEncryptedText(this.txtAppNewPassword.Text.Trim()) + "'," + RALDATEC.DBSchema.USER_NAME + "='" + this.txtAppUserName.Text.Trim().Replace("'", "''") + "' WHERE RoleID=1") > 0)
-					{
-						this.objConf.AdministratorPassword = this.txtAppNewPassword.Text.Trim();
-						CMain.UserLoginID = this.txtAppUserName.Text.Trim();
-						this.txtAppOldPassword.Text = "";
-						this.txtAppNewPassword.Text = "";
-						this.txtCpassword.Text = "";
-					}
-					obj.R_LoginRequired = "1";
-					obj.R_ShowDialog = "1";
-				}
-				else
-				{
-					obj.R_LoginRequired = "0";
-					obj.R_ShowDialog = "0";
-				}
-			}
-			catch
-			{
-				return false;
-			}
-			obj.R_ShowSettings = "0";
-			obj.UpdateRegistry();
-			return true;
-		}
-
-		private void btnEditRates_Click(object sender, EventArgs e)
-		{
-			if (!GatewayExists())
-			{
-				RALDATEC.CRates obj = new RALDATEC.CRates();
-				obj.AddDefaultGateway(txtIPAddress.Text.Trim(), txtdomainport.Text.Trim());
-				obj.SetDefaultGateway(this.txtIPAddress.Text.Trim(), System.Convert.ToInt32(this.txtdomainport.Text.Trim()),"0");
-				return;
-			}
-			DestRatest objDRates = new DestRatest();
-			objDRates.GWIP = this.txtIPAddress.Text.Trim();
-			objDRates.Port = this.txtSIPListenPort.Text.Trim();
-			objDRates.ShowDialog();
-			CheckForRateSheet(true);
-		}
-
-		private bool GatewayExists()
-		{
-			RALDATEC.CGateway obj = new RALDATEC.CGateway();
-			int GWID = 0;
-			GWID = obj.GetMaxGWID();
-			if (GWID > 0)
-			{
-				return true;
-			}
-			return false;
-		}
-
-		public bool IsIPAddressValid(string addrString)
-		{
-			try
-			{
-				return Regex.IsMatch(addrString, @"^(?:(?:25[0-5]|2[0-4]\d|[01]\d\d|\d?\d)(?(?=\.?\d)\.)){4}$");
-			}
-			catch
-			{
-				return false;
-			}
-		}
-		private string GetIPfromURL(string BillingURL)
-		{
-			try
-			{
-				if (IsNetConnected())
-				{
-					IPHostEntry host;
-					host = Dns.GetHostEntry(BillingURL);
-					IPAddress[] ip = host.AddressList;
-					if (ip.Length > 0)
-						return ip[0].ToString();
-					else
-						return "";
-				}
-				else
-				{
-					return "";
-				}
-			}
-			catch
-			{
-				return "";
-			}
-		}
-		private bool IsNetConnected()
-		{
-			try
-			{
-				Dns.GetHostEntry("www.vendor-site.example");
-				return true;
-			}
-			catch
-			{
-				return false;
-			}
-		}
-
-		private void btnImport_Click(object sender, EventArgs e)
-		{
-
-			if (txtIPAddress.Text.Trim().Length == 0)
-			{
-				MessageBox.Show(CMain.ParseXMLTag("RateMessage8"), CMain.ParseXMLTag("DataRequired"), MessageBoxButtons.OK, MessageBoxIcon.Hand);
-				return;
-			}
-			
-			RALDATEC.CConfiguration.m_objConfig.GWIPAddress = this.txtIPAddress.Text.Trim();
-			RALDATEC.CConfiguration.m_objConfig.GWPort = this.txtdomainport.Text.Trim();
-
-			if (ValidIPAndPort())
-			{
-				RALDATEC.CRates objRate = new RALDATEC.CRates();
-				objRate.SetDefaultGateway(this.txtIPAddress.Text.Trim(), System.Convert.ToInt32(this.txtdomainport.Text.Trim()),"0");
-				ImportRates objRates = new ImportRates();
-				objRates.GWIP = this.txtIPAddress.Text.Trim();
-				objRates.GWPort = this.txtdomainport.Text.Trim();
-				objRates.ShowDialog();
-			}
-			CheckForRateSheet(true);
-		}
-
-		private bool ValidIPAndPort()
-		{
-			try
-			{
-				if (!IsIPAddressValid(txtIPAddress.Text.Trim()))
-				{
-					int check = 0;
-					try
-					{
-						check = System.Convert.ToInt32(txtIPAddress.Text.Trim().Substring(0, txtIPAddress.Text.Trim().IndexOf(".")));
-					}
-					catch
-					{
-						check = 0;
-					}
-					if (check != 0)
-					{
-						MessageBox.Show(CMain.ParseXMLTag("VoIProviderMessage18"), CMain.ParseXMLTag("InvalidData"), MessageBoxButtons.OK, MessageBoxIcon.Hand);
-						txtIPAddress.Focus();
-						return false;
-					}
-					else if (GetIPfromURL(txtIPAddress.Text.Trim()).Length == 0)
-					{
-						MessageBox.Show(CMain.ParseXMLTag("VoIProviderMessage19"), CMain.ParseXMLTag("InvalidData"), MessageBoxButtons.OK, MessageBoxIcon.Hand);
-						txtIPAddress.Focus();
-						return false;
-					}
-				}
-			}
-			catch
-			{
-				return false;
-			}
-
-			try
-			{
-				System.Convert.ToInt32(txtdomainport.Text.Trim());
-			}
-			catch
-			{
-				MessageBox.Show(CMain.ParseXMLTag("VoIProviderMessage20"), CMain.ParseXMLTag("InvalidData"), MessageBoxButtons.OK, MessageBoxIcon.Hand);
-				txtdomainport.Focus();
-				return false;
-			}
-			return true;
-		}
-
-		private void btnsamplerates_Click(object sender, EventArgs e)
-		{
-			try
-			{
-				RALDATEC.CRates obj = new RALDATEC.CRates();
-				obj.SetDefaultGateway(this.txtIPAddress.Text.Trim(), System.Convert.ToInt32(this.txtdomainport.Text.Trim()),"0");
-
-				System.Globalization.CultureInfo cultInfo = System.Globalization.CultureInfo.CurrentCulture;
-				string seper = cultInfo.NumberFormat.NumberDecimalSeparator.ToString();
-				
-				string sampleRateSheet = System.Environment.CurrentDirectory;
-				if(seper.Equals(","))
-				{
-					sampleRateSheet = sampleRateSheet + "\\SampleRateSheet_comma.csv";
-				}
-				else
-				{
-					sampleRateSheet = sampleRateSheet  + "\\SampleRateSheet_dot.csv";
-				}
-
-				string error = string.Empty;
-				
-				int MaxColumns = 0;
-				ParserClass parser = new ParserClass();
-				dtCSV = parser.DisplayCSVRateSheet(sampleRateSheet, ref MaxColumns, ref error);
-				if (error.Length == 0)
-				{
-					dtCSV = parser.ParseCSVRateSheet(sampleRateSheet, true, MaxColumns, 1, 2, 3, 4, 5, ref error);
-					if (error.Length != 0)
-					{
-						MessageBox.Show(CMain.ParseXMLTag("RateError"), CMain.ParseXMLTag("ErrorOccured"), MessageBoxButtons.OK, MessageBoxIcon.Hand);
-						return;
-					}
-
-					DestRatest objRates = new DestRatest();
-					objRates.Data = dtCSV;
-					objRates.GWIP = this.txtIPAddress.Text.Trim();
-					objRates.Port = this.txtdomainport.Text.Trim();
-					objRates.Currency = RALDATEC.CConfiguration.m_objConfig.Currency;
-					objRates.IsImport = true;
-					this.dtCSV.Dispose();
-					objRates.ShowDialog();
-				}
-				else
-				{
-					MessageBox.Show(CMain.ParseXMLTag("RateError"), CMain.ParseXMLTag("ErrorOccured"), MessageBoxButtons.OK, MessageBoxIcon.Hand);
-					return;
-				}
-				CheckForRateSheet(true);
-			}
-			catch
-			{
-				MessageBox.Show(CMain.ParseXMLTag("RateError"), CMain.ParseXMLTag("ErrorOccured"), MessageBoxButtons.OK, MessageBoxIcon.Hand);
-			}
-		}
-
-		private void btnGetRates_Click(object sender, EventArgs e)
-		{
-
-			try
-			{
-
-				if (IsNetConnected())
-				{
-					
-					if (txtIPAddress.Text.Trim().Length == 0 || txtSIPListenPort.Text.Trim().Length == 0)
-					{
-						MessageBox.Show(CMain.ParseXMLTag("RateMessage9"), CMain.ParseXMLTag("DataRequired"), MessageBoxButtons.OK, MessageBoxIcon.Hand);
-						if (txtIPAddress.Text.Trim().Length == 0)
-						{
-							txtIPAddress.Focus();
-						}
-						else if (txtSIPListenPort.Text.Trim().Length == 0)
-						{
-							txtSIPListenPort.Focus();
-						}
-						return;
-					}
-
-					RALDATEC.CConfiguration.m_objConfig.GWIPAddress = this.txtIPAddress.Text.Trim();
-					RALDATEC.CConfiguration.m_objConfig.GWPort = this.txtdomainport.Text.Trim();
-
-					if (ValidIPAndPort())
-					{
-						RALDATEC.CRates objRate = new RALDATEC.CRates();
-						objRate.SetDefaultGateway(this.txtIPAddress.Text.Trim(), System.Convert.ToInt32(this.txtdomainport.Text.Trim()),"0");
-						if (MessageBox.Show(CMain.ParseXMLTag("RateMessage10"), CMain.ParseXMLTag("UpdationConfirmation"), MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
-						{
-							UpdateRates objRates = new UpdateRates();
-							objRates.GWIP = this.txtIPAddress.Text.Trim();
-							objRates.Port = this.txtSIPListenPort.Text.Trim();
-							objRates.Provider = "Other";
-							objRates.ShowDialog();
-							CheckForRateSheet(true);
-						}
-					}
-					return;
-				}
-				else
-				{
-					MessageBox.Show(CMain.ParseXMLTag("Error1"), CMain.ParseXMLTag("ErrorOccured"), MessageBoxButtons.OK, MessageBoxIcon.Hand);
-				}
-			}
-			catch
-			{
-			}
-			finally
-			{
-			}
-		}
-
-		private void linkViewratesheet_Click(object sender, EventArgs e)
-		{
-			if (!GatewayExists())
-			{
-				RALDATEC.CRates obj = new RALDATEC.CRates();
-				obj.AddDefaultGateway(txtIPAddress.Text.Trim(), txtdomainport.Text.Trim());
-				obj.SetDefaultGateway(this.txtIPAddress.Text.Trim(), System.Convert.ToInt32(this.txtdomainport.Text.Trim()),"0");
-				return;
-			}
-			DestRatest objDRates = new DestRatest();
-			objDRates.GWIP = this.txtIPAddress.Text.Trim();
-			objDRates.Port = this.txtSIPListenPort.Text.Trim();
-			objDRates.ShowDialog();
-			CheckForRateSheet(true);
-		}
-
-		private void btncancel_Click(object sender, EventArgs e)
-		{
-			if (!IsFinish)
-			{
-				try
-				{
-					DialogResult Status = DialogResult.None;
-					Status = MessageBox.Show(CMain.ParseXMLTag("ExitMessage") + " " + CMain.ParseXMLTag("Callshop") + "?", CMain.ParseXMLTag("ExitConfirmation"), MessageBoxButtons.YesNo, MessageBoxIcon.Asterisk);
-					if (Status == DialogResult.Yes)
-					{
-						objMain.CloseTestCallThread();
-						Environment.Exit(1);
-					}
-				}
-				catch
-				{
-				}
-			}
-		}
-
-		private void btnrate_next_Click(object sender, EventArgs e)
-		{
-
-			if (!ValidateAll("Rates"))
-			{
-				CSSettingstab.SelectTab(1);
-				return;
-			}
-			CSSettingstab.SelectTab(2);
-		}
-
-
-		private void AdminAccountTab_Enter(object sender, EventArgs e)
-		{
-			if (!ValidateAll("DataRates"))
-			{
-				CSSettingstab.SelectTab(2);
-				return;
-			}
-
-			obj.R_Currency = this.txtcurrency.Text;
-			obj.R_NoOfDecimals = this.decimalBox.Text;
-			obj.R_Tax1 = System.Decimal.Parse(tax1Box.Text);
-			obj.R_Tax2 = System.Decimal.Parse(tax2Box.Text);
-			obj.R_MinDuration = int.Parse(txtminDuration.Text);
-			if (this.rdoin.Checked)
-			{
-				obj.R_TaxType = "Compounded";
-			}
-			else if (this.rdoex.Checked)
-			{
-				obj.R_TaxType = "Simple";
-			}
-			
-			obj.UpdateRegistry();
-			this.objConf.GetUserInfo();
-			this.txtAppUserName.Text = this.objConf.AdministratorLoginID;
-			this.txtAppOldPassword.Text = this.objConf.AdministratorPassword;
-			
-			backdata.Enabled = false;
-			nextdata.Enabled = false;
-			backdata.Visible = false;
-			nextdata.Visible = false;
-			this.btnnext.Visible = false;
-			this.btnnext.Enabled = false;
-			this.btnfinish.Enabled = true;
-			this.btnfinish.Visible = true;
-			this.btnback_acc.Visible = true;
-			this.btnback_acc.Enabled = true;
-		}
-
-		private void btnback_acc_Click(object sender, EventArgs e)
-		{
-			this.CSSettingstab.SelectTab(2);
-		}
-
-		private bool IsNetConnected(string URL)
-		{
-			try
-			{
-				Uri _site = new Uri(URL);
-				string x = _site.Port.ToString();
-				System.Net.Sockets.TcpClient client = new System.Net.Sockets.TcpClient(_site.Host, _site.Port);
-				client.Close();
-				return true;
-			}
-			catch (Exception ex)
-			{
-				if (ex.ToString().IndexOf("Invalid URI") >= 0)
-				{
-					MessageBox.Show(CMain.ParseXMLTag("InvalidURL"), CMain.ParseXMLTag("InvalidData"), MessageBoxButtons.OK, MessageBoxIcon.Hand);
-				}
-				else
-				{
-					MessageBox.Show(CMain.ParseXMLTag("Error1"), CMain.ParseXMLTag("ErrorOccured"), MessageBoxButtons.OK, MessageBoxIcon.Hand);
-				}
-				return false;
-			}
-		}
-
-		private bool ValidateAppLogin()
-		{
-			//Code to check for configured administrator!!
-			if (txtAppUserName.Text.Trim().Length == 0)
-			{
-				MessageBox.Show(CMain.ParseXMLTag("VoIProviderMessage4"), CMain.ParseXMLTag("DataRequired"), MessageBoxButtons.OK, MessageBoxIcon.Hand);
-				txtAppUserName.Focus();
-				return false;
-			}
-			if (chkLoginRequired.Checked)
-			{
-				if (txtAppNewPassword.Text.Trim().Length == 0)
-				{
-					MessageBox.Show(CMain.ParseXMLTag("VoIProviderMessage5"), CMain.ParseXMLTag("DataRequired"), MessageBoxButtons.OK, MessageBoxIcon.Hand);
-					txtAppNewPassword.Focus();
-					return false;
-				}
-
-				if (this.txtCpassword.Text.Trim() != this.txtAppNewPassword.Text.Trim())
-				{
-					MessageBox.Show(CMain.ParseXMLTag("ConfirmMsg"), CMain.ParseXMLTag("InvalidData"), MessageBoxButtons.OK, MessageBoxIcon.Hand);
-					txtCpassword.Focus();
-					return false;
-				}
-			}
-			return true;
-		}
-
-		private void chkLoginRequired_CheckedChanged(object sender, EventArgs e)
-		{
-			ValidateAppLogin();
-		}
-
-		private void btntestcall_Click(object sender, EventArgs e)
-		{
-			if (!ValidateAll("Provider"))
-			{
-				CSSettingstab.SelectTab(0);
-				return;
-			}
-			objMain.TestCallByProvider(this.txtIPAddress.Text.ToString(), this.txtdomainport.Text.ToString(), this.txtusername.Text.ToString(), this.txtpassword.Text.ToString());
-		}
-
-		private void picInfo_Click(object sender, EventArgs e)
-		{
-			MessageBox.Show(CMain.ParseXMLTag("CallMessage"), CMain.ParseXMLTag("Help"), MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
-		}
-
-		private void chkSecurity_CheckedChanged(object sender, EventArgs e)
-		{
-
-		}
-
-		private void pictureBox2_Click(object sender, EventArgs e)
-		{
-			MessageBox.Show(CMain.ParseXMLTag("OutIPMessage"), CMain.ParseXMLTag("Help"), MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
-		}
-
-		private void pictureBox1_Click(object sender, EventArgs e)
-		{
-			MessageBox.Show(CMain.ParseXMLTag("SecurityMessage1"), CMain.ParseXMLTag("Help"), MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
-		}
-
-		private void pictureBox3_Click(object sender, EventArgs e)
-		{
-			MessageBox.Show(CMain.ParseXMLTag("SecurityMessage2"), CMain.ParseXMLTag("Help"), MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
-		}
-
-		private void CheckIPForListner(object sender, LinkLabelLinkClickedEventArgs e)
-		{
-			string ip = checkLocalIP(txtSIPIPAddress.Text.Trim());
-			if (ip.Length != 0)
-			{
-				MessageBox.Show(ip, CMain.ParseXMLTag("Help"), MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
-			}
-
-		} 
-		  private void CheckIPForSending(object sender, LinkLabelLinkClickedEventArgs e)
-		{
-			string ip2 = checkLocalIP(txtOutIPBox.Text.Trim());
-			if (ip2.Length != 0)
-			{
-				MessageBox.Show(ip2, CMain.ParseXMLTag("Help"), MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
-			} 
-
-		}
-
-
-		public string checkLocalIP(string Name)
-		{
-
-			try
-			{
-				IPAddress addr = null;
-				if (!NetworkInterface.GetIsNetworkAvailable())
-						{
-							return "";
-						}
-                
-				NetworkInterface[] netInterfaces = NetworkInterface.GetAllNetworkInterfaces();
-                
-              
-				foreach (NetworkInterface net in netInterfaces)
-				{
-						if (net.Name.ToString().Equals(Name))
-						{
-							if (net.GetIPProperties().UnicastAddresses.Count > 1)
-							{
-
-								addr = net.GetIPProperties().UnicastAddresses[0].Address;
-								int crash = 0;
-								try
-								{
-									crash = System .Convert .ToInt32(addr.ToString().Substring(0, addr.ToString().IndexOf(".")));
-
-								}
-								catch
-								{
-									crash = 0;
-								}
-								if (crash == 0)
-								{
-									addr = net.GetIPProperties().UnicastAddresses[1].Address;
-								}
-							}
-							else
-							{
-								addr = net.GetIPProperties().UnicastAddresses[0].Address;
-
-							}
-							string gateway = "";
-							if (net.GetIPProperties().GatewayAddresses.Count > 0)
-							{
-								gateway = net.GetIPProperties().GatewayAddresses[0].Address.ToString();
-							}
-							if (addr != null && addr.AddressFamily.ToString() == "InterNetwork" && addr.ToString() != "127.0.0.1" && addr.ToString().Length>0 && gateway.Length >0)
-							{
-								return addr.ToString();
-							}
-
-						}
-
-				}
-
-                return "";
-			}
-			catch
-			{
-				return "";
-			}
-
-		}
-
-		private void backdata_Click(object sender, EventArgs e)
-		{
-			CSSettingstab.SelectTab(1);
-		}
-
-		private void DataRatetab_Enter(object sender, EventArgs e)
-		{
-			if (!ValidateAll("Rates"))
-			{
-				CSSettingstab.SelectTab(1);
-				return;
-			}
-
-			objDRate.DataRate_ProviderRate = System.Math.Round(decimal.Parse(txtProviderRate.Text.Trim()), CMain.decimalpoint);
-			objDRate.DataRate_RatePerHour = System.Math.Round(decimal.Parse(txtrateperhour.Text.Trim()),CMain.decimalpoint);
-			objDRate.DataRate_FirstInterval = int .Parse( txtFInterval.Text.Trim());
-			objDRate.DataRate_SecondInterval =int .Parse( txtSInterval.Text.Trim());
-			objDRate.UpdateDataRates();
-			btnrate_next.Visible= false ;
-			btnnext.Visible =false;
-			btnback.Visible =false;
-			btnback.Enabled =false;
-			backdata.Enabled = true;
-				nextdata.Enabled = true;
-			backdata.Visible = true;
-			nextdata.Visible = true;
-		}
-
-		private void nextdata_Click(object sender, EventArgs e)
-		{
-			if (!ValidateAll("DataRates"))
-			{
-				CSSettingstab.SelectTab(2);
-				return;
-			}
-			CSSettingstab.SelectTab(3);
-		}
-
-		#region "Items List Related"
-		private void initializeListItems()
-		{
-			listViewOItems.View = System.Windows.Forms.View.Details;
-			listViewOItems.AllowColumnReorder = true;
-			listViewOItems.FullRowSelect = true;
-			listViewOItems.GridLines = false;
-			listViewOItems.MultiSelect = false;
-			int colwidth = listViewOItems.Width;
-			listViewOItems.Columns.Add(CMain.ParseXMLTag("ItemName"), 240, HorizontalAlignment.Left);
-			listViewOItems.Columns.Add(CMain.ParseXMLTag("PriceperUnit"), 240, HorizontalAlignment.Left);
-		}
-
-		/// <summary>
-		/// Fills all the ListView with data from the DB
-		/// </summary>
-		private void FillListListItemsFromDb()
-		{
-			
-			listViewOItems.Items.Clear();  // remove existing data
-			RALDATEC.CConfiguration objConfig = new RALDATEC.CConfiguration();
-			System.Data.DataTable dt = new System.Data.DataTable();
-
-			dt = objothers.GetAllItems();
-			if(dt != null && dt.Rows.Count > 0)
-			{
-				for(int i=0;i<dt.Rows.Count;i++)
-				{
-					System.Windows.Forms.ListViewItem item = new ListViewItem(dt.Rows[i]["Type"].ToString());
-					item.SubItems.Add(dt.Rows[i]["Price"].ToString());
-					this.listViewOItems.Items.Add(item);
-				}
-				listViewOItems.Refresh();
-				btnEditItem.Enabled = true;
-				btndeleteitem.Enabled = true;
-			}
-			else
-			{
-				btnEditItem.Enabled = false;
-				btndeleteitem.Enabled = false;
-			}
-		}
-
-		/// <summary>
-		///  Asks for a new item and its price and stores it in the DB.
-		/// </summary>
-		private void AddItem()
-		{
-			try
-			{
-				AddItem objAddItem = new AddItem();
-				if (System.Windows.Forms.DialogResult.OK == objAddItem.ShowDialog())
-				{
-					if (objothers.AddItem(objAddItem.txtItemName.Text , System.Math.Round(decimal.Parse(objAddItem.txtItemPrice.Text),CMain.decimalpoint)))
-					{
-						objAddItem.txtItemName.Text = "";
-						objAddItem.txtItemPrice.Text = "";
-
-
-						this.Cursor = Cursors.WaitCursor;
-						System.Threading.Thread.Sleep(500);															// Just a bit
-						FillListListItemsFromDb();																	// Update listview
-
-						MessageBox.Show(CMain.ParseXMLTag("RoleMsg1"), CMain.ParseXMLTag("Saved"), MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
-						this.Cursor = Cursors.Default;
-					}
-					else
-					{
-						MessageBox.Show(CMain.ParseXMLTag("RoleMsg2"), CMain.ParseXMLTag("RoleMsg2"), MessageBoxButtons.OK, MessageBoxIcon.Error);
-					}
-				}
-			}
-			catch (Exception ex)
-			{
-				RALDATEC.CLog.LogException(ex);
-			}
-		}
-
-		private void btnAddItem_Click(object sender, EventArgs e)
-		{
-			AddItem();
-		}
-
-		private void EditItem()
-		{
-			try
-			{
-				if (this.listViewOItems.SelectedItems == null)
-					return;
-				if (this.listViewOItems.SelectedItems.Count <= 0)
-				{
-					MessageBox.Show(CMain.ParseXMLTag("RoleMsg3"), CMain.ParseXMLTag("SelectionRequired"), MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
-					return;
-				}
-
-				ListViewItem lvi = this.listViewOItems.SelectedItems[0];
-				if (lvi == null)
-					return;
-
-				string oldItemName = lvi.SubItems[0].Text;
-				string Price = lvi.SubItems[1].Text.Trim();
-
-				EditItem objEditItems = new EditItem();
-				//fill edit form
-				objEditItems.txtItemName.Text = lvi.SubItems[0].Text;
-				objEditItems.txtItemPrice.Text = lvi.SubItems[1].Text;
-
-				int itemID = objothers.GetIDbyItemName(oldItemName);
-
-
-				if (System.Windows.Forms.DialogResult.OK == objEditItems.ShowDialog())
-				{
-
-                    objothers.Other_Type = objEditItems.txtItemName.Text.Trim();
-                    objothers.Other_Price = System.Math.Round(System.Convert.ToDecimal(objEditItems.txtItemPrice.Text.Trim()), CMain.decimalpoint);
-					objothers.Other_ID = itemID;
-
-
-
-					if ((oldItemName != objothers.Other_Type) && (objothers.SearchByItemName(objothers.Other_Type)))
-					{
-						if (objothers.GetIDbyItemName(objothers.Other_Type) != itemID)
-						{
-							MessageBox.Show(CMain.ParseXMLTag("Item") + objothers.Other_Type + CMain.ParseXMLTag("Already") + "\n" + CMain.ParseXMLTag("BoothMessage12"), CMain.ParseXMLTag("RoleMsg7"), MessageBoxButtons.OK, MessageBoxIcon.Error);
-							return;
-						}
-						
-					}
-					if (!objothers.Edit(itemID))
-					{
-						MessageBox.Show(CMain.ParseXMLTag("RoleMsg6"), CMain.ParseXMLTag("RoleMsg6"), MessageBoxButtons.OK, MessageBoxIcon.Error);
-						return;
-					}
-					this.Cursor = Cursors.WaitCursor;
-					System.Threading.Thread.Sleep(500);
-					FillListListItemsFromDb();
-
-
-					MessageBox.Show(CMain.ParseXMLTag("Updatedsuccessfully"), CMain.ParseXMLTag("Updatedsuccessfully"), MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
-					this.Cursor = Cursors.Default;
-
-				}
-			}
-			catch (Exception ex)
-			{
-				RALDATEC.CLog.LogException(ex);
-			}
-		}
-
-		private void btnEditItem_Click(object sender, EventArgs e)
-		{
-			EditItem();
-		}
-
-		private void DeleteItem()
-		{
-			try
-			{
-				if (this.listViewOItems.SelectedItems == null)
-					return;
-				if (this.listViewOItems.SelectedItems.Count <= 0)
-				{
-					MessageBox.Show(CMain.ParseXMLTag("RoleMsg8"), CMain.ParseXMLTag("SelectionRequired"), MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
-					return;
-				}
-
-				ListViewItem lvi = this.listViewOItems.SelectedItems[0];
-				if (lvi == null)
-					return;
-				String ItemName = lvi.SubItems[0].Text;
-				string Price = lvi.SubItems[1].Text;
-
-				int itemID = objothers.GetIDbyItemName(ItemName);
-				DialogResult result = MessageBox.Show(CMain.ParseXMLTag("UserMsg10") + ItemName + " ?",
-						  CMain.ParseXMLTag("RoleMsg11"), MessageBoxButtons.YesNo, MessageBoxIcon.Asterisk);
-				if (result == DialogResult.Yes)
-				{
-					if (!objothers.SearchByItemName(ItemName))
-					{
-						MessageBox.Show(CMain.ParseXMLTag("ItemName ") + ItemName + CMain.ParseXMLTag("notexists"), CMain.ParseXMLTag("RoleMsg12"), MessageBoxButtons.OK, MessageBoxIcon.Error);
-						return;
-					}
-					if (!objothers.DeleteItem(itemID))
-					{
-						MessageBox.Show(CMain.ParseXMLTag("RoleMsg14"), CMain.ParseXMLTag("RoleMsg14"), MessageBoxButtons.OK, MessageBoxIcon.Error);
-						return;
-					}
-					this.Cursor = Cursors.WaitCursor;
-					System.Threading.Thread.Sleep(500);
-					FillListListItemsFromDb();
-					MessageBox.Show(CMain.ParseXMLTag("RoleMsg13"), CMain.ParseXMLTag("RoleMsg13"), MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
-
-					this.Cursor = Cursors.Default;
-				}
-			}
-			catch (Exception ex)
-			{
-				RALDATEC.CLog.LogException(ex);
-			}
-		}
-
-		private void btndeleteitem_Click(object sender, EventArgs e)
-		{
-			DeleteItem();
-		}
-		#endregion
-
-		private void btnAdvSettings_Click(object sender, EventArgs e)
-		{
-			AdvanceSettings obj = new AdvanceSettings(objMain, this.obj);
-			obj.ShowDialog();
-			if (obj.IsSelect)
-			{
-				txtOutIPBox.Enabled = false;
-				linkLabel2.Enabled = false;
-				pictureBox2.Enabled = false;
-			}
-			else
-			{
-				txtOutIPBox.Enabled = true;
-				linkLabel2.Enabled = true;
-				pictureBox2.Enabled = true;
-			}
-
-		}
-	}
+    using System;
+    using System.ComponentModel;
+    using System.Drawing;
+    using System.Net.NetworkInformation;
+    using System.Windows.Forms;
+
+    public partial class Configuration_Wizard : Form
+    {
+        private IContainer components = null;
+        /// <summary>
+        /// The SelectTab(0..3) calls rely on the page order added below: provider, rates, data
+        /// rates, admin account.
+        /// </summary>
+        private TabControl CSSettingstab;
+        private TabPage VOIPProvidertab;
+        private TextBox textBox1;
+        private GroupBox logininfogb;
+        private TextBox txtusername;
+        private Label lbluname;
+        private Label lblpas;
+        private TextBox txtpassword;
+        private Label lblIPAddress1;
+        private Label lblsipport;
+        private Label lbldomainport;
+        private Label lblIPAddress;
+        private TextBox txtSIPListenPort;
+        private TextBox txtIPAddress;
+        private TextBox txtdomainport;
+        private GroupBox VoIPProvidersgb;
+        private Label lblvoipprovider;
+        private ComboBox ddVoIPProvider;
+        private TabPage Ratestab;
+        private GroupBox groupBox2;
+        private Label lblRateError;
+        private Button btnsamplerates;
+        private Button btnImport;
+        private Button btnEditRates;
+        private Button btnGetRates;
+        private TextBox txtrates;
+        private Button btnfinish;
+        private Button btnnext;
+        private Button btnback;
+        private Button btncancel;
+        private Label label1;
+        private Label label2;
+        private TabPage AdminAccountTab;
+        private GroupBox gbadminacc;
+        /// <summary>
+        /// Checked, disabled and hidden in the designer. While it is checked, ValidateAppLogin
+        /// demands a matching new password and SaveAllSettings writes it for RoleID 1.
+        /// </summary>
+        private CheckBox chkLoginRequired;
+        private Label lblPassword;
+        private TextBox txtAppNewPassword;
+        private Label lblAppUserName;
+        /// <summary>
+        /// Hidden. Holds the stored admin password after AdminAccountTab_Enter and is cleared after
+        /// a successful save.
+        /// </summary>
+        private TextBox txtAppOldPassword;
+        private TextBox txtAppUserName;
+        private Button btnrate_next;
+        private Button btnback_acc;
+        private TextBox textBox2;
+        private GroupBox gbtestcall;
+        private Button btntestcall;
+        private LinkLabel linkViewratesheet;
+        private Label lblConfirmpass;
+        private TextBox txtCpassword;
+        private Label label6;
+        private ComboBox txtSIPIPAddress;
+        private ToolTip toolTip1;
+        private PictureBox picInfo;
+        private Label DefProvider;
+        private CheckBox chkSecurity;
+        private GroupBox groupBox5;
+        private TextBox txtOutPort;
+        private Label outPort;
+        private ComboBox txtOutIPBox;
+        private Label lblOutIPAddress;
+        private PictureBox pictureBox2;
+        private ToolTip toolTip2;
+        private GroupBox groupBox6;
+        private CheckBox RegBox;
+        private PictureBox pictureBox3;
+        private PictureBox pictureBox1;
+        private ToolTip toolTip3;
+        private ToolTip toolTip4;
+        private LinkLabel linkLabel2;
+        private LinkLabel linkLabel1;
+        private TextBox txtTechPrefix;
+        private Label lblTechPrefix;
+        private TabPage DataRatetab;
+        private TextBox txtdRates;
+        private Button backdata;
+        private Button nextdata;
+        private GroupBox gbDrates;
+        private Label lblDataRate;
+        private TextBox txtrateperhour;
+        private Label lblRate;
+        private Label lblName;
+        private TextBox txtSInterval;
+        private Label lblFIntrvl;
+        private TextBox txtFInterval;
+        private Label lblSIntrvl;
+        private Label label5;
+        private GroupBox groupBox3;
+        private RadioButton rdoex;
+        private Label label4;
+        private RadioButton rdoin;
+        private Label label3;
+        private TextBox tax2Box;
+        private TextBox tax1Box;
+        private Label lblTax2;
+        private Label lblTax1;
+        private GroupBox groupBox4;
+        private Label txtrecDP;
+        /// <summary>
+        /// MaxLength 1, and validation accepts only 2 through 5.
+        /// </summary>
+        private TextBox decimalBox;
+        private Label lbldecimal;
+        private GroupBox groupBox1;
+        private TextBox txtcurrency;
+        private Label lblcurrency;
+        private TextBox txtProviderRate;
+        private Label lblPRate;
+        private Label label14;
+        private Label label7;
+        private Label label8;
+        private GroupBox groupBox12;
+        private ListView listViewOItems;
+        private Button btndeleteitem;
+        private Button btnEditItem;
+        private Button btnAddItem;
+        private Button btnAdvSettings;
+        private GroupBox groupBox11;
+        private Label label18;
+        /// <summary>
+        /// Seconds. It must parse as a non-negative int, and MaxLength 4 caps it at 9999.
+        /// </summary>
+        private TextBox txtminDuration;
+        private Label label15;
+
+        public bool m_bIsFirstRun;
+        private CMain objMain;
+        private RALDATEC.CConfiguration objConf;
+        private System.Data.DataTable dtCSV;
+        public bool IsStartSipApp;
+        /// <summary>
+        /// Set only after SaveAllSettings succeeds. While false, closing the form prompts to exit
+        /// and Yes ends the process with code 1.
+        /// </summary>
+        public bool IsFinish;
+        /// <summary>
+        /// Registry-backed settings, saved by UpdateRegistry as each tab is entered and on Finish.
+        /// The same instance is passed to AdvanceSettings.
+        /// </summary>
+        private RALDATEC.CRegConfigurations obj;
+        private RALDATEC.CGateway m_objGateway;
+        private RALDATEC.CDataRate objDRate;
+        private RALDATEC.COthers objothers;
+
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && (this.components != null))
+            {
+                this.components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
+        /// <summary>
+        /// Closed is wired to btncancel_Click, so closing the window asks to exit the program
+        /// unless IsFinish is set. The tabs are owner-drawn, so their captions show only through
+        /// CSSettingstab_DrawItem.
+        /// </summary>
+        private void InitializeComponent()
+        {
+            this.components = new System.ComponentModel.Container();
+            System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(Configuration_Wizard));
+            this.CSSettingstab = new System.Windows.Forms.TabControl();
+            this.VOIPProvidertab = new System.Windows.Forms.TabPage();
+            this.groupBox6 = new System.Windows.Forms.GroupBox();
+            this.RegBox = new System.Windows.Forms.CheckBox();
+            this.groupBox5 = new System.Windows.Forms.GroupBox();
+            this.btnAdvSettings = new System.Windows.Forms.Button();
+            this.pictureBox2 = new System.Windows.Forms.PictureBox();
+            this.txtOutPort = new System.Windows.Forms.TextBox();
+            this.outPort = new System.Windows.Forms.Label();
+            this.txtOutIPBox = new System.Windows.Forms.ComboBox();
+            this.lblOutIPAddress = new System.Windows.Forms.Label();
+            this.txtSIPIPAddress = new System.Windows.Forms.ComboBox();
+            this.txtSIPListenPort = new System.Windows.Forms.TextBox();
+            this.lblIPAddress1 = new System.Windows.Forms.Label();
+            this.lblsipport = new System.Windows.Forms.Label();
+            this.linkLabel1 = new System.Windows.Forms.LinkLabel();
+            this.linkLabel2 = new System.Windows.Forms.LinkLabel();
+            this.gbtestcall = new System.Windows.Forms.GroupBox();
+            this.label6 = new System.Windows.Forms.Label();
+            this.btntestcall = new System.Windows.Forms.Button();
+            this.label1 = new System.Windows.Forms.Label();
+            this.textBox1 = new System.Windows.Forms.TextBox();
+            this.VoIPProvidersgb = new System.Windows.Forms.GroupBox();
+            this.txtTechPrefix = new System.Windows.Forms.TextBox();
+            this.lblTechPrefix = new System.Windows.Forms.Label();
+            this.lbldomainport = new System.Windows.Forms.Label();
+            this.DefProvider = new System.Windows.Forms.Label();
+            this.lblIPAddress = new System.Windows.Forms.Label();
+            this.lblvoipprovider = new System.Windows.Forms.Label();
+            this.txtIPAddress = new System.Windows.Forms.TextBox();
+            this.txtdomainport = new System.Windows.Forms.TextBox();
+            this.ddVoIPProvider = new System.Windows.Forms.ComboBox();
+            this.logininfogb = new System.Windows.Forms.GroupBox();
+            this.picInfo = new System.Windows.Forms.PictureBox();
+            this.txtusername = new System.Windows.Forms.TextBox();
+            this.lbluname = new System.Windows.Forms.Label();
+            this.lblpas = new System.Windows.Forms.Label();
+            this.txtpassword = new System.Windows.Forms.TextBox();
+            this.Ratestab = new System.Windows.Forms.TabPage();
+            this.groupBox12 = new System.Windows.Forms.GroupBox();
+            this.listViewOItems = new System.Windows.Forms.ListView();
+            this.btndeleteitem = new System.Windows.Forms.Button();
+            this.btnEditItem = new System.Windows.Forms.Button();
+            this.btnAddItem = new System.Windows.Forms.Button();
+            this.gbDrates = new System.Windows.Forms.GroupBox();
+            this.label14 = new System.Windows.Forms.Label();
+            this.label7 = new System.Windows.Forms.Label();
+            this.txtProviderRate = new System.Windows.Forms.TextBox();
+            this.lblPRate = new System.Windows.Forms.Label();
+            this.lblDataRate = new System.Windows.Forms.Label();
+            this.txtrateperhour = new System.Windows.Forms.TextBox();
+            this.lblRate = new System.Windows.Forms.Label();
+            this.lblName = new System.Windows.Forms.Label();
+            this.txtSInterval = new System.Windows.Forms.TextBox();
+            this.lblFIntrvl = new System.Windows.Forms.Label();
+            this.txtFInterval = new System.Windows.Forms.TextBox();
+            this.lblSIntrvl = new System.Windows.Forms.Label();
+            this.label2 = new System.Windows.Forms.Label();
+            this.groupBox2 = new System.Windows.Forms.GroupBox();
+            this.linkViewratesheet = new System.Windows.Forms.LinkLabel();
+            this.lblRateError = new System.Windows.Forms.Label();
+            this.btnsamplerates = new System.Windows.Forms.Button();
+            this.btnImport = new System.Windows.Forms.Button();
+            this.btnEditRates = new System.Windows.Forms.Button();
+            this.btnGetRates = new System.Windows.Forms.Button();
+            this.txtrates = new System.Windows.Forms.TextBox();
+            this.DataRatetab = new System.Windows.Forms.TabPage();
+            this.label5 = new System.Windows.Forms.Label();
+            this.groupBox3 = new System.Windows.Forms.GroupBox();
+            this.rdoex = new System.Windows.Forms.RadioButton();
+            this.label4 = new System.Windows.Forms.Label();
+            this.rdoin = new System.Windows.Forms.RadioButton();
+            this.label3 = new System.Windows.Forms.Label();
+            this.tax2Box = new System.Windows.Forms.TextBox();
+            this.tax1Box = new System.Windows.Forms.TextBox();
+            this.lblTax2 = new System.Windows.Forms.Label();
+            this.lblTax1 = new System.Windows.Forms.Label();
+            this.groupBox4 = new System.Windows.Forms.GroupBox();
+            this.txtrecDP = new System.Windows.Forms.Label();
+            this.decimalBox = new System.Windows.Forms.TextBox();
+            this.lbldecimal = new System.Windows.Forms.Label();
+            this.groupBox1 = new System.Windows.Forms.GroupBox();
+            this.txtcurrency = new System.Windows.Forms.TextBox();
+            this.lblcurrency = new System.Windows.Forms.Label();
+            this.txtdRates = new System.Windows.Forms.TextBox();
+            this.AdminAccountTab = new System.Windows.Forms.TabPage();
+            this.gbadminacc = new System.Windows.Forms.GroupBox();
+            this.label8 = new System.Windows.Forms.Label();
+            this.pictureBox3 = new System.Windows.Forms.PictureBox();
+            this.pictureBox1 = new System.Windows.Forms.PictureBox();
+            this.chkSecurity = new System.Windows.Forms.CheckBox();
+            this.lblConfirmpass = new System.Windows.Forms.Label();
+            this.txtCpassword = new System.Windows.Forms.TextBox();
+            this.chkLoginRequired = new System.Windows.Forms.CheckBox();
+            this.lblPassword = new System.Windows.Forms.Label();
+            this.txtAppNewPassword = new System.Windows.Forms.TextBox();
+            this.lblAppUserName = new System.Windows.Forms.Label();
+            this.txtAppOldPassword = new System.Windows.Forms.TextBox();
+            this.txtAppUserName = new System.Windows.Forms.TextBox();
+            this.textBox2 = new System.Windows.Forms.TextBox();
+            this.btnfinish = new System.Windows.Forms.Button();
+            this.btnnext = new System.Windows.Forms.Button();
+            this.btnback = new System.Windows.Forms.Button();
+            this.btncancel = new System.Windows.Forms.Button();
+            this.btnrate_next = new System.Windows.Forms.Button();
+            this.btnback_acc = new System.Windows.Forms.Button();
+            this.toolTip1 = new System.Windows.Forms.ToolTip(this.components);
+            this.toolTip2 = new System.Windows.Forms.ToolTip(this.components);
+            this.toolTip3 = new System.Windows.Forms.ToolTip(this.components);
+            this.toolTip4 = new System.Windows.Forms.ToolTip(this.components);
+            this.backdata = new System.Windows.Forms.Button();
+            this.nextdata = new System.Windows.Forms.Button();
+            this.groupBox11 = new System.Windows.Forms.GroupBox();
+            this.label18 = new System.Windows.Forms.Label();
+            this.txtminDuration = new System.Windows.Forms.TextBox();
+            this.label15 = new System.Windows.Forms.Label();
+            this.CSSettingstab.SuspendLayout();
+            this.VOIPProvidertab.SuspendLayout();
+            this.groupBox6.SuspendLayout();
+            this.groupBox5.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize) (this.pictureBox2)).BeginInit();
+            this.gbtestcall.SuspendLayout();
+            this.VoIPProvidersgb.SuspendLayout();
+            this.logininfogb.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize) (this.picInfo)).BeginInit();
+            this.Ratestab.SuspendLayout();
+            this.groupBox12.SuspendLayout();
+            this.gbDrates.SuspendLayout();
+            this.groupBox2.SuspendLayout();
+            this.DataRatetab.SuspendLayout();
+            this.groupBox3.SuspendLayout();
+            this.groupBox4.SuspendLayout();
+            this.groupBox1.SuspendLayout();
+            this.AdminAccountTab.SuspendLayout();
+            this.gbadminacc.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize) (this.pictureBox3)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize) (this.pictureBox1)).BeginInit();
+            this.groupBox11.SuspendLayout();
+            base.SuspendLayout();
+            this.CSSettingstab.Controls.Add(this.VOIPProvidertab);
+            this.CSSettingstab.Controls.Add(this.Ratestab);
+            this.CSSettingstab.Controls.Add(this.DataRatetab);
+            this.CSSettingstab.Controls.Add(this.AdminAccountTab);
+            this.CSSettingstab.DrawMode = System.Windows.Forms.TabDrawMode.OwnerDrawFixed;
+            this.CSSettingstab.Font = new System.Drawing.Font("Palatino Linotype", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
+            this.CSSettingstab.ItemSize = new System.Drawing.Size(130, 20);
+            this.CSSettingstab.Location = new System.Drawing.Point(-6, -3);
+            this.CSSettingstab.Multiline = true;
+            this.CSSettingstab.Name = "CSSettingstab";
+            this.CSSettingstab.SelectedIndex = 0;
+            this.CSSettingstab.Size = new System.Drawing.Size(632, 0x1e2);
+            this.CSSettingstab.SizeMode = System.Windows.Forms.TabSizeMode.Fixed;
+            this.CSSettingstab.TabIndex = 1;
+            this.CSSettingstab.DrawItem += new System.Windows.Forms.DrawItemEventHandler(this.CSSettingstab_DrawItem);
+            this.VOIPProvidertab.BackColor = System.Drawing.Color.AliceBlue;
+            this.VOIPProvidertab.Controls.Add(this.groupBox6);
+            this.VOIPProvidertab.Controls.Add(this.groupBox5);
+            this.VOIPProvidertab.Controls.Add(this.gbtestcall);
+            this.VOIPProvidertab.Controls.Add(this.label1);
+            this.VOIPProvidertab.Controls.Add(this.textBox1);
+            this.VOIPProvidertab.Controls.Add(this.VoIPProvidersgb);
+            this.VOIPProvidertab.Controls.Add(this.logininfogb);
+            this.VOIPProvidertab.Font = new System.Drawing.Font("Palatino Linotype", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
+            this.VOIPProvidertab.Location = new System.Drawing.Point(4, 0x18);
+            this.VOIPProvidertab.Name = "VOIPProvidertab";
+            this.VOIPProvidertab.Padding = new System.Windows.Forms.Padding(3);
+            this.VOIPProvidertab.Size = new System.Drawing.Size(0x270, 0x1c6);
+            this.VOIPProvidertab.TabIndex = 0;
+            this.VOIPProvidertab.Text = "VoIP Providers";
+            this.VOIPProvidertab.UseVisualStyleBackColor = true;
+            this.VOIPProvidertab.Enter += new System.EventHandler(this.VOIPProvidertab_Enter);
+            this.groupBox6.Controls.Add(this.RegBox);
+            this.groupBox6.Location = new System.Drawing.Point(8, 0xd9);
+            this.groupBox6.Name = "groupBox6";
+            this.groupBox6.Size = new System.Drawing.Size(0x25b, 0x2a);
+            this.groupBox6.TabIndex = 0x23;
+            this.groupBox6.TabStop = false;
+            this.groupBox6.Text = "Registration";
+            this.RegBox.AutoSize = true;
+            this.RegBox.Location = new System.Drawing.Point(0x29, 0x11);
+            this.RegBox.Name = "RegBox";
+            this.RegBox.Size = new System.Drawing.Size(0x95, 0x15);
+            this.RegBox.TabIndex = 8;
+            this.RegBox.Text = "Registration Required";
+            this.RegBox.UseVisualStyleBackColor = true;
+            this.groupBox5.Controls.Add(this.btnAdvSettings);
+            this.groupBox5.Controls.Add(this.pictureBox2);
+            this.groupBox5.Controls.Add(this.txtOutPort);
+            this.groupBox5.Controls.Add(this.outPort);
+            this.groupBox5.Controls.Add(this.txtOutIPBox);
+            this.groupBox5.Controls.Add(this.lblOutIPAddress);
+            this.groupBox5.Controls.Add(this.txtSIPIPAddress);
+            this.groupBox5.Controls.Add(this.txtSIPListenPort);
+            this.groupBox5.Controls.Add(this.lblIPAddress1);
+            this.groupBox5.Controls.Add(this.lblsipport);
+            this.groupBox5.Controls.Add(this.linkLabel1);
+            this.groupBox5.Controls.Add(this.linkLabel2);
+            this.groupBox5.Location = new System.Drawing.Point(8, 320);
+            this.groupBox5.Name = "groupBox5";
+            this.groupBox5.Size = new System.Drawing.Size(0x25b, 0x6f);
+            this.groupBox5.TabIndex = 0x25;
+            this.groupBox5.TabStop = false;
+            this.groupBox5.Text = "Softswitch";
+            this.btnAdvSettings.Location = new System.Drawing.Point(0x1b4, 0x3b);
+            this.btnAdvSettings.Name = "btnAdvSettings";
+            this.btnAdvSettings.Size = new System.Drawing.Size(0x7b, 0x1b);
+            this.btnAdvSettings.TabIndex = 0x22;
+            this.btnAdvSettings.Text = "Advance Settings";
+            this.btnAdvSettings.UseVisualStyleBackColor = true;
+            this.btnAdvSettings.Click += new System.EventHandler(this.btnAdvSettings_Click);
+            this.pictureBox2.Cursor = System.Windows.Forms.Cursors.Help;
+            this.pictureBox2.Image = (System.Drawing.Image) resources.GetObject("pictureBox2.Image");
+            this.pictureBox2.InitialImage = (System.Drawing.Image) resources.GetObject("pictureBox2.InitialImage");
+            this.pictureBox2.Location = new System.Drawing.Point(0x199, 0x40);
+            this.pictureBox2.Name = "pictureBox2";
+            this.pictureBox2.Size = new System.Drawing.Size(0x12, 20);
+            this.pictureBox2.TabIndex = 0x21;
+            this.pictureBox2.TabStop = false;
+            this.toolTip1.SetToolTip(this.pictureBox2, "Help");
+            this.pictureBox2.Click += new System.EventHandler(this.pictureBox2_Click);
+            this.txtOutPort.Location = new System.Drawing.Point(470, 0x57);
+            this.txtOutPort.Name = "txtOutPort";
+            this.txtOutPort.Size = new System.Drawing.Size(0x3f, 0x18);
+            this.txtOutPort.TabIndex = 15;
+            this.txtOutPort.Visible = false;
+            this.outPort.AutoSize = true;
+            this.outPort.Location = new System.Drawing.Point(0x1b1, 90);
+            this.outPort.Name = "outPort";
+            this.outPort.Size = new System.Drawing.Size(0x1f, 0x11);
+            this.outPort.TabIndex = 0x1f;
+            this.outPort.Text = "Port";
+            this.outPort.Visible = false;
+            this.txtOutIPBox.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.txtOutIPBox.FormattingEnabled = true;
+            this.txtOutIPBox.Location = new System.Drawing.Point(0x8f, 0x3d);
+            this.txtOutIPBox.Name = "txtOutIPBox";
+            this.txtOutIPBox.Size = new System.Drawing.Size(0x105, 0x19);
+            this.txtOutIPBox.TabIndex = 13;
+            this.lblOutIPAddress.AutoSize = true;
+            this.lblOutIPAddress.Location = new System.Drawing.Point(0x11, 0x41);
+            this.lblOutIPAddress.Name = "lblOutIPAddress";
+            this.lblOutIPAddress.Size = new System.Drawing.Size(0x6c, 0x11);
+            this.lblOutIPAddress.TabIndex = 0x1d;
+            this.lblOutIPAddress.Text = "Sending Interface";
+            this.txtSIPIPAddress.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.txtSIPIPAddress.FormattingEnabled = true;
+            this.txtSIPIPAddress.Location = new System.Drawing.Point(0x8f, 0x10);
+            this.txtSIPIPAddress.Name = "txtSIPIPAddress";
+            this.txtSIPIPAddress.Size = new System.Drawing.Size(0x105, 0x19);
+            this.txtSIPIPAddress.TabIndex = 10;
+            this.txtSIPListenPort.Location = new System.Drawing.Point(470, 15);
+            this.txtSIPListenPort.MaxLength = 5;
+            this.txtSIPListenPort.Name = "txtSIPListenPort";
+            this.txtSIPListenPort.Size = new System.Drawing.Size(0x3f, 0x18);
+            this.txtSIPListenPort.TabIndex = 12;
+            this.lblIPAddress1.AutoSize = true;
+            this.lblIPAddress1.Location = new System.Drawing.Point(0x11, 0x12);
+            this.lblIPAddress1.Name = "lblIPAddress1";
+            this.lblIPAddress1.Size = new System.Drawing.Size(0x6d, 0x11);
+            this.lblIPAddress1.TabIndex = 0x17;
+            this.lblIPAddress1.Text = "Listener Interface";
+            this.lblsipport.AutoSize = true;
+            this.lblsipport.Location = new System.Drawing.Point(0x1b1, 0x13);
+            this.lblsipport.Name = "lblsipport";
+            this.lblsipport.Size = new System.Drawing.Size(0x1f, 0x11);
+            this.lblsipport.TabIndex = 0x16;
+            this.lblsipport.Text = "Port";
+            this.linkLabel1.AutoSize = true;
+            this.linkLabel1.Location = new System.Drawing.Point(0x8e, 40);
+            this.linkLabel1.Name = "linkLabel1";
+            this.linkLabel1.Size = new System.Drawing.Size(0x6c, 0x11);
+            this.linkLabel1.TabIndex = 11;
+            this.linkLabel1.TabStop = true;
+            this.linkLabel1.Text = "Check IP Address";
+            this.linkLabel1.LinkClicked += new System.Windows.Forms.LinkLabelLinkClickedEventHandler(this.CheckIPForListner);
+            this.linkLabel2.AutoSize = true;
+            this.linkLabel2.Location = new System.Drawing.Point(0x8e, 0x57);
+            this.linkLabel2.Name = "linkLabel2";
+            this.linkLabel2.Size = new System.Drawing.Size(0x6c, 0x11);
+            this.linkLabel2.TabIndex = 14;
+            this.linkLabel2.TabStop = true;
+            this.linkLabel2.Text = "Check IP Address";
+            this.linkLabel2.LinkClicked += new System.Windows.Forms.LinkLabelLinkClickedEventHandler(this.CheckIPForSending);
+            this.gbtestcall.Controls.Add(this.label6);
+            this.gbtestcall.Controls.Add(this.btntestcall);
+            this.gbtestcall.Location = new System.Drawing.Point(8, 0x109);
+            this.gbtestcall.Name = "gbtestcall";
+            this.gbtestcall.Size = new System.Drawing.Size(0x25b, 0x31);
+            this.gbtestcall.TabIndex = 0x24;
+            this.gbtestcall.TabStop = false;
+            this.gbtestcall.Text = "Test Call";
+            this.label6.AutoSize = true;
+            this.label6.Location = new System.Drawing.Point(0x11, 20);
+            this.label6.Name = "label6";
+            this.label6.Size = new System.Drawing.Size(0xd3, 0x11);
+            this.label6.TabIndex = 12;
+            this.label6.Text = "To Test VoIP Provider Route Directly";
+            this.btntestcall.Location = new System.Drawing.Point(0x1fb, 15);
+            this.btntestcall.Name = "btntestcall";
+            this.btntestcall.Size = new System.Drawing.Size(0x57, 0x1b);
+            this.btntestcall.TabIndex = 9;
+            this.btntestcall.Text = "Test Call";
+            this.btntestcall.UseVisualStyleBackColor = true;
+            this.btntestcall.Click += new System.EventHandler(this.btntestcall_Click);
+            this.label1.AutoSize = true;
+            this.label1.Font = new System.Drawing.Font("Palatino Linotype", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
+            this.label1.ForeColor = System.Drawing.Color.Red;
+            this.label1.Location = new System.Drawing.Point(0x90, 0x1b1);
+            this.label1.Name = "label1";
+            this.label1.Size = new System.Drawing.Size(0xf7, 0x10);
+            this.label1.TabIndex = 0x25;
+            this.label1.Text = "You must complete this wizard to use application";
+            this.textBox1.BackColor = System.Drawing.Color.DarkSlateBlue;
+            this.textBox1.BorderStyle = System.Windows.Forms.BorderStyle.None;
+            this.textBox1.Enabled = false;
+            this.textBox1.Font = new System.Drawing.Font("Palatino Linotype", 13F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, 0);
+            this.textBox1.ForeColor = System.Drawing.Color.SteelBlue;
+            this.textBox1.Location = new System.Drawing.Point(-1, -1);
+            this.textBox1.Margin = new System.Windows.Forms.Padding(0);
+            this.textBox1.Multiline = true;
+            this.textBox1.Name = "textBox1";
+            this.textBox1.ReadOnly = true;
+            this.textBox1.Size = new System.Drawing.Size(0x271, 0x1d);
+            this.textBox1.TabIndex = 0x24;
+            this.textBox1.TabStop = false;
+            this.textBox1.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
+            this.VoIPProvidersgb.Controls.Add(this.txtTechPrefix);
+            this.VoIPProvidersgb.Controls.Add(this.lblTechPrefix);
+            this.VoIPProvidersgb.Controls.Add(this.lbldomainport);
+            this.VoIPProvidersgb.Controls.Add(this.DefProvider);
+            this.VoIPProvidersgb.Controls.Add(this.lblIPAddress);
+            this.VoIPProvidersgb.Controls.Add(this.lblvoipprovider);
+            this.VoIPProvidersgb.Controls.Add(this.txtIPAddress);
+            this.VoIPProvidersgb.Controls.Add(this.txtdomainport);
+            this.VoIPProvidersgb.Controls.Add(this.ddVoIPProvider);
+            this.VoIPProvidersgb.Location = new System.Drawing.Point(8, 0x1f);
+            this.VoIPProvidersgb.Name = "VoIPProvidersgb";
+            this.VoIPProvidersgb.Size = new System.Drawing.Size(0x25b, 0x4f);
+            this.VoIPProvidersgb.TabIndex = 0x21;
+            this.VoIPProvidersgb.TabStop = false;
+            this.VoIPProvidersgb.Text = "VoIP Providers";
+            this.txtTechPrefix.Location = new System.Drawing.Point(0x1d4, 14);
+            this.txtTechPrefix.MaxLength = 5;
+            this.txtTechPrefix.Name = "txtTechPrefix";
+            this.txtTechPrefix.Size = new System.Drawing.Size(0x3f, 0x18);
+            this.txtTechPrefix.TabIndex = 4;
+            this.lblTechPrefix.AutoSize = true;
+            this.lblTechPrefix.Location = new System.Drawing.Point(0x187, 0x11);
+            this.lblTechPrefix.Name = "lblTechPrefix";
+            this.lblTechPrefix.Size = new System.Drawing.Size(0x42, 0x11);
+            this.lblTechPrefix.TabIndex = 0x16;
+            this.lblTechPrefix.Text = "TechPrefix";
+            this.lbldomainport.AutoSize = true;
+            this.lbldomainport.Location = new System.Drawing.Point(0x1ab, 0x31);
+            this.lbldomainport.Name = "lbldomainport";
+            this.lbldomainport.Size = new System.Drawing.Size(0x1f, 0x11);
+            this.lbldomainport.TabIndex = 0x15;
+            this.lbldomainport.Text = "Port";
+            this.DefProvider.AutoSize = true;
+            this.DefProvider.Location = new System.Drawing.Point(0x8d, 0x15);
+            this.DefProvider.Name = "DefProvider";
+            this.DefProvider.Size = new System.Drawing.Size(0x29, 0x11);
+            this.DefProvider.TabIndex = 2;
+            this.DefProvider.Text = "label3";
+            this.lblIPAddress.AutoSize = true;
+            this.lblIPAddress.Location = new System.Drawing.Point(0x11, 0x31);
+            this.lblIPAddress.Name = "lblIPAddress";
+            this.lblIPAddress.Size = new System.Drawing.Size(0x72, 0x11);
+            this.lblIPAddress.TabIndex = 20;
+            this.lblIPAddress.Text = "Registrar / Domain";
+            this.lblvoipprovider.AutoSize = true;
+            this.lblvoipprovider.Location = new System.Drawing.Point(0x11, 0x18);
+            this.lblvoipprovider.Name = "lblvoipprovider";
+            this.lblvoipprovider.Size = new System.Drawing.Size(0x56, 0x11);
+            this.lblvoipprovider.TabIndex = 0x10;
+            this.lblvoipprovider.Text = "VoIP Provider";
+            this.txtIPAddress.Location = new System.Drawing.Point(0x8f, 0x2e);
+            this.txtIPAddress.MaxLength = 50;
+            this.txtIPAddress.Name = "txtIPAddress";
+            this.txtIPAddress.Size = new System.Drawing.Size(0x105, 0x18);
+            this.txtIPAddress.TabIndex = 3;
+            this.txtdomainport.Location = new System.Drawing.Point(0x1d4, 0x2e);
+            this.txtdomainport.MaxLength = 5;
+            this.txtdomainport.Name = "txtdomainport";
+            this.txtdomainport.Size = new System.Drawing.Size(0x3f, 0x18);
+            this.txtdomainport.TabIndex = 5;
+            this.ddVoIPProvider.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.ddVoIPProvider.FormattingEnabled = true;
+            this.ddVoIPProvider.Items.AddRange(new object[] { "BeyondPhone", "SmartKalls", "InPhonex", "AwanTel", "Other" });
+            this.ddVoIPProvider.Location = new System.Drawing.Point(0x8f, 15);
+            this.ddVoIPProvider.Name = "ddVoIPProvider";
+            this.ddVoIPProvider.Size = new System.Drawing.Size(140, 0x19);
+            this.ddVoIPProvider.TabIndex = 1;
+            this.ddVoIPProvider.SelectedIndexChanged += new System.EventHandler(this.ddVoIPProvider_SelectedIndexChanged);
+            this.logininfogb.Controls.Add(this.picInfo);
+            this.logininfogb.Controls.Add(this.txtusername);
+            this.logininfogb.Controls.Add(this.lbluname);
+            this.logininfogb.Controls.Add(this.lblpas);
+            this.logininfogb.Controls.Add(this.txtpassword);
+            this.logininfogb.Location = new System.Drawing.Point(8, 0x74);
+            this.logininfogb.Name = "logininfogb";
+            this.logininfogb.Size = new System.Drawing.Size(0x25b, 0x5f);
+            this.logininfogb.TabIndex = 0x22;
+            this.logininfogb.TabStop = false;
+            this.logininfogb.Text = "Provider Login Info";
+            this.picInfo.Cursor = System.Windows.Forms.Cursors.Help;
+            this.picInfo.Image = (System.Drawing.Image) resources.GetObject("picInfo.Image");
+            this.picInfo.InitialImage = (System.Drawing.Image) resources.GetObject("picInfo.InitialImage");
+            this.picInfo.Location = new System.Drawing.Point(0x174, 0x19);
+            this.picInfo.Name = "picInfo";
+            this.picInfo.Size = new System.Drawing.Size(0x12, 20);
+            this.picInfo.TabIndex = 0x11;
+            this.picInfo.TabStop = false;
+            this.toolTip1.SetToolTip(this.picInfo, "Help");
+            this.picInfo.Click += new System.EventHandler(this.picInfo_Click);
+            this.txtusername.Location = new System.Drawing.Point(0x91, 0x19);
+            this.txtusername.Name = "txtusername";
+            this.txtusername.Size = new System.Drawing.Size(0xdd, 0x18);
+            this.txtusername.TabIndex = 6;
+            this.lbluname.AutoSize = true;
+            this.lbluname.Location = new System.Drawing.Point(0x13, 0x1d);
+            this.lbluname.Name = "lbluname";
+            this.lbluname.Size = new System.Drawing.Size(0x48, 0x11);
+            this.lbluname.TabIndex = 0x10;
+            this.lbluname.Text = "User Name";
+            this.lblpas.AutoSize = true;
+            this.lblpas.Location = new System.Drawing.Point(0x13, 0x3b);
+            this.lblpas.Name = "lblpas";
+            this.lblpas.Size = new System.Drawing.Size(0x3d, 0x11);
+            this.lblpas.TabIndex = 15;
+            this.lblpas.Text = "Password";
+            this.txtpassword.Location = new System.Drawing.Point(0x91, 0x38);
+            this.txtpassword.Name = "txtpassword";
+            this.txtpassword.Size = new System.Drawing.Size(0xdd, 0x18);
+            this.txtpassword.TabIndex = 7;
+            this.txtpassword.UseSystemPasswordChar = true;
+            this.Ratestab.BackColor = System.Drawing.Color.AliceBlue;
+            this.Ratestab.Controls.Add(this.groupBox12);
+            this.Ratestab.Controls.Add(this.gbDrates);
+            this.Ratestab.Controls.Add(this.label2);
+            this.Ratestab.Controls.Add(this.groupBox2);
+            this.Ratestab.Controls.Add(this.txtrates);
+            this.Ratestab.Font = new System.Drawing.Font("Palatino Linotype", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
+            this.Ratestab.Location = new System.Drawing.Point(4, 0x18);
+            this.Ratestab.Name = "Ratestab";
+            this.Ratestab.Padding = new System.Windows.Forms.Padding(3);
+            this.Ratestab.Size = new System.Drawing.Size(0x270, 0x1c6);
+            this.Ratestab.TabIndex = 1;
+            this.Ratestab.Text = "Rates";
+            this.Ratestab.UseVisualStyleBackColor = true;
+            this.Ratestab.Enter += new System.EventHandler(this.ratestab_Enter);
+            this.groupBox12.BackColor = System.Drawing.Color.AliceBlue;
+            this.groupBox12.Controls.Add(this.listViewOItems);
+            this.groupBox12.Controls.Add(this.btndeleteitem);
+            this.groupBox12.Controls.Add(this.btnEditItem);
+            this.groupBox12.Controls.Add(this.btnAddItem);
+            this.groupBox12.Location = new System.Drawing.Point(10, 0x110);
+            this.groupBox12.Name = "groupBox12";
+            this.groupBox12.Size = new System.Drawing.Size(0x25b, 0x9d);
+            this.groupBox12.TabIndex = 0x25;
+            this.groupBox12.TabStop = false;
+            this.groupBox12.Text = "Other Items Rate";
+            this.listViewOItems.Location = new System.Drawing.Point(12, 0x17);
+            this.listViewOItems.MultiSelect = false;
+            this.listViewOItems.Name = "listViewOItems";
+            this.listViewOItems.Scrollable = false;
+            this.listViewOItems.Size = new System.Drawing.Size(0x1e6, 0x7c);
+            this.listViewOItems.Sorting = System.Windows.Forms.SortOrder.Ascending;
+            this.listViewOItems.TabIndex = 10;
+            this.listViewOItems.UseCompatibleStateImageBehavior = false;
+            this.btndeleteitem.Location = new System.Drawing.Point(0x1fc, 0x6b);
+            this.btndeleteitem.Name = "btndeleteitem";
+            this.btndeleteitem.Size = new System.Drawing.Size(0x54, 0x17);
+            this.btndeleteitem.TabIndex = 13;
+            this.btndeleteitem.Text = "Delete Item";
+            this.btndeleteitem.UseVisualStyleBackColor = true;
+            this.btndeleteitem.Click += new System.EventHandler(this.btndeleteitem_Click);
+            this.btnEditItem.Location = new System.Drawing.Point(0x1fc, 0x49);
+            this.btnEditItem.Name = "btnEditItem";
+            this.btnEditItem.Size = new System.Drawing.Size(0x54, 0x17);
+            this.btnEditItem.TabIndex = 12;
+            this.btnEditItem.Text = "Edit Item";
+            this.btnEditItem.UseVisualStyleBackColor = true;
+            this.btnEditItem.Click += new System.EventHandler(this.btnEditItem_Click);
+            this.btnAddItem.Location = new System.Drawing.Point(0x1fc, 0x26);
+            this.btnAddItem.Name = "btnAddItem";
+            this.btnAddItem.Size = new System.Drawing.Size(0x54, 0x17);
+            this.btnAddItem.TabIndex = 11;
+            this.btnAddItem.Text = "Add Item";
+            this.btnAddItem.UseVisualStyleBackColor = true;
+            this.btnAddItem.Click += new System.EventHandler(this.btnAddItem_Click);
+            this.gbDrates.BackColor = System.Drawing.Color.AliceBlue;
+            this.gbDrates.Controls.Add(this.label14);
+            this.gbDrates.Controls.Add(this.label7);
+            this.gbDrates.Controls.Add(this.txtProviderRate);
+            this.gbDrates.Controls.Add(this.lblPRate);
+            this.gbDrates.Controls.Add(this.lblDataRate);
+            this.gbDrates.Controls.Add(this.txtrateperhour);
+            this.gbDrates.Controls.Add(this.lblRate);
+            this.gbDrates.Controls.Add(this.lblName);
+            this.gbDrates.Controls.Add(this.txtSInterval);
+            this.gbDrates.Controls.Add(this.lblFIntrvl);
+            this.gbDrates.Controls.Add(this.txtFInterval);
+            this.gbDrates.Controls.Add(this.lblSIntrvl);
+            this.gbDrates.Location = new System.Drawing.Point(10, 0x93);
+            this.gbDrates.Name = "gbDrates";
+            this.gbDrates.Size = new System.Drawing.Size(0x25b, 0x76);
+            this.gbDrates.TabIndex = 0x24;
+            this.gbDrates.TabStop = false;
+            this.gbDrates.Text = "Internet Rate";
+            this.label14.AutoSize = true;
+            this.label14.Location = new System.Drawing.Point(0x211, 0x54);
+            this.label14.Name = "label14";
+            this.label14.Size = new System.Drawing.Size(0x1d, 0x11);
+            this.label14.TabIndex = 30;
+            this.label14.Text = "min";
+            this.label7.AutoSize = true;
+            this.label7.Location = new System.Drawing.Point(0x211, 0x31);
+            this.label7.Name = "label7";
+            this.label7.Size = new System.Drawing.Size(0x1d, 0x11);
+            this.label7.TabIndex = 0x1d;
+            this.label7.Text = "min";
+            this.txtProviderRate.Location = new System.Drawing.Point(0xd1, 50);
+            this.txtProviderRate.MaxLength = 5;
+            this.txtProviderRate.Name = "txtProviderRate";
+            this.txtProviderRate.Size = new System.Drawing.Size(80, 0x18);
+            this.txtProviderRate.TabIndex = 6;
+            this.txtProviderRate.Text = "0.00";
+            this.lblPRate.AutoSize = true;
+            this.lblPRate.Location = new System.Drawing.Point(0x3a, 0x35);
+            this.lblPRate.Name = "lblPRate";
+            this.lblPRate.Size = new System.Drawing.Size(0x8a, 0x11);
+            this.lblPRate.TabIndex = 0x17;
+            this.lblPRate.Text = "Provider Rate Per Hour";
+            this.lblDataRate.AutoSize = true;
+            this.lblDataRate.ForeColor = System.Drawing.Color.Blue;
+            this.lblDataRate.Location = new System.Drawing.Point(0xce, 0x17);
+            this.lblDataRate.Name = "lblDataRate";
+            this.lblDataRate.Size = new System.Drawing.Size(0x53, 0x11);
+            this.lblDataRate.TabIndex = 0x16;
+            this.lblDataRate.Text = "Internet Rate";
+            this.txtrateperhour.Location = new System.Drawing.Point(0xd1, 0x53);
+            this.txtrateperhour.MaxLength = 5;
+            this.txtrateperhour.Name = "txtrateperhour";
+            this.txtrateperhour.Size = new System.Drawing.Size(80, 0x18);
+            this.txtrateperhour.TabIndex = 7;
+            this.txtrateperhour.Text = "1.00";
+            this.lblRate.AutoSize = true;
+            this.lblRate.Location = new System.Drawing.Point(0x3a, 0x56);
+            this.lblRate.Name = "lblRate";
+            this.lblRate.Size = new System.Drawing.Size(0x7f, 0x11);
+            this.lblRate.TabIndex = 0x14;
+            this.lblRate.Text = "Selling Rate Per Hour";
+            this.lblName.AutoSize = true;
+            this.lblName.Location = new System.Drawing.Point(0x3a, 0x17);
+            this.lblName.Name = "lblName";
+            this.lblName.Size = new System.Drawing.Size(0x2a, 0x11);
+            this.lblName.TabIndex = 0x12;
+            this.lblName.Text = "Name";
+            this.txtSInterval.Location = new System.Drawing.Point(0x1bb, 80);
+            this.txtSInterval.MaxLength = 5;
+            this.txtSInterval.Name = "txtSInterval";
+            this.txtSInterval.Size = new System.Drawing.Size(80, 0x18);
+            this.txtSInterval.TabIndex = 9;
+            this.txtSInterval.Text = "0";
+            this.lblFIntrvl.AutoSize = true;
+            this.lblFIntrvl.Location = new System.Drawing.Point(0x14a, 0x35);
+            this.lblFIntrvl.Name = "lblFIntrvl";
+            this.lblFIntrvl.Size = new System.Drawing.Size(0x51, 0x11);
+            this.lblFIntrvl.TabIndex = 0;
+            this.lblFIntrvl.Text = "First Interval";
+            this.txtFInterval.Location = new System.Drawing.Point(0x1bb, 0x2e);
+            this.txtFInterval.MaxLength = 5;
+            this.txtFInterval.Name = "txtFInterval";
+            this.txtFInterval.Size = new System.Drawing.Size(80, 0x18);
+            this.txtFInterval.TabIndex = 8;
+            this.txtFInterval.Text = "0";
+            this.lblSIntrvl.AutoSize = true;
+            this.lblSIntrvl.Location = new System.Drawing.Point(0x14a, 0x57);
+            this.lblSIntrvl.Name = "lblSIntrvl";
+            this.lblSIntrvl.Size = new System.Drawing.Size(0x61, 0x11);
+            this.lblSIntrvl.TabIndex = 1;
+            this.lblSIntrvl.Text = "Second Interval";
+            this.label2.AutoSize = true;
+            this.label2.Font = new System.Drawing.Font("Palatino Linotype", 8F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
+            this.label2.ForeColor = System.Drawing.Color.Red;
+            this.label2.Location = new System.Drawing.Point(0x90, 0x1b1);
+            this.label2.Name = "label2";
+            this.label2.Size = new System.Drawing.Size(0xf7, 0x10);
+            this.label2.TabIndex = 0x26;
+            this.label2.Text = "You must complete this wizard to use application";
+            this.groupBox2.Controls.Add(this.linkViewratesheet);
+            this.groupBox2.Controls.Add(this.lblRateError);
+            this.groupBox2.Controls.Add(this.btnsamplerates);
+            this.groupBox2.Controls.Add(this.btnImport);
+            this.groupBox2.Controls.Add(this.btnEditRates);
+            this.groupBox2.Controls.Add(this.btnGetRates);
+            this.groupBox2.Location = new System.Drawing.Point(10, 0x21);
+            this.groupBox2.Name = "groupBox2";
+            this.groupBox2.Size = new System.Drawing.Size(0x25b, 0x6a);
+            this.groupBox2.TabIndex = 0x23;
+            this.groupBox2.TabStop = false;
+            this.groupBox2.Text = "Call Rates";
+            this.linkViewratesheet.ActiveLinkColor = System.Drawing.Color.SteelBlue;
+            this.linkViewratesheet.AutoSize = true;
+            this.linkViewratesheet.Location = new System.Drawing.Point(0xd8, 12);
+            this.linkViewratesheet.Name = "linkViewratesheet";
+            this.linkViewratesheet.Size = new System.Drawing.Size(0, 0x11);
+            this.linkViewratesheet.TabIndex = 1;
+            this.linkViewratesheet.Visible = false;
+            this.linkViewratesheet.Click += new System.EventHandler(this.linkViewratesheet_Click);
+            this.lblRateError.ForeColor = System.Drawing.Color.Red;
+            this.lblRateError.Location = new System.Drawing.Point(0xee, 10);
+            this.lblRateError.Name = "lblRateError";
+            this.lblRateError.Size = new System.Drawing.Size(0xbb, 0x16);
+            this.lblRateError.TabIndex = 0x12;
+            this.btnsamplerates.Location = new System.Drawing.Point(0x3d, 70);
+            this.btnsamplerates.Name = "btnsamplerates";
+            this.btnsamplerates.Size = new System.Drawing.Size(0xce, 0x1b);
+            this.btnsamplerates.TabIndex = 4;
+            this.btnsamplerates.Text = "Get Sample Rates";
+            this.btnsamplerates.UseVisualStyleBackColor = true;
+            this.btnsamplerates.Click += new System.EventHandler(this.btnsamplerates_Click);
+            this.btnImport.Location = new System.Drawing.Point(0x142, 0x24);
+            this.btnImport.Name = "btnImport";
+            this.btnImport.Size = new System.Drawing.Size(0xce, 0x1b);
+            this.btnImport.TabIndex = 3;
+            this.btnImport.Text = "Import Rate Sheet (CSV)";
+            this.btnImport.UseVisualStyleBackColor = true;
+            this.btnImport.Click += new System.EventHandler(this.btnImport_Click);
+            this.btnEditRates.Location = new System.Drawing.Point(0x3d, 0x24);
+            this.btnEditRates.Name = "btnEditRates";
+            this.btnEditRates.Size = new System.Drawing.Size(0xce, 0x1b);
+            this.btnEditRates.TabIndex = 2;
+            this.btnEditRates.Text = "Add / Edit Rates";
+            this.btnEditRates.UseVisualStyleBackColor = true;
+            this.btnEditRates.Click += new System.EventHandler(this.btnEditRates_Click);
+            this.btnGetRates.Location = new System.Drawing.Point(0x142, 70);
+            this.btnGetRates.Name = "btnGetRates";
+            this.btnGetRates.Size = new System.Drawing.Size(0xce, 0x1b);
+            this.btnGetRates.TabIndex = 5;
+            this.btnGetRates.Text = "Get Rates from VoIP Provider";
+            this.btnGetRates.UseVisualStyleBackColor = true;
+            this.btnGetRates.Visible = false;
+            this.btnGetRates.Click += new System.EventHandler(this.btnGetRates_Click);
+            this.txtrates.BackColor = System.Drawing.Color.DarkSlateBlue;
+            this.txtrates.BorderStyle = System.Windows.Forms.BorderStyle.None;
+            this.txtrates.Enabled = false;
+            this.txtrates.Font = new System.Drawing.Font("Palatino Linotype", 13F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, 0);
+            this.txtrates.ForeColor = System.Drawing.Color.SteelBlue;
+            this.txtrates.Location = new System.Drawing.Point(2, -1);
+            this.txtrates.Multiline = true;
+            this.txtrates.Name = "txtrates";
+            this.txtrates.ReadOnly = true;
+            this.txtrates.Size = new System.Drawing.Size(0x272, 0x1d);
+            this.txtrates.TabIndex = 0x21;
+            this.txtrates.TabStop = false;
+            this.txtrates.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
+            this.DataRatetab.Controls.Add(this.groupBox11);
+            this.DataRatetab.Controls.Add(this.label5);
+            this.DataRatetab.Controls.Add(this.groupBox3);
+            this.DataRatetab.Controls.Add(this.groupBox4);
+            this.DataRatetab.Controls.Add(this.groupBox1);
+            this.DataRatetab.Controls.Add(this.txtdRates);
+            this.DataRatetab.Location = new System.Drawing.Point(4, 0x18);
+            this.DataRatetab.Name = "DataRatetab";
+            this.DataRatetab.Size = new System.Drawing.Size(0x270, 0x1c6);
+            this.DataRatetab.TabIndex = 3;
+            this.DataRatetab.Text = "Data Rates";
+            this.DataRatetab.UseVisualStyleBackColor = true;
+            this.DataRatetab.Enter += new System.EventHandler(this.DataRatetab_Enter);
+            this.label5.AutoSize = true;
+            this.label5.BackColor = System.Drawing.Color.AliceBlue;
+            this.label5.Font = new System.Drawing.Font("Palatino Linotype", 8F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
+            this.label5.ForeColor = System.Drawing.Color.Red;
+            this.label5.Location = new System.Drawing.Point(0x90, 0x1b1);
+            this.label5.Name = "label5";
+            this.label5.Size = new System.Drawing.Size(0xf7, 0x10);
+            this.label5.TabIndex = 0x2e;
+            this.label5.Text = "You must complete this wizard to use application";
+            this.groupBox3.BackColor = System.Drawing.Color.AliceBlue;
+            this.groupBox3.Controls.Add(this.rdoex);
+            this.groupBox3.Controls.Add(this.label4);
+            this.groupBox3.Controls.Add(this.rdoin);
+            this.groupBox3.Controls.Add(this.label3);
+            this.groupBox3.Controls.Add(this.tax2Box);
+            this.groupBox3.Controls.Add(this.tax1Box);
+            this.groupBox3.Controls.Add(this.lblTax2);
+            this.groupBox3.Controls.Add(this.lblTax1);
+            this.groupBox3.Location = new System.Drawing.Point(12, 230);
+            this.groupBox3.Name = "groupBox3";
+            this.groupBox3.Size = new System.Drawing.Size(0x25b, 0x69);
+            this.groupBox3.TabIndex = 0x2d;
+            this.groupBox3.TabStop = false;
+            this.groupBox3.Text = "Taxes";
+            this.rdoex.AutoSize = true;
+            this.rdoex.Location = new System.Drawing.Point(0x15d, 70);
+            this.rdoex.Name = "rdoex";
+            this.rdoex.Size = new System.Drawing.Size(0x40, 0x15);
+            this.rdoex.TabIndex = 6;
+            this.rdoex.Text = "Simple";
+            this.rdoex.UseVisualStyleBackColor = true;
+            this.label4.AutoSize = true;
+            this.label4.Location = new System.Drawing.Point(0xd8, 70);
+            this.label4.Name = "label4";
+            this.label4.Size = new System.Drawing.Size(0x12, 0x11);
+            this.label4.TabIndex = 5;
+            this.label4.Text = "%";
+            this.rdoin.AutoSize = true;
+            this.rdoin.Checked = true;
+            this.rdoin.Location = new System.Drawing.Point(0xf1, 70);
+            this.rdoin.Name = "rdoin";
+            this.rdoin.Size = new System.Drawing.Size(0x66, 0x15);
+            this.rdoin.TabIndex = 5;
+            this.rdoin.TabStop = true;
+            this.rdoin.Text = "Compounded";
+            this.rdoin.UseVisualStyleBackColor = true;
+            this.label3.AutoSize = true;
+            this.label3.Location = new System.Drawing.Point(0xd8, 0x24);
+            this.label3.Name = "label3";
+            this.label3.Size = new System.Drawing.Size(0x12, 0x11);
+            this.label3.TabIndex = 4;
+            this.label3.Text = "%";
+            this.tax2Box.Location = new System.Drawing.Point(0x85, 0x43);
+            this.tax2Box.Name = "tax2Box";
+            this.tax2Box.Size = new System.Drawing.Size(0x4e, 0x18);
+            this.tax2Box.TabIndex = 4;
+            this.tax2Box.Text = "0.0";
+            this.tax1Box.Location = new System.Drawing.Point(0x85, 0x21);
+            this.tax1Box.Name = "tax1Box";
+            this.tax1Box.Size = new System.Drawing.Size(0x4e, 0x18);
+            this.tax1Box.TabIndex = 3;
+            this.tax1Box.Text = "0.0";
+            this.lblTax2.AutoSize = true;
+            this.lblTax2.Location = new System.Drawing.Point(0x11, 70);
+            this.lblTax2.Name = "lblTax2";
+            this.lblTax2.Size = new System.Drawing.Size(0x21, 0x11);
+            this.lblTax2.TabIndex = 1;
+            this.lblTax2.Text = "Tax2";
+            this.lblTax1.AutoSize = true;
+            this.lblTax1.Location = new System.Drawing.Point(0x11, 0x24);
+            this.lblTax1.Name = "lblTax1";
+            this.lblTax1.Size = new System.Drawing.Size(0x21, 0x11);
+            this.lblTax1.TabIndex = 0;
+            this.lblTax1.Text = "Tax1";
+            this.groupBox4.BackColor = System.Drawing.Color.AliceBlue;
+            this.groupBox4.Controls.Add(this.txtrecDP);
+            this.groupBox4.Controls.Add(this.decimalBox);
+            this.groupBox4.Controls.Add(this.lbldecimal);
+            this.groupBox4.Location = new System.Drawing.Point(12, 0x77);
+            this.groupBox4.Name = "groupBox4";
+            this.groupBox4.Size = new System.Drawing.Size(0x25b, 0x5f);
+            this.groupBox4.TabIndex = 0x2c;
+            this.groupBox4.TabStop = false;
+            this.groupBox4.Text = "Number of Decimals";
+            this.txtrecDP.AutoSize = true;
+            this.txtrecDP.Location = new System.Drawing.Point(0x11, 0x43);
+            this.txtrecDP.Name = "txtrecDP";
+            this.txtrecDP.Size = new System.Drawing.Size(0x160, 0x11);
+            this.txtrecDP.TabIndex = 0x5c;
+            this.txtrecDP.Text = "[Recommended] Use same precision level as it is in ratesheet";
+            this.decimalBox.Location = new System.Drawing.Point(0x85, 0x22);
+            this.decimalBox.MaxLength = 1;
+            this.decimalBox.Name = "decimalBox";
+            this.decimalBox.Size = new System.Drawing.Size(0x36, 0x18);
+            this.decimalBox.TabIndex = 2;
+            this.decimalBox.Text = "2";
+            this.lbldecimal.AutoSize = true;
+            this.lbldecimal.Location = new System.Drawing.Point(0x11, 0x24);
+            this.lbldecimal.Name = "lbldecimal";
+            this.lbldecimal.Size = new System.Drawing.Size(0x5d, 0x11);
+            this.lbldecimal.TabIndex = 0x58;
+            this.lbldecimal.Text = "No of Decimals";
+            this.groupBox1.BackColor = System.Drawing.Color.AliceBlue;
+            this.groupBox1.Controls.Add(this.txtcurrency);
+            this.groupBox1.Controls.Add(this.lblcurrency);
+            this.groupBox1.Location = new System.Drawing.Point(12, 0x22);
+            this.groupBox1.Name = "groupBox1";
+            this.groupBox1.Size = new System.Drawing.Size(0x25b, 0x47);
+            this.groupBox1.TabIndex = 0x2b;
+            this.groupBox1.TabStop = false;
+            this.groupBox1.Text = "Selling Currency";
+            this.txtcurrency.Location = new System.Drawing.Point(0x85, 0x1b);
+            this.txtcurrency.MaxLength = 4;
+            this.txtcurrency.Name = "txtcurrency";
+            this.txtcurrency.Size = new System.Drawing.Size(0x36, 0x18);
+            this.txtcurrency.TabIndex = 1;
+            this.txtcurrency.Text = "USD";
+            this.lblcurrency.AutoSize = true;
+            this.lblcurrency.Location = new System.Drawing.Point(0x11, 0x1d);
+            this.lblcurrency.Name = "lblcurrency";
+            this.lblcurrency.Size = new System.Drawing.Size(0x3d, 0x11);
+            this.lblcurrency.TabIndex = 0x10;
+            this.lblcurrency.Text = "Currency";
+            this.txtdRates.BackColor = System.Drawing.Color.DarkSlateBlue;
+            this.txtdRates.BorderStyle = System.Windows.Forms.BorderStyle.None;
+            this.txtdRates.Enabled = false;
+            this.txtdRates.Font = new System.Drawing.Font("Palatino Linotype", 13F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, 0);
+            this.txtdRates.ForeColor = System.Drawing.Color.White;
+            this.txtdRates.Location = new System.Drawing.Point(2, -1);
+            this.txtdRates.Multiline = true;
+            this.txtdRates.Name = "txtdRates";
+            this.txtdRates.ReadOnly = true;
+            this.txtdRates.Size = new System.Drawing.Size(0x272, 0x1d);
+            this.txtdRates.TabIndex = 0x2a;
+            this.txtdRates.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
+            this.AdminAccountTab.BackColor = System.Drawing.Color.AliceBlue;
+            this.AdminAccountTab.Controls.Add(this.gbadminacc);
+            this.AdminAccountTab.Controls.Add(this.textBox2);
+            this.AdminAccountTab.Location = new System.Drawing.Point(4, 0x18);
+            this.AdminAccountTab.Name = "AdminAccountTab";
+            this.AdminAccountTab.Size = new System.Drawing.Size(0x270, 0x1c6);
+            this.AdminAccountTab.TabIndex = 2;
+            this.AdminAccountTab.Text = "Admin Account";
+            this.AdminAccountTab.UseVisualStyleBackColor = true;
+            this.AdminAccountTab.Enter += new System.EventHandler(this.AdminAccountTab_Enter);
+            this.gbadminacc.BackColor = System.Drawing.Color.AliceBlue;
+            this.gbadminacc.Controls.Add(this.label8);
+            this.gbadminacc.Controls.Add(this.pictureBox3);
+            this.gbadminacc.Controls.Add(this.pictureBox1);
+            this.gbadminacc.Controls.Add(this.chkSecurity);
+            this.gbadminacc.Controls.Add(this.lblConfirmpass);
+            this.gbadminacc.Controls.Add(this.txtCpassword);
+            this.gbadminacc.Controls.Add(this.chkLoginRequired);
+            this.gbadminacc.Controls.Add(this.lblPassword);
+            this.gbadminacc.Controls.Add(this.txtAppNewPassword);
+            this.gbadminacc.Controls.Add(this.lblAppUserName);
+            this.gbadminacc.Controls.Add(this.txtAppOldPassword);
+            this.gbadminacc.Controls.Add(this.txtAppUserName);
+            this.gbadminacc.Location = new System.Drawing.Point(9, 0x20);
+            this.gbadminacc.Name = "gbadminacc";
+            this.gbadminacc.Size = new System.Drawing.Size(0x256, 0x19a);
+            this.gbadminacc.TabIndex = 0x26;
+            this.gbadminacc.TabStop = false;
+            this.gbadminacc.Text = "Login Settings";
+            this.label8.AutoSize = true;
+            this.label8.Font = new System.Drawing.Font("Palatino Linotype", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
+            this.label8.ForeColor = System.Drawing.Color.Red;
+            this.label8.Location = new System.Drawing.Point(0x83, 0xfb);
+            this.label8.Name = "label8";
+            this.label8.Size = new System.Drawing.Size(0x142, 0x10);
+            this.label8.TabIndex = 0x24;
+            this.label8.Text = "* Your login name / password required to launch the application.";
+            this.pictureBox3.Cursor = System.Windows.Forms.Cursors.Help;
+            this.pictureBox3.Image = (System.Drawing.Image) resources.GetObject("pictureBox3.Image");
+            this.pictureBox3.InitialImage = (System.Drawing.Image) resources.GetObject("pictureBox3.InitialImage");
+            this.pictureBox3.Location = new System.Drawing.Point(0x11, 0x144);
+            this.pictureBox3.Name = "pictureBox3";
+            this.pictureBox3.Size = new System.Drawing.Size(0x12, 20);
+            this.pictureBox3.TabIndex = 0x23;
+            this.pictureBox3.TabStop = false;
+            this.toolTip1.SetToolTip(this.pictureBox3, "Help");
+            this.pictureBox3.Visible = false;
+            this.pictureBox3.Click += new System.EventHandler(this.pictureBox3_Click);
+            this.pictureBox1.Cursor = System.Windows.Forms.Cursors.Help;
+            this.pictureBox1.Image = (System.Drawing.Image) resources.GetObject("pictureBox1.Image");
+            this.pictureBox1.InitialImage = (System.Drawing.Image) resources.GetObject("pictureBox1.InitialImage");
+            this.pictureBox1.Location = new System.Drawing.Point(0x11, 0x12a);
+            this.pictureBox1.Name = "pictureBox1";
+            this.pictureBox1.Size = new System.Drawing.Size(0x12, 20);
+            this.pictureBox1.TabIndex = 0x22;
+            this.pictureBox1.TabStop = false;
+            this.toolTip1.SetToolTip(this.pictureBox1, "Help");
+            this.pictureBox1.Visible = false;
+            this.pictureBox1.Click += new System.EventHandler(this.pictureBox1_Click);
+            this.chkSecurity.AutoSize = true;
+            this.chkSecurity.Location = new System.Drawing.Point(0x29, 0x143);
+            this.chkSecurity.Name = "chkSecurity";
+            this.chkSecurity.Size = new System.Drawing.Size(0x71, 0x15);
+            this.chkSecurity.TabIndex = 0x10;
+            this.chkSecurity.Text = "Enable security";
+            this.chkSecurity.UseVisualStyleBackColor = true;
+            this.chkSecurity.Visible = false;
+            this.chkSecurity.CheckedChanged += new System.EventHandler(this.chkSecurity_CheckedChanged);
+            this.lblConfirmpass.AutoSize = true;
+            this.lblConfirmpass.Location = new System.Drawing.Point(0x6b, 0xbc);
+            this.lblConfirmpass.Name = "lblConfirmpass";
+            this.lblConfirmpass.Size = new System.Drawing.Size(110, 0x11);
+            this.lblConfirmpass.TabIndex = 15;
+            this.lblConfirmpass.Text = "Confirm Password";
+            this.txtCpassword.Location = new System.Drawing.Point(0xec, 0xb8);
+            this.txtCpassword.Name = "txtCpassword";
+            this.txtCpassword.Size = new System.Drawing.Size(0xbc, 0x18);
+            this.txtCpassword.TabIndex = 3;
+            this.txtCpassword.UseSystemPasswordChar = true;
+            this.chkLoginRequired.Checked = true;
+            this.chkLoginRequired.CheckState = System.Windows.Forms.CheckState.Checked;
+            this.chkLoginRequired.Enabled = false;
+            this.chkLoginRequired.Location = new System.Drawing.Point(0x29, 0x128);
+            this.chkLoginRequired.Name = "chkLoginRequired";
+            this.chkLoginRequired.Size = new System.Drawing.Size(0x164, 0x15);
+            this.chkLoginRequired.TabIndex = 4;
+            this.chkLoginRequired.Text = "Show login screen at startup";
+            this.chkLoginRequired.UseVisualStyleBackColor = true;
+            this.chkLoginRequired.Visible = false;
+            this.chkLoginRequired.CheckedChanged += new System.EventHandler(this.chkLoginRequired_CheckedChanged);
+            this.lblPassword.AutoSize = true;
+            this.lblPassword.Location = new System.Drawing.Point(0x6b, 141);
+            this.lblPassword.Name = "lblPassword";
+            this.lblPassword.Size = new System.Drawing.Size(0x3d, 0x11);
+            this.lblPassword.TabIndex = 13;
+            this.lblPassword.Text = "Password";
+            this.txtAppNewPassword.Location = new System.Drawing.Point(0xec, 0x89);
+            this.txtAppNewPassword.Name = "txtAppNewPassword";
+            this.txtAppNewPassword.Size = new System.Drawing.Size(0xbc, 0x18);
+            this.txtAppNewPassword.TabIndex = 2;
+            this.txtAppNewPassword.UseSystemPasswordChar = true;
+            this.lblAppUserName.AutoSize = true;
+            this.lblAppUserName.Location = new System.Drawing.Point(0x6b, 0x5d);
+            this.lblAppUserName.Name = "lblAppUserName";
+            this.lblAppUserName.Size = new System.Drawing.Size(0x48, 0x11);
+            this.lblAppUserName.TabIndex = 9;
+            this.lblAppUserName.Text = "User Name";
+            this.txtAppOldPassword.Location = new System.Drawing.Point(7, 0x163);
+            this.txtAppOldPassword.Name = "txtAppOldPassword";
+            this.txtAppOldPassword.Size = new System.Drawing.Size(0xbc, 0x18);
+            this.txtAppOldPassword.TabIndex = 2;
+            this.txtAppOldPassword.UseSystemPasswordChar = true;
+            this.txtAppOldPassword.Visible = false;
+            this.txtAppUserName.Location = new System.Drawing.Point(0xec, 0x58);
+            this.txtAppUserName.Name = "txtAppUserName";
+            this.txtAppUserName.Size = new System.Drawing.Size(0xbc, 0x18);
+            this.txtAppUserName.TabIndex = 1;
+            this.textBox2.BackColor = System.Drawing.Color.DarkSlateBlue;
+            this.textBox2.BorderStyle = System.Windows.Forms.BorderStyle.None;
+            this.textBox2.Enabled = false;
+            this.textBox2.Font = new System.Drawing.Font("Palatino Linotype", 13F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, 0);
+            this.textBox2.ForeColor = System.Drawing.Color.SteelBlue;
+            this.textBox2.Location = new System.Drawing.Point(1, 0);
+            this.textBox2.Margin = new System.Windows.Forms.Padding(0);
+            this.textBox2.Multiline = true;
+            this.textBox2.Name = "textBox2";
+            this.textBox2.ReadOnly = true;
+            this.textBox2.Size = new System.Drawing.Size(0x273, 0x1d);
+            this.textBox2.TabIndex = 0x25;
+            this.textBox2.TabStop = false;
+            this.textBox2.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
+            this.btnfinish.Enabled = false;
+            this.btnfinish.Location = new System.Drawing.Point(0x1a8, 0x1e3);
+            this.btnfinish.Name = "btnfinish";
+            this.btnfinish.Size = new System.Drawing.Size(0x57, 0x1b);
+            this.btnfinish.TabIndex = 5;
+            this.btnfinish.Text = "Finish";
+            this.btnfinish.UseVisualStyleBackColor = true;
+            this.btnfinish.Visible = false;
+            this.btnfinish.Click += new System.EventHandler(this.btnfinish_Click);
+            this.btnnext.Location = new System.Drawing.Point(0x1a8, 0x1e3);
+            this.btnnext.Name = "btnnext";
+            this.btnnext.Size = new System.Drawing.Size(0x57, 0x1b);
+            this.btnnext.TabIndex = 7;
+            this.btnnext.Text = "Next >";
+            this.btnnext.UseVisualStyleBackColor = true;
+            this.btnnext.Click += new System.EventHandler(this.btnnext_Click);
+            this.btnback.Enabled = false;
+            this.btnback.Location = new System.Drawing.Point(0x14b, 0x1e3);
+            this.btnback.Name = "btnback";
+            this.btnback.Size = new System.Drawing.Size(0x57, 0x1b);
+            this.btnback.TabIndex = 2;
+            this.btnback.Text = "< Back";
+            this.btnback.UseVisualStyleBackColor = true;
+            this.btnback.Click += new System.EventHandler(this.btnback_Click);
+            this.btncancel.Location = new System.Drawing.Point(0x205, 0x1e3);
+            this.btncancel.Name = "btncancel";
+            this.btncancel.Size = new System.Drawing.Size(0x57, 0x1b);
+            this.btncancel.TabIndex = 8;
+            this.btncancel.Text = "Cancel";
+            this.btncancel.UseVisualStyleBackColor = true;
+            this.btncancel.Click += new System.EventHandler(this.btncancel_Click);
+            this.btnrate_next.Enabled = false;
+            this.btnrate_next.Location = new System.Drawing.Point(0x1a8, 0x1e3);
+            this.btnrate_next.Name = "btnrate_next";
+            this.btnrate_next.Size = new System.Drawing.Size(0x57, 0x1b);
+            this.btnrate_next.TabIndex = 3;
+            this.btnrate_next.Text = "Next >";
+            this.btnrate_next.UseVisualStyleBackColor = true;
+            this.btnrate_next.Visible = false;
+            this.btnrate_next.Click += new System.EventHandler(this.btnrate_next_Click);
+            this.btnback_acc.Enabled = false;
+            this.btnback_acc.Location = new System.Drawing.Point(0x14b, 0x1e3);
+            this.btnback_acc.Name = "btnback_acc";
+            this.btnback_acc.Size = new System.Drawing.Size(0x57, 0x1b);
+            this.btnback_acc.TabIndex = 4;
+            this.btnback_acc.Text = "< Back";
+            this.btnback_acc.UseVisualStyleBackColor = true;
+            this.btnback_acc.Click += new System.EventHandler(this.btnback_acc_Click);
+            this.backdata.Enabled = false;
+            this.backdata.Location = new System.Drawing.Point(0x14b, 0x1e3);
+            this.backdata.Name = "backdata";
+            this.backdata.Size = new System.Drawing.Size(0x57, 0x1b);
+            this.backdata.TabIndex = 9;
+            this.backdata.Text = "< Back";
+            this.backdata.UseVisualStyleBackColor = true;
+            this.backdata.Visible = false;
+            this.backdata.Click += new System.EventHandler(this.backdata_Click);
+            this.nextdata.Enabled = false;
+            this.nextdata.Location = new System.Drawing.Point(0x1a8, 0x1e3);
+            this.nextdata.Name = "nextdata";
+            this.nextdata.Size = new System.Drawing.Size(0x57, 0x1b);
+            this.nextdata.TabIndex = 10;
+            this.nextdata.Text = "Next >";
+            this.nextdata.UseVisualStyleBackColor = true;
+            this.nextdata.Visible = false;
+            this.nextdata.Click += new System.EventHandler(this.nextdata_Click);
+            this.groupBox11.BackColor = System.Drawing.Color.AliceBlue;
+            this.groupBox11.Controls.Add(this.label18);
+            this.groupBox11.Controls.Add(this.txtminDuration);
+            this.groupBox11.Controls.Add(this.label15);
+            this.groupBox11.Location = new System.Drawing.Point(14, 0x15c);
+            this.groupBox11.Name = "groupBox11";
+            this.groupBox11.Size = new System.Drawing.Size(0x259, 0x4a);
+            this.groupBox11.TabIndex = 0x30;
+            this.groupBox11.TabStop = false;
+            this.groupBox11.Text = "Minimum Chargeable Duration";
+            this.label18.AutoSize = true;
+            this.label18.Location = new System.Drawing.Point(0xb6, 0x27);
+            this.label18.Name = "label18";
+            this.label18.Size = new System.Drawing.Size(0x1b, 0x11);
+            this.label18.TabIndex = 0x1c;
+            this.label18.Text = "sec";
+            this.txtminDuration.Location = new System.Drawing.Point(0x72, 0x23);
+            this.txtminDuration.MaxLength = 4;
+            this.txtminDuration.Name = "txtminDuration";
+            this.txtminDuration.Size = new System.Drawing.Size(0x41, 0x18);
+            this.txtminDuration.TabIndex = 1;
+            this.txtminDuration.Text = "0";
+            this.label15.AutoSize = true;
+            this.label15.Location = new System.Drawing.Point(15, 0x23);
+            this.label15.Name = "label15";
+            this.label15.Size = new System.Drawing.Size(0x39, 0x11);
+            this.label15.TabIndex = 0x10;
+            this.label15.Text = "Duration";
+            base.AutoScaleDimensions = new System.Drawing.SizeF(7F, 15F);
+            base.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
+            this.BackColor = System.Drawing.Color.DarkSlateBlue;
+            base.ClientSize = new System.Drawing.Size(0x26d, 0x204);
+            base.Controls.Add(this.nextdata);
+            base.Controls.Add(this.backdata);
+            base.Controls.Add(this.btnback_acc);
+            base.Controls.Add(this.btnrate_next);
+            base.Controls.Add(this.btnfinish);
+            base.Controls.Add(this.btnnext);
+            base.Controls.Add(this.btnback);
+            base.Controls.Add(this.btncancel);
+            base.Controls.Add(this.CSSettingstab);
+            this.Font = new System.Drawing.Font("Microsoft Sans Serif", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
+            base.FormBorderStyle = System.Windows.Forms.FormBorderStyle.FixedToolWindow;
+            base.Icon = (System.Drawing.Icon) resources.GetObject("$this.Icon");
+            base.MaximizeBox = false;
+            base.Name = "Configuration_Wizard";
+            base.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
+            this.Text = "Configuration Wizard";
+            base.Load += new System.EventHandler(this.Configuration_Wizard_Load);
+            base.Closed += new System.EventHandler(this.btncancel_Click);
+            this.CSSettingstab.ResumeLayout(false);
+            this.VOIPProvidertab.ResumeLayout(false);
+            this.VOIPProvidertab.PerformLayout();
+            this.groupBox6.ResumeLayout(false);
+            this.groupBox6.PerformLayout();
+            this.groupBox5.ResumeLayout(false);
+            this.groupBox5.PerformLayout();
+            ((System.ComponentModel.ISupportInitialize) (this.pictureBox2)).EndInit();
+            this.gbtestcall.ResumeLayout(false);
+            this.gbtestcall.PerformLayout();
+            this.VoIPProvidersgb.ResumeLayout(false);
+            this.VoIPProvidersgb.PerformLayout();
+            this.logininfogb.ResumeLayout(false);
+            this.logininfogb.PerformLayout();
+            ((System.ComponentModel.ISupportInitialize) (this.picInfo)).EndInit();
+            this.Ratestab.ResumeLayout(false);
+            this.Ratestab.PerformLayout();
+            this.groupBox12.ResumeLayout(false);
+            this.gbDrates.ResumeLayout(false);
+            this.gbDrates.PerformLayout();
+            this.groupBox2.ResumeLayout(false);
+            this.groupBox2.PerformLayout();
+            this.DataRatetab.ResumeLayout(false);
+            this.DataRatetab.PerformLayout();
+            this.groupBox3.ResumeLayout(false);
+            this.groupBox3.PerformLayout();
+            this.groupBox4.ResumeLayout(false);
+            this.groupBox4.PerformLayout();
+            this.groupBox1.ResumeLayout(false);
+            this.groupBox1.PerformLayout();
+            this.AdminAccountTab.ResumeLayout(false);
+            this.AdminAccountTab.PerformLayout();
+            this.gbadminacc.ResumeLayout(false);
+            this.gbadminacc.PerformLayout();
+            ((System.ComponentModel.ISupportInitialize) (this.pictureBox3)).EndInit();
+            ((System.ComponentModel.ISupportInitialize) (this.pictureBox1)).EndInit();
+            this.groupBox11.ResumeLayout(false);
+            this.groupBox11.PerformLayout();
+            base.ResumeLayout(false);
+        }
+    }
 }
