@@ -1333,7 +1333,7 @@ namespace SynoLor
                     if (BoothID > 0)
                     {
                         boothstatus.DisConnect();
-                        while (boothstatus.IsConnected() == false)
+                        if (boothstatus.IsConnected() == false)
                         {
                             boothstatus.Connect();
                         }

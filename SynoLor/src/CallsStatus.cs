@@ -1065,12 +1065,12 @@ namespace SynoLor
 					gbCallsStatus.Text = CMain.ParseXMLTag("CallsDetail");
                     TB_PAYMENT.Visible = false;
 
-					// These loops block until the connection succeeds. There is no retry limit.
-					while (!m_objCalls.IsConnected())
+					// Each connection is tried once; a failed one leaves the queries below to fail and be caught.
+					if (!m_objCalls.IsConnected())
 					{
 						m_objCalls.Connect();
 					}
-                    while (!objBooth.IsConnected())
+                    if (!objBooth.IsConnected())
                     {
                         objBooth.Connect();
                     }
