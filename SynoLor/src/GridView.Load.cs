@@ -721,8 +721,8 @@ namespace SynoLor
 
         /// <summary>
         /// This returns the dialog answer as text ("Yes", "No" or "Cancel"). Only Yes ends the
-        /// call, and only when the booth has a non-blank conference ID. If anything throws, the
-        /// result is reported as "Yes".
+        /// call, and only when the booth has a non-blank conference ID. If anything throws, it is
+        /// logged and the result is reported as "Cancel".
         /// </summary>
         private string CheckAndCloseOngoingCalls(Int32 BoothID)
         {
@@ -734,7 +734,7 @@ namespace SynoLor
                 {
                     String strconfid = "";
                     strconfid = GetConfIDofOngoingCall(BoothID);
-                    if (strconfid.Trim().Length > 0)
+                    if ((strconfid != null) && (strconfid.Trim().Length > 0))
                     {
                         CSBooths obj = objSoftSwitch.GetBoothObjectByID(BoothID);
                         objSoftSwitch.CallEndbyCallshop(obj.UserName, obj.CalledNumber, strconfid);
@@ -743,9 +743,10 @@ namespace SynoLor
                 }
                 return result.ToString();
             }
-            catch
+            catch (Exception ex)
             {
-                return "Yes";
+                CLog.LogException(ex);
+                return DialogResult.Cancel.ToString();
             }            
         }
 
