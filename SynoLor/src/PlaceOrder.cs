@@ -15,7 +15,7 @@ namespace SynoLor
     public partial class PlaceOrder : Form
     {
         public int Boothnumber;
-        public OrdersGrid dataGridView1;
+        public DataGridView dataGridView1;
 
         private CSBooths objBooth;
         private CSoftswitch objSoftSwitch;
@@ -48,7 +48,7 @@ namespace SynoLor
             this.btnAdd = new Button();
             this.btnDelete = new Button();
             this.btnClose = new Button();
-            this.dataGridView1 = new OrdersGrid();
+            this.dataGridView1 = new DataGridView();
             ((System.ComponentModel.ISupportInitialize)(this.dataGridView1)).BeginInit();
             this.SuspendLayout();
 
@@ -252,20 +252,6 @@ namespace SynoLor
             finally
             {
                 oConn.DisConnect();
-            }
-        }
-
-        /// <summary>
-        /// The orders grid. The booth views clear it after a payment with DataSource = "", which
-        /// the .NET grid takes as "no rows"; Mono's grid refuses a string, so "" is passed on as
-        /// no data source.
-        /// </summary>
-        public class OrdersGrid : DataGridView
-        {
-            public new object DataSource
-            {
-                get { return base.DataSource; }
-                set { base.DataSource = (value is string) ? null : value; }
             }
         }
     }
