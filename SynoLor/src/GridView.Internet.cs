@@ -474,18 +474,19 @@ namespace SynoLor
         private void StartTimer(int index)
         {
             dStart[index] = DateTime.Now;
+            ElapsedSeconds[index] = 0;
             setTimers(index, true);
         }
 
         /// <summary>
         /// Stopping the timer charges the whole accumulated time for booth index + 1. It adds the
-        /// booth object's own TotalTime on top of this run's seconds, which ClearBooth does not do.
+        /// booth object's own TotalTime once, while the total is still 0, which ClearBooth does not do.
         /// </summary>
         private void StopTimer(int index)
         {
             setTimers(index, false);
 
-            TotalTime[index] += int.Parse(ElapsedSeconds[index].ToString()) + objSoftSwitch.GetBoothObjectByID(index + 1).TotalTime;
+            TotalTime[index] += int.Parse(ElapsedSeconds[index].ToString()) + (TotalTime[index] == 0 ? objSoftSwitch.GetBoothObjectByID(index + 1).TotalTime : 0);
             ElapsedTime[index] = dTime[index].AddSeconds(double.Parse(TotalTime[index].ToString()));
 
             decimal ProviderCalls_Cost = objSoftSwitch.DataRating(int.Parse(TotalTime[index].ToString())
