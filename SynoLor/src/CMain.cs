@@ -895,7 +895,7 @@ namespace SynoLor
                 Ini.IniFile ini = new Ini.IniFile(path + "\\version.ini");
                 string newVersion = ini.IniReadValue("Info", "AvailableVersion");
                 
-                if (CompareVersions(newVersion, CurrentVersion) > 0)
+                if (upgradeapp.CompareVersions(newVersion, CurrentVersion) > 0)
                 {
                     
                     DialogResult Ok = System.Windows.Forms.DialogResult.None;
@@ -923,18 +923,6 @@ namespace SynoLor
             MessageBox.Show(ParseXMLTag("ConnectionError"), ParseXMLTag("ErrorOccured"), MessageBoxButtons.OK, MessageBoxIcon.Error);
                
             }
-        }
-        private static int CompareVersions(string a, string b)
-        {
-            string[] pa = a.Split('.');
-            string[] pb = b.Split('.');
-            for (int i = 0; i < Math.Max(pa.Length, pb.Length); i++)
-            {
-                int x = i < pa.Length ? int.Parse(pa[i]) : 0;
-                int y = i < pb.Length ? int.Parse(pb[i]) : 0;
-                if (x != y) { return x.CompareTo(y); }
-            }
-            return 0;
         }
         #endregion
 

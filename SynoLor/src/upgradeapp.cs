@@ -87,7 +87,7 @@ namespace SynoLor
             }
         }
 
-        private static int CompareVersions(string a, string b)
+        internal static int CompareVersions(string a, string b)
         {
             try
             {
