@@ -272,6 +272,41 @@ namespace Tests
         }
 
         [Fact]
+        public void AnItemOrderedFromThePaymentDialogIsPaidWithIt()
+        {
+            using (Shop shop = new Shop("INSERT INTO tblOthers (Type, Price) VALUES ('Coffee', 1.50)"))
+            {
+                shop.Register("1001");
+                shop.Call("1001", "441234567890", "conf-o", 30);
+                // Opened with no unpaid orders; the item is ordered through the Total Others link.
+                CallsStatus pay = new CallsStatus(shop.Main) { nBoothNumber = 1, strBoothName = "Booth1" };
+                pay.Show();
+                Timer order = new Timer { Interval = 200 };
+                order.Tick += delegate
+                {
+                    foreach (Form f in Application.OpenForms)
+                        if (f is PlaceOrder && f.Visible)
+                        {
+                            order.Stop();
+                            Invoke(f, "btnAdd_Click");
+                            f.Close();
+                            return;
+                        }
+                };
+                order.Start();
+                Invoke(pay, "label13_Click");
+                order.Stop();
+                ((TextBox)Field(pay, "TXT_AMNT_RECVD_FROM_CUSTOMER")).Text = "5";
+
+                Assert.True((bool)typeof(CallsStatus).GetMethod("AddPayments", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(pay, new object[] { false }));
+                string paymentId = shop.Db.Scalar("SELECT PaymentId FROM tblPayments WHERE ExtensionId=1").ToString();
+                Assert.Equal(1L, Convert.ToInt64(shop.Db.Scalar("SELECT IsPaymentOk FROM tblOrders WHERE ExtensionId=1")));
+                Assert.Equal(paymentId, shop.Db.Scalar("SELECT PaymentId FROM tblOrders WHERE ExtensionId=1").ToString());
+                pay.Dispose();
+            }
+        }
+
+        [Fact]
         public void TheReceiptHasTheShopThePaymentTheCallsAndTheTotals()
         {
             using (Shop shop = new Shop(null))

@@ -2219,7 +2219,7 @@ namespace SynoLor
             // ShowDialog blocks until the order dialog closes, so UnpaidOrders is read after any
             // changes.
             new PlaceOrder(boothObject, this.objMain.softswitch) { Boothnumber = this.nBoothNumber }.ShowDialog();
-            
+            UnpaidOrders = boothObject.UnpaidOrders;
             txtOtherCharges.Text = Math.Round(boothObject.UnpaidOrders, CMain.decimalpoint).ToString();
             
             
