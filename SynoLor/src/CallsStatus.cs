@@ -2220,6 +2220,7 @@ namespace SynoLor
             // changes.
             new PlaceOrder(boothObject, this.objMain.softswitch) { Boothnumber = this.nBoothNumber }.ShowDialog();
             UnpaidOrders = boothObject.UnpaidOrders;
+            
             txtOtherCharges.Text = Math.Round(boothObject.UnpaidOrders, CMain.decimalpoint).ToString();
             
             
