@@ -462,11 +462,14 @@ namespace Tests
                 DateTime dtStart = DateTime.Now;
                 CLogs logs = new CLogs();
                 Assert.True(logs.SessionStart(1, dtStart));
+                Assert.False(logs.IsConnected());
                 // Format([StartTime],"mm/dd/yyyy HH:mm:ss") = Format('<time>',...)
                 int nLog = logs.getLogID(1, dtStart);
                 Assert.Equal(1, nLog);
+                Assert.False(logs.IsConnected());
                 Assert.Equal(0, logs.getLogID(1, dtStart.AddSeconds(5)));
                 Assert.True(logs.SessionEnd(nLog, dtStart.AddMinutes(30)));
+                Assert.False(logs.IsConnected());
                 Assert.Equal(dtStart.AddMinutes(30).ToString(), db.Scalar("SELECT EndTime FROM tblLogs").ToString());
             }
         }

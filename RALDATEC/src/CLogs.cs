@@ -9,7 +9,8 @@ namespace RALDATEC
 {
     /// <summary>
     /// Holds one attendance log row (id, user, start time, end time) and owns its own CConnection.
-    /// Each method opens that connection on demand when it is not already open.
+    /// Each method opens that connection on demand when it is not already open, and closes it
+    /// again once its command has run.
     /// </summary>
     public class CLogs
     {
@@ -172,6 +173,7 @@ namespace RALDATEC
 
                 u_Connection.CreateSQLCommand(SQL);
                 int Rows = getCommand().ExecuteNonQuery();
+                DisConnect();
 
                 if ((Rows == 0) || (Rows < 0))
                     return false;
@@ -221,6 +223,7 @@ namespace RALDATEC
 
                 u_Connection.CreateSQLCommand(SQL);
                 int Rows = getCommand().ExecuteNonQuery();
+                DisConnect();
 
                 if ((Rows == 0) || (Rows < 0))
                     return false;
@@ -262,6 +265,7 @@ namespace RALDATEC
                 DataTable WorkTable = new DataTable();
                 OleDbDataAdapter daTable = new OleDbDataAdapter(getCommand());
                 daTable.Fill(WorkTable);
+                DisConnect();
                 
                 if ((WorkTable != null) && (WorkTable.Rows.Count > 0))
                 {
