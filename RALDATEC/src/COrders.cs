@@ -12,12 +12,12 @@ namespace RALDATEC
 		private	int					order_BoothID ;
 		private	int					order_PaymentID ;
 		private	string				order_ItemName ;
-		private	decimal				order_Charges ;
+		private	decimal?			order_Charges ;
 		private	bool				order_IsPaymentOk ;
-		private	DateTime			order_PaymentTime ;
-		private	decimal				order_Tax1 ;
-		private	decimal				order_Tax2 ;
-		private	int					order_UserID ;
+		private	DateTime?			order_PaymentTime ;
+		private	decimal?			order_Tax1 ;
+		private	decimal?			order_Tax2 ;
+		private	int?				order_UserID ;
 		private	int					order_Quantity ;
 
 		private OleDbDataReader		r_DataReader;
@@ -57,7 +57,7 @@ namespace RALDATEC
 
 		public decimal Order_Charges
 		{
-			get { return order_Charges; }
+			get { return order_Charges.GetValueOrDefault(); }
 			set { order_Charges = value; }
 		}
 
@@ -69,25 +69,25 @@ namespace RALDATEC
 
 		public DateTime Order_PaymentTime
 		{
-			get { return order_PaymentTime; }
+			get { return order_PaymentTime.GetValueOrDefault(); }
 			set { order_PaymentTime = value; }
 		}
 
 		public decimal Order_Tax1
 		{
-			get { return order_Tax1; }
+			get { return order_Tax1.GetValueOrDefault(); }
 			set { order_Tax1 = value; }
 		}
 
 		public decimal Order_Tax2
 		{
-			get { return order_Tax2; }
+			get { return order_Tax2.GetValueOrDefault(); }
 			set { order_Tax2 = value; }
 		}
 
 		public int Order_UserID
 		{
-			get { return order_UserID; }
+			get { return order_UserID.GetValueOrDefault(); }
 			set { order_UserID = value; }
 		}
 
@@ -220,11 +220,11 @@ namespace RALDATEC
 					order_PaymentID+",'"+
 					EscapeSql(order_ItemName)+"',"+
 					order_Quantity+
-					",'"+order_Charges+
-					"','"+order_PaymentTime+
-					"','"+order_Tax1+
-					"','"+order_Tax2+
-					"',"+order_UserID+")";
+					",'"+Order_Charges+
+					"','"+Order_PaymentTime+
+					"','"+Order_Tax1+
+					"','"+Order_Tax2+
+					"',"+Order_UserID+")";
 				
 				CLog.LogSQL("Query : "+sQuery);
 				if (r_DataReader != null)
@@ -286,7 +286,7 @@ namespace RALDATEC
 					Setcondition +=  DBSchema.Order_BoothID + "="+ order_BoothID;
 				}
 							
-				if((order_ItemName != "null") && (order_ItemName.Trim() != "" ) )
+				if((order_ItemName != null) && (order_ItemName != "null") && (order_ItemName.Trim() != "" ) )
 				{	
 					if (Setcondition.Trim().Length != 0)
 						Setcondition +=  ",";
@@ -303,7 +303,7 @@ namespace RALDATEC
 				}
 
 
-				if(!order_Charges.Equals("null")) 
+				if(order_Charges != null) 
 				{
 					if (Setcondition.Trim().Length != 0)
 						Setcondition +=  ",";
@@ -311,7 +311,7 @@ namespace RALDATEC
 						Setcondition +=  DBSchema.Order_Charges + "='" + order_Charges + "'" ;
 				}
 
-				if(!order_PaymentTime.Equals("null")) 
+				if(order_PaymentTime != null) 
 				{
 					if (Setcondition.Trim().Length != 0)
 						Setcondition +=  ",";
@@ -319,7 +319,7 @@ namespace RALDATEC
 					Setcondition +=  DBSchema.Order_PaymentTime + "='" +  order_PaymentTime  + "'";
 				}
 				
-				if(!order_Tax1.Equals("null")) 
+				if(order_Tax1 != null) 
 				{				
 					if (Setcondition.Trim().Length != 0)
 						Setcondition +=  ",";
@@ -327,7 +327,7 @@ namespace RALDATEC
 					Setcondition += DBSchema.Order_TAXPER1 + "='" + order_Tax1 + "'";
 				}
 				
-				if(!order_Tax2.Equals("null")) 
+				if(order_Tax2 != null) 
 				{
 					if (Setcondition.Trim().Length != 0)
 						Setcondition +=  ",";
@@ -335,7 +335,7 @@ namespace RALDATEC
 					Setcondition +=   DBSchema.Order_TAXPER2 + "='" + order_Tax2 + "'";
 				}
 
-				if(!order_UserID.Equals("null")) 
+				if(order_UserID != null) 
 				{
 					if (Setcondition.Trim().Length != 0)
 						Setcondition +=  ",";
