@@ -33,18 +33,18 @@ namespace RALDATEC
             get { return trans_UserName; }
             set { trans_UserName = value; }
         }
-        private int trans_BoothID;
+        private int? trans_BoothID;
 
         public int Trans_BoothID
         {
-            get { return trans_BoothID; }
+            get { return trans_BoothID.GetValueOrDefault(); }
             set { trans_BoothID = value; }
         }
-        private int trans_PaymentID;
+        private int? trans_PaymentID;
 
         public int Trans_PaymentID
         {
-            get { return trans_PaymentID; }
+            get { return trans_PaymentID.GetValueOrDefault(); }
             set { trans_PaymentID = value; }
         }
         private string trans_TransName;
@@ -68,11 +68,11 @@ namespace RALDATEC
             get { return trans_SecondInterval; }
             set { trans_SecondInterval = value; }
         }
-        private decimal trans_Charges;
+        private decimal? trans_Charges;
 
         public decimal Trans_Charges
         {
-            get { return trans_Charges; }
+            get { return trans_Charges.GetValueOrDefault(); }
             set { trans_Charges = value; }
         }
         private bool trans_IsPaymentOk;
@@ -82,47 +82,47 @@ namespace RALDATEC
             get { return trans_IsPaymentOk; }
             set { trans_IsPaymentOk = value; }
         }
-        private int trans_UsageRate;
+        private int? trans_UsageRate;
 
         public int Trans_UsageRate
         {
-            get { return trans_UsageRate; }
+            get { return trans_UsageRate.GetValueOrDefault(); }
             set { trans_UsageRate = value; }
         }
-        private DateTime trans_Time;
+        private DateTime? trans_Time;
 
         public DateTime Trans_Time
         {
-            get { return trans_Time; }
+            get { return trans_Time.GetValueOrDefault(); }
             set { trans_Time = value; }
         }
-        private decimal trans_Tax1;
+        private decimal? trans_Tax1;
 
         public decimal Trans_Tax1
         {
-            get { return trans_Tax1; }
+            get { return trans_Tax1.GetValueOrDefault(); }
             set { trans_Tax1 = value; }
         }
 
-        private decimal trans_Tax2;
+        private decimal? trans_Tax2;
 
         public decimal Trans_Tax2
         {
-            get { return trans_Tax2; }
+            get { return trans_Tax2.GetValueOrDefault(); }
             set { trans_Tax2 = value; }
         }
-        private decimal trans_PCharges;
+        private decimal? trans_PCharges;
 
         public decimal Trans_PCharges
         {
-            get { return trans_PCharges; }
+            get { return trans_PCharges.GetValueOrDefault(); }
             set { trans_PCharges = value; }
         }
-        private int trans_UserID;
+        private int? trans_UserID;
 
         public int Trans_UserID
         {
-            get { return trans_UserID; }
+            get { return trans_UserID.GetValueOrDefault(); }
             set { trans_UserID = value; }
         }
         OleDbDataReader r_DataReader;
@@ -227,8 +227,8 @@ namespace RALDATEC
                 RALDATEC.DBSchema.Trans_UserName + "," + RALDATEC.DBSchema.Trans_BoothID + "," + RALDATEC.DBSchema.Trans_PaymentID + "," +
                 RALDATEC.DBSchema.Trans_TransName + "," + RALDATEC.DBSchema.Trans_UsageRate + "," + RALDATEC.DBSchema.Trans_Charges + "," + RALDATEC.DBSchema.Trans_Time + "," +
                 RALDATEC.DBSchema.Trans_TAXPER1 + "," + RALDATEC.DBSchema.Trans_TAXPER2 + "," + RALDATEC.DBSchema.Trans_PCharges + "," + RALDATEC.DBSchema.Trans_USERID +
-                ") VALUES(?," + trans_BoothID + "," + trans_PaymentID + ",?," + trans_UsageRate + ",'" +
-                trans_Charges + "','" + trans_Time + "','" + trans_Tax1 + "','" + trans_Tax2 + "','" + trans_PCharges + "'," + trans_UserID + ")";
+                ") VALUES(?," + Trans_BoothID + "," + Trans_PaymentID + ",?," + Trans_UsageRate + ",'" +
+                Trans_Charges + "','" + Trans_Time + "','" + Trans_Tax1 + "','" + Trans_Tax2 + "','" + Trans_PCharges + "'," + Trans_UserID + ")";
 
                 RALDATEC.CLog.LogSQL("Query : " + strAddTransac);
 
@@ -286,7 +286,7 @@ namespace RALDATEC
                     strQuery = strQuery + RALDATEC.DBSchema.Trans_UserName + "=?";
                     l_Params.Add(trans_UserName);
                 }
-                if (!trans_BoothID.Equals("null"))
+                if (trans_BoothID != null)
                 {
                     if (strQuery.Trim().Length != 0)
                     {
@@ -295,7 +295,7 @@ namespace RALDATEC
 
                     strQuery = strQuery + RALDATEC.DBSchema.Trans_BoothID + " = " + trans_BoothID + " ";
                 }
-                if (!trans_PaymentID.Equals("null"))
+                if (trans_PaymentID != null)
                 {
                     if (strQuery.Trim().Length != 0)
                     {
@@ -312,7 +312,7 @@ namespace RALDATEC
                     strQuery = strQuery + RALDATEC.DBSchema.Trans_TransName + "=?";
                     l_Params.Add(trans_TransName);
                 }
-                if (!trans_UsageRate.Equals("null"))
+                if (trans_UsageRate != null)
                 {
                     if (strQuery.Trim().Length != 0)
                     {
@@ -320,7 +320,7 @@ namespace RALDATEC
                     }
                     strQuery = strQuery + RALDATEC.DBSchema.Trans_UsageRate + "='" + trans_UsageRate + "'";
                 }
-                if (!trans_Charges.Equals("null"))
+                if (trans_Charges != null)
                 {
                     if (strQuery.Trim().Length != 0)
                     {
@@ -328,7 +328,7 @@ namespace RALDATEC
                     }
                     strQuery = strQuery + RALDATEC.DBSchema.Trans_Charges + "='" + trans_Charges + "'";
                 }
-                if (!trans_Time.Equals("null"))
+                if (trans_Time != null)
                 {
                     if (strQuery.Trim().Length != 0)
                     {
@@ -336,7 +336,7 @@ namespace RALDATEC
                     }
                     strQuery = strQuery + RALDATEC.DBSchema.Trans_Time + "='" + trans_Time + "'";
                 }
-                if (!trans_Tax1.Equals("null"))
+                if (trans_Tax1 != null)
                 {
                     if (strQuery.Trim().Length != 0)
                     {
@@ -344,7 +344,7 @@ namespace RALDATEC
                     }
                     strQuery = strQuery + RALDATEC.DBSchema.Trans_TAXPER1 + "='" + trans_Tax1 + "'";
                 }
-                if (!trans_Tax2.Equals("null"))
+                if (trans_Tax2 != null)
                 {
                     if (strQuery.Trim().Length != 0)
                     {
@@ -352,7 +352,7 @@ namespace RALDATEC
                     }
                     strQuery = strQuery + RALDATEC.DBSchema.Trans_TAXPER2 + "='" + trans_Tax2 + "'";
                 }
-                if (!trans_PCharges.Equals("null"))
+                if (trans_PCharges != null)
                 {
                     if (strQuery.Trim().Length != 0)
                     {
@@ -360,7 +360,7 @@ namespace RALDATEC
                     }
                     strQuery = strQuery + RALDATEC.DBSchema.Trans_PCharges + "='" + trans_PCharges + "'";
                 }
-                if (!trans_UserID.Equals("null"))
+                if (trans_UserID != null)
                 {
                     if (strQuery.Trim().Length != 0)
                     {
@@ -425,7 +425,7 @@ namespace RALDATEC
                     else
                     {
                         strQuery = "UPDATE " + DBSchema.TBLTRANSACTIONS + " SET " +
-                        DBSchema.Trans_IsPaymentOk + " =1, " + DBSchema.Trans_PaymentID + " = " + trans_PaymentID + " ";
+                        DBSchema.Trans_IsPaymentOk + " =1, " + DBSchema.Trans_PaymentID + " = " + Trans_PaymentID + " ";
                         strQuery = strQuery + strQ;
                         if (r_DataReader != null)
                         {
