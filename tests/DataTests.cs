@@ -455,6 +455,62 @@ namespace Tests
         }
 
         [Fact]
+        public void AnUpdateWritesTheFieldsSetEvenAtZeroAndKeepsTheOthers()
+        {
+            using (TestDb db = new TestDb())
+            {
+                DateTime dtSold = DateTime.Now;
+                COrders order = new COrders();
+                order.Order_BoothID = 3;
+                order.Order_ItemName = "Tea";
+                order.Order_Quantity = 2;
+                order.Order_Charges = 1.8m;
+                order.Order_PaymentTime = dtSold;
+                order.Order_Tax1 = 0.1m;
+                order.Order_UserID = 1;
+                Assert.Equal(1, order.AddOrder());
+                // only the booth, then the item too
+                COrders moved = new COrders();
+                moved.Order_BoothID = 5;
+                Assert.True(moved.UpdateOrder(1));
+                moved.Order_ItemName = "Coffee";
+                Assert.True(moved.UpdateOrder(1));
+                Assert.Equal(1, Convert.ToInt32(db.Scalar("SELECT COUNT(*) FROM tblOrders WHERE ExtensionId = 5 AND ItemName = 'Coffee' AND Charges = 1.8 AND Tax1 = 0.1 AND Userid = 1")));
+                Assert.Equal(dtSold.ToString(), db.Scalar("SELECT PaymentTime FROM tblOrders").ToString());
+                moved.Order_Charges = 0;
+                Assert.True(moved.UpdateOrder(1));
+                Assert.Equal(0m, Convert.ToDecimal(db.Scalar("SELECT Charges FROM tblOrders")));
+
+                CTransactions trans = new CTransactions();
+                trans.Trans_BoothID = 4;
+                trans.Trans_TransName = "DataRate";
+                trans.Trans_UsageRate = 3;
+                trans.Trans_Charges = 0.75m;
+                trans.Trans_Time = dtSold;
+                trans.Trans_Tax1 = 0.05m;
+                trans.Trans_UserID = 1;
+                Assert.True(trans.AddTransaction() > 0);
+                int nTrans = trans.getIDbyTime(dtSold);
+                CTransactions later = new CTransactions();
+                later.Trans_UsageRate = 9;
+                Assert.True(later.UpdateTransaction(nTrans));
+                Assert.Equal(1, Convert.ToInt32(db.Scalar("SELECT COUNT(*) FROM tblTransactions WHERE ExtensionId = 4 AND UsageRate = 9 AND Charges = 0.75 AND Tax1 = 0.05 AND Userid = 1")));
+                Assert.Equal(dtSold.ToString(), db.Scalar("SELECT TransactionTime FROM tblTransactions").ToString());
+                later.Trans_Charges = 0;
+                Assert.True(later.UpdateTransaction(nTrans));
+                Assert.Equal(0m, Convert.ToDecimal(db.Scalar("SELECT Charges FROM tblTransactions")));
+
+                // an item made free
+                COthers items = new COthers();
+                Assert.True(items.AddItem("Coffee", 1.2m));
+                items.Other_Type = "Coffee";
+                items.Other_Price = 0;
+                Assert.True(items.Edit(items.GetIDbyItemName("Coffee")));
+                Assert.Equal(0m, items.GetPricebyItemName("Coffee"));
+            }
+        }
+
+        [Fact]
         public void SessionLogsStartFindAndEnd()
         {
             using (TestDb db = new TestDb())

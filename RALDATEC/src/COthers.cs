@@ -15,7 +15,7 @@ namespace RALDATEC
 
         private int other_ID;
         private string other_Type;
-        private decimal other_Price;
+        private decimal? other_Price;
        
         private OleDbDataReader r_DataReader;
         private CConnection r_Connection;
@@ -57,7 +57,7 @@ namespace RALDATEC
 
             get
             {
-                return other_Price;
+                return other_Price.GetValueOrDefault();
             }
         }
         
@@ -436,7 +436,7 @@ namespace RALDATEC
                     bHasContFirst = true;
                 }
 
-                if (other_Price != 0)
+                if (other_Price != null)
                 {
                     if (bHasContFirst)
                     {
@@ -470,7 +470,7 @@ namespace RALDATEC
                     getCommand().Parameters.AddWithValue("?", other_Type);
                 }
 
-                if (other_Price != 0)
+                if (other_Price != null)
                 {
                     getCommand().Parameters.AddWithValue("?", other_Price);
                 }
