@@ -243,6 +243,22 @@ namespace Tests
         }
 
         [Fact]
+        public void AUsageReportSavedUnderANameLoadsBackByThatName()
+        {
+            string folder = Path.Combine(CConfiguration.getExecutingFolder(), "Reports");
+            Directory.CreateDirectory(Path.Combine(folder, "Usage"));
+            try
+            {
+                Assert.True(new CUsageReport { ReportName = "ReportTest", ReportDescriptiom = "Weekly", TimeSpan = GeneralDefs.eTimeSpan.E_LAST_DAYS }.Serialize());
+                CUsageReport loaded = new CUsageReport { ReportName = "ReportTest" };
+                Assert.True(loaded.deSerialize());
+                Assert.Equal("Weekly", loaded.ReportDescriptiom);
+                Assert.Equal(GeneralDefs.eTimeSpan.E_LAST_DAYS, loaded.TimeSpan);
+            }
+            finally { Directory.Delete(folder, true); }
+        }
+
+        [Fact]
         public void AnInternetSessionStoppedTwiceOnTheSixteenBoothViewKeepsTheStoredUnpaidTimeOnce()
         {
             using (TestDb db = new TestDb())

@@ -403,7 +403,7 @@ namespace SynoLor
 
         }
         /// <summary>
-        /// Reads Reports\Sum\&lt;ReportName&gt;.xml under the executing folder. ReportName must be
+        /// Reads Reports\Usage\&lt;ReportName&gt;.xml under the executing folder. ReportName must be
         /// set before the call. Any failure is logged and gives false, leaving this object
         /// unchanged.
         /// </summary>
@@ -415,7 +415,7 @@ namespace SynoLor
             try
             {
 
-                string strPath = CConfiguration.getExecutingFolder() + "Reports\\Sum\\" + m_strRepName + ".xml";
+                string strPath = CConfiguration.getExecutingFolder() + "Reports\\Usage\\" + m_strRepName + ".xml";
                 XmlSerializer objXmlSer =
                     new XmlSerializer(typeof(CUsageReport), new Type[] { typeof(GeneralDefs.eTimeSpan) });
                 FileStream fOut = new FileStream(strPath, FileMode.Open, FileAccess.Read);
