@@ -259,6 +259,17 @@ namespace Tests
         }
 
         [Fact]
+        public void TheBoothUsageQueryRunsForAKnownAndAnUnknownBoothName()
+        {
+            using (TestDb db = Seed())
+            {
+                CUsageReport report = new CUsageReport { IsBoothUsageReport = true, TimeSpan = GeneralDefs.eTimeSpan.E_ALL_DAYS };
+                Assert.Equal(2, Convert.ToInt32(db.Scalar(report.CreateQueryforBooth("Booth1"))));
+                Assert.Equal(3, Convert.ToInt32(db.Scalar(report.CreateQueryforBooth("NoSuchBooth"))));
+            }
+        }
+
+        [Fact]
         public void AnInternetSessionStoppedTwiceOnTheSixteenBoothViewKeepsTheStoredUnpaidTimeOnce()
         {
             using (TestDb db = new TestDb())

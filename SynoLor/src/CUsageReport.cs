@@ -452,7 +452,7 @@ namespace SynoLor
         /// <summary>
         /// Returns call count, rounded duration and charges for the named booth within the current
         /// period, or null when this is not a booth usage report or building fails. The booth
-        /// condition is added only when the booth name is found.
+        /// condition is added only when the booth name is found; otherwise every booth is counted.
         /// </summary>
         public string CreateQueryforBooth(string strBooth)
         {
@@ -461,7 +461,9 @@ namespace SynoLor
             {
                 string strSql = "SELECT COUNT(" + DBSchema.CALLS_CALL_ID + ")AS " + DBSchema.TOTAL_CALLS + ",SUM(" +
                     DBSchema.CALLS_ROUNDED_TIME + ")AS " + DBSchema.TOTAL_CALLS_DURATION + ", SUM (" + DBSchema.CALLS_CHARGES + ")  AS " + DBSchema.TOTAL_CALLS_CHARGES + "  FROM " + DBSchema.TBLCALLS;
-                strSql += " WHERE (";
+                // "1=1" lets the booth and date conditions start with AND whether or not the
+                // booth was found.
+                strSql += " WHERE ((1=1)";
                 if (m_bIsBoothUsageRep)
                 {
                     if (objBooths.Connect())
@@ -470,7 +472,7 @@ namespace SynoLor
                         {
                             if (objBooths.MoveNext())
                             {
-                                strSql += "(" + DBSchema.CALLS_BOOTH_ID + "=" + objBooths.ID.ToString() + ")";
+                                strSql += " AND (" + DBSchema.CALLS_BOOTH_ID + "=" + objBooths.ID.ToString() + ")";
                                 CLog.LogSQL(strSql);
                             }
                         }
