@@ -85,5 +85,52 @@ namespace Tests
                 main.objAVB4.Dispose();
             }
         }
+
+        [Fact]
+        public void APostpaidBoothEditWithAnEmptyBalanceIsRefusedWithAMessage()
+        {
+            using (TestDb db = new TestDb())
+            {
+                CConnection conn = new CConnection();
+                conn.ExecuteNonQuery("UPDATE tblRegConfigurations SET LocalPort='25294', Booths='rd4booth'");
+                conn.DisConnect();
+                CMain main = new CMain();
+                main.ViewType = CMain.ViewTypes.rd4booth;
+                CConfiguration.m_objConfig = new CConfiguration();
+                CSoftswitch ss = main.softswitch;
+                ss.InitBooths();
+                ss.LoadBoothValues();
+                main.objSettings = (CSSettings)System.Runtime.Serialization.FormatterServices.GetUninitializedObject(typeof(CSSettings));
+                main.objAVB4 = new AVB4(main, ss);
+                GC.KeepAlive(main.objAVB4.Handle);
+
+                // Booth2 (postpaid) gets a description and an emptied balance; the message that follows is noted and closed.
+                string message = null;
+                Timer answer = new Timer { Interval = 100 };
+                answer.Tick += delegate
+                {
+                    foreach (Form f in new System.Collections.Generic.List<Form>(System.Linq.Enumerable.Cast<Form>(Application.OpenForms)))
+                        if (f is ModifyBooth)
+                        {
+                            ModifyBooth dialog = (ModifyBooth)f;
+                            dialog.TXT_BOOTH_DESCRIP.Text = "Counter";
+                            dialog.txtbalance.Text = "";
+                            dialog.DialogResult = DialogResult.OK;
+                        }
+                        else if (f.GetType().Name == "MessageBoxForm")
+                        {
+                            message = f.Text;
+                            f.Close();
+                        }
+                };
+                answer.Start();
+                typeof(AVB4).GetMethod("lblBooth_Edit", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(main.objAVB4, new object[] { "Booth2" });
+                answer.Stop();
+
+                Assert.Equal(CMain.ParseXMLTag("DataRequired"), message);
+                Assert.Equal("", db.Scalar("SELECT ExtensionDescription FROM tblExtensions WHERE ExtensionId=2"));
+                main.objAVB4.Dispose();
+            }
+        }
     }
 }

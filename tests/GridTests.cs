@@ -79,5 +79,46 @@ namespace Tests
                 grid.Dispose();
             }
         }
+
+        [Fact]
+        public void APostpaidBoothEditWithAnEmptyBalanceIsRefusedWithAMessage()
+        {
+            using (TestDb db = new TestDb())
+            {
+                CMain main = new CMain();
+                main.ViewType = CMain.ViewTypes.rd32booth;
+                CSoftswitch ss = main.softswitch;
+                ss.InitBooths();
+                ss.LoadBoothValues();
+                main.objSettings = (CSSettings)System.Runtime.Serialization.FormatterServices.GetUninitializedObject(typeof(CSSettings));
+                GridView grid = new GridView(main, ss);
+                // Booth1 (postpaid) gets a description and an emptied balance; the message that follows is noted and closed.
+                string message = null;
+                Timer answer = new Timer { Interval = 100 };
+                answer.Tick += delegate
+                {
+                    foreach (Form f in new System.Collections.Generic.List<Form>(System.Linq.Enumerable.Cast<Form>(Application.OpenForms)))
+                        if (f is ModifyBooth)
+                        {
+                            ModifyBooth dialog = (ModifyBooth)f;
+                            dialog.TXT_BOOTH_DESCRIP.Text = "Counter";
+                            dialog.txtbalance.Text = "";
+                            dialog.DialogResult = DialogResult.OK;
+                        }
+                        else if (f.GetType().Name == "MessageBoxForm")
+                        {
+                            message = f.Text;
+                            f.Close();
+                        }
+                };
+                answer.Start();
+                typeof(GridView).GetMethod("EditBooth", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(grid, new object[] { "Booth1" });
+                answer.Stop();
+
+                Assert.Equal(CMain.ParseXMLTag("DataRequired"), message);
+                Assert.Equal("", db.Scalar("SELECT ExtensionDescription FROM tblExtensions WHERE ExtensionId=1"));
+                grid.Dispose();
+            }
+        }
     }
 }

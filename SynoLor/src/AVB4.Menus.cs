@@ -811,33 +811,28 @@ namespace SynoLor
                     m_objBooth.BoothType = objbooth.rdprepaid.Text.Trim();
                     m_objBooth.BoothType = objbooth.rdprepaid.Text.Trim();
                 }
-               if (objbooth.rdprepaid.Checked)
+                if ((objbooth.txtbalance.Text == "") || (objbooth.txtbalance.Text.Length <= 0) || (objbooth.txtbalance.Text == null))
                 {
-                    if ((objbooth.txtbalance.Text == "") || (objbooth.txtbalance.Text.Length <= 0) || (objbooth.txtbalance.Text == null))
-                    {
-                        MessageBox.Show(CMain.ParseXMLTag("BalanceError"), CMain.ParseXMLTag("DataRequired"), MessageBoxButtons.OK, MessageBoxIcon.Error);
-                        return;
-                    }
-                    try
-                    {
-                        Convert.ToDecimal(objbooth.txtbalance.Text.Trim());
-                    }
-                    catch
-                    {
-                        MessageBox.Show(CMain.ParseXMLTag("BalanceMessage1"), CMain.ParseXMLTag("InvalidData"), MessageBoxButtons.OK, MessageBoxIcon.Error);
-                        return;
-                    }
+                    MessageBox.Show(CMain.ParseXMLTag("BalanceError"), CMain.ParseXMLTag("DataRequired"), MessageBoxButtons.OK, MessageBoxIcon.Error);
+                    return;
+                }
+                try
+                {
+                    Convert.ToDecimal(objbooth.txtbalance.Text.Trim());
+                }
+                catch
+                {
+                    MessageBox.Show(CMain.ParseXMLTag("BalanceMessage1"), CMain.ParseXMLTag("InvalidData"), MessageBoxButtons.OK, MessageBoxIcon.Error);
+                    return;
+                }
 
-                    dBalance = Convert.ToDecimal(objbooth.txtbalance.Text.Trim());
-                    if (dBalance < 0)
-                    {
-                        MessageBox.Show(CMain.ParseXMLTag("BalanceMessage1"), CMain.ParseXMLTag("InvalidData"), MessageBoxButtons.OK, MessageBoxIcon.Error);
-                        return;
-                    }
+                dBalance = Convert.ToDecimal(objbooth.txtbalance.Text.Trim());
+                if (dBalance < 0)
+                {
+                    MessageBox.Show(CMain.ParseXMLTag("BalanceMessage1"), CMain.ParseXMLTag("InvalidData"), MessageBoxButtons.OK, MessageBoxIcon.Error);
+                    return;
                 }
  
-                // Parsed for both booth types, so an empty or non-numeric balance throws here for
-                // postpaid too. That exception is caught and logged below.
                 m_objBooth.PrepaidBalance = Math.Round(decimal.Parse(objbooth.txtbalance.Text),CMain.decimalpoint);
                 m_objBooth.IsActive = true;
 

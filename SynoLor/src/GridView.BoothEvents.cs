@@ -690,34 +690,27 @@ namespace SynoLor
                         m_objBooth.BoothType = formModifyBooth.rdprepaid.Text.Trim();
                         m_objBooth.BoothType = formModifyBooth.rdprepaid.Text.Trim();
                     }
-                    // In this method the balance checks run only for prepaid booths. A postpaid
-                    // booth skips them and still parses the text below.
-                    if (formModifyBooth.rdprepaid.Checked)
+                    if (formModifyBooth.txtbalance.Text == "" || formModifyBooth.txtbalance.Text.Length <= 0 || formModifyBooth.txtbalance.Text == null)
                     {
-                        if (formModifyBooth.txtbalance.Text == "" || formModifyBooth.txtbalance.Text.Length <= 0 || formModifyBooth.txtbalance.Text == null)
-                        {
-                            MessageBox.Show(CMain.ParseXMLTag("BalanceError"), CMain.ParseXMLTag("DataRequired"), MessageBoxButtons.OK, MessageBoxIcon.Error);
-                            return;
-                        }
-                        try
-                        {
-                            Convert.ToDecimal(formModifyBooth.txtbalance.Text.Trim());
-                        }
-                        catch
-                        {
-                            MessageBox.Show(CMain.ParseXMLTag("BalanceMessage1"), CMain.ParseXMLTag("InvalidData"), MessageBoxButtons.OK, MessageBoxIcon.Error);
-                            return;
-                        }
-                        decimal Balance;
-                        Balance = Convert.ToDecimal(formModifyBooth.txtbalance.Text.Trim());
-                        if (Balance < 0)
-                        {
-                            MessageBox.Show(CMain.ParseXMLTag("BalanceMessage1"), CMain.ParseXMLTag("InvalidData"), MessageBoxButtons.OK, MessageBoxIcon.Error);
-                            return;
-                        }
+                        MessageBox.Show(CMain.ParseXMLTag("BalanceError"), CMain.ParseXMLTag("DataRequired"), MessageBoxButtons.OK, MessageBoxIcon.Error);
+                        return;
                     }
-                    // Convert.ToDecimal throws on empty text. Any exception here is logged and the
-                    // save does not happen.
+                    try
+                    {
+                        Convert.ToDecimal(formModifyBooth.txtbalance.Text.Trim());
+                    }
+                    catch
+                    {
+                        MessageBox.Show(CMain.ParseXMLTag("BalanceMessage1"), CMain.ParseXMLTag("InvalidData"), MessageBoxButtons.OK, MessageBoxIcon.Error);
+                        return;
+                    }
+                    decimal Balance;
+                    Balance = Convert.ToDecimal(formModifyBooth.txtbalance.Text.Trim());
+                    if (Balance < 0)
+                    {
+                        MessageBox.Show(CMain.ParseXMLTag("BalanceMessage1"), CMain.ParseXMLTag("InvalidData"), MessageBoxButtons.OK, MessageBoxIcon.Error);
+                        return;
+                    }
                     m_objBooth.PrepaidBalance = Math.Round(Convert.ToDecimal(formModifyBooth.txtbalance.Text), CMain.decimalpoint);
                     m_objBooth.IsActive = true;
                     if (LBoothName != m_objBooth.BoothName)
