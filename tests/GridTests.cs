@@ -120,5 +120,51 @@ namespace Tests
                 grid.Dispose();
             }
         }
+
+        [Fact]
+        public void ClearingABoothFromTheDataGridPaysThatBoothWhicheverUsersRowIsSelected()
+        {
+            using (TestDb db = new TestDb())
+            {
+                db.Scalar("UPDATE tblExtensions SET UserName='1001', BoothType='Prepaid', PrepaidBalance=5 WHERE ExtensionId=1");
+                db.Scalar("UPDATE tblExtensions SET UserName='1003' WHERE ExtensionId=3");
+                db.Scalar("INSERT INTO tblCalls (ConfId, ExtensionId, CalledNumber, RoundedSessionTime, CallCharges, Tax1, Tax2, IsPaymentOk, PaymentId) VALUES ('conf-3', 3, '441234567890', 60, 0.60, 0, 0, 0, 0)");
+                CMain main = new CMain();
+                main.ViewType = CMain.ViewTypes.rd32booth;
+                CSoftswitch ss = main.softswitch;
+                ss.InitBooths();
+                ss.LoadBoothValues();
+                GridView grid = new GridView(main, ss);
+                GC.KeepAlive(grid.Handle);
+                typeof(GridView).GetMethod("BoothsHash", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(grid, null);
+                typeof(GridView).GetMethod("LoadValuesinGrid", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(grid, null);
+                DataGridView users = (DataGridView)typeof(GridView).GetField("dgUsers", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(grid);
+                users.CurrentCell = users.Rows[0].Cells[0];
+
+                // Booth3's Clear Booth on the data grid while the users grid has Booth1 selected: its payment dialog is paid.
+                CallsStatus paid = null;
+                Timer pay = new Timer { Interval = 200 };
+                pay.Tick += delegate
+                {
+                    foreach (Form f in Application.OpenForms)
+                        if (f is CallsStatus && f.Visible)
+                        {
+                            pay.Stop();
+                            paid = (CallsStatus)f;
+                            ((TextBox)typeof(CallsStatus).GetField("TXT_AMNT_RECVD_FROM_CUSTOMER", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(f)).Text = "5";
+                            typeof(CallsStatus).GetMethod("AddPayments", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(f, new object[] { false });
+                            f.Close();
+                            return;
+                        }
+                };
+                pay.Start();
+                typeof(GridView).GetMethod("ClearBooth", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(grid, new object[] { 3 });
+                pay.Stop();
+
+                Assert.Equal("1003", paid.strBoothName);
+                Assert.Equal("5", users.Rows[0].Cells[13].Value);
+                grid.Dispose();
+            }
+        }
     }
 }

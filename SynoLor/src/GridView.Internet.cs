@@ -91,19 +91,19 @@ namespace SynoLor
                 objCallingForm.strBoothName = "";
                 objCallingForm.UnpaidDataAmount = objSoftSwitch.GetBoothObjectByID(BoothID).UnpaidDataAmnt;
                 objCallingForm.Text = CMain.ParseXMLTag("UnpaidCalls");
-                objCallingForm.strBoothName = dgUsers.CurrentRow.Cells[1].Value.ToString();
+                objCallingForm.strBoothName = dgUsers.Rows[BoothID - 1].Cells[1].Value.ToString();
                 // Prepaid is detected by comparing column 12 with the localised "Prepaid" text, so
                 // the column must hold exactly that translated string.
-                if (dgUsers.CurrentRow.Cells[12].Value.ToString() == CMain.ParseXMLTag("Prepaid").ToString())
+                if (dgUsers.Rows[BoothID - 1].Cells[12].Value.ToString() == CMain.ParseXMLTag("Prepaid").ToString())
                 {
                     objCallingForm.IsPrepaid = true;
-                    objCallingForm.RemainingAmount = dgUsers.CurrentRow.Cells[13].Value.ToString();
+                    objCallingForm.RemainingAmount = dgUsers.Rows[BoothID - 1].Cells[13].Value.ToString();
                 }
                 objCallingForm.nBoothNumber = BoothID;
                 objCallingForm.ShowDialog();
                 // The user status is read after the dialog closes, so it reflects any change made
                 // while the dialog was open.
-                string strUserstatus = dgUsers.CurrentRow.Cells[4].Value.ToString();
+                string strUserstatus = dgUsers.Rows[BoothID - 1].Cells[4].Value.ToString();
                 // Nothing is reset unless the dialog reports that payment was received. Cancelling
                 // it leaves all unpaid amounts in place.
                 if (objCallingForm.m_paymentReceived)
@@ -122,17 +122,17 @@ namespace SynoLor
 
                     PopulateUnPaidCalls(BoothID, "");
 
-                    dgUsers.CurrentRow.Cells[13].Value = "0";
+                    dgUsers.Rows[BoothID - 1].Cells[13].Value = "0";
                     // A busy booth keeps its user columns (7 to 10) and its timer state. Only idle
                     // booths are cleared down.
                     if (!strUserstatus.Equals("Busy"))
                     {
                         InitializeTimer(BoothID);
 
-                        dgUsers.CurrentRow.Cells[7].Value = "";
-                        dgUsers.CurrentRow.Cells[8].Value = "";
-                        dgUsers.CurrentRow.Cells[9].Value = "";
-                        dgUsers.CurrentRow.Cells[10].Value = "";
+                        dgUsers.Rows[BoothID - 1].Cells[7].Value = "";
+                        dgUsers.Rows[BoothID - 1].Cells[8].Value = "";
+                        dgUsers.Rows[BoothID - 1].Cells[9].Value = "";
+                        dgUsers.Rows[BoothID - 1].Cells[10].Value = "";
                     }
                     // The prepaid balance is zeroed on the booth object before the balance grid is
                     // refreshed from it.
