@@ -400,6 +400,29 @@ namespace Tests
             }
         }
 
+        [Fact]
+        public void AnUpdatedPaymentPaysTheSelectedCallAndLeavesTheOtherUnpaid()
+        {
+            using (Shop shop = new Shop("INSERT INTO tblPayments (ReferenceId, PaymentRecieved, ExtensionId) VALUES ('old-ref', 0, 1)"))
+            {
+                shop.Register("1001");
+                shop.Call("1001", "441234567890", "conf-u1", 30);
+                shop.Call("1001", "12135550199", "conf-u2", 30);
+                // The payment old-ref is updated with the first call only.
+                CallsStatus pay = new CallsStatus(shop.Main) { nBoothNumber = 1, strBoothName = "Booth1", m_bIsupdateModeOn = true, m_strRefToEdit = "old-ref" };
+                pay.Show();
+                ListView calls = (ListView)Field(pay, "listView");
+                foreach (ListViewItem item in calls.Items)
+                    item.Selected = item.Text == "441234567890";
+                ((TextBox)Field(pay, "TXT_AMNT_RECVD_FROM_CUSTOMER")).Text = "5";
+
+                Assert.True((bool)typeof(CallsStatus).GetMethod("AddPayments", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(pay, new object[] { false }));
+                Assert.Equal(1L, Convert.ToInt64(shop.Calls("IsPaymentOk", "conf-u1")));
+                Assert.Equal(0L, Convert.ToInt64(shop.Calls("IsPaymentOk", "conf-u2")));
+                pay.Dispose();
+            }
+        }
+
         static object Field(object target, string name)
         {
             return target.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(target);

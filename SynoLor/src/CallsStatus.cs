@@ -1438,7 +1438,7 @@ namespace SynoLor
                     {
                         objBooth.Connect();
                     } 
-                    // In update mode the rows that were not selected are also marked paid through
+                    // In update mode the rows that were not selected are marked unpaid through
                     // EditPaidCall. Each row is matched by disconnect time, booth and called
                     // number, read from its subitems.
                     foreach (ListViewItem item in listView.Items)
@@ -1451,8 +1451,8 @@ namespace SynoLor
                             objBooth.MoveNext();
                         }
                         m_objCalls.BoothId = objBooth.ID;
-                        m_objCalls.CalledNumber = item.SubItems[1].Text;
-                        m_objCalls.DisConnectingTime = DateTime.Parse(item.SubItems[6].Text);
+                        m_objCalls.CalledNumber = item.SubItems[0].Text;
+                        m_objCalls.DisConnectingTime = DateTime.Parse(item.SubItems[5].Text);
                         string strQuery2 = " where " + RALDATEC.DBSchema.CALLS_DISCONN_TIME + "=#" + m_objCalls.DisConnectingTime + "# AND " + RALDATEC.DBSchema.CALLS_BOOTH_ID + "=" + m_objCalls.BoothId + " AND " + RALDATEC.DBSchema.CALLS_CALLED_NUM + "='" + QuoteSql(m_objCalls.CalledNumber) + "'";
                         m_objCalls.EditPaidCall(strQuery2);
                         }
