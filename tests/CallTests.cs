@@ -423,6 +423,43 @@ namespace Tests
             }
         }
 
+        [Fact]
+        public void PrintPreviewPrintsTheReceiptOnlyWhenThePrintDialogIsConfirmed()
+        {
+            using (Shop shop = new Shop(null))
+            {
+                shop.Register("1001");
+                shop.Call("1001", "441234567890", "conf-r", 30);
+                CallsStatus pay = new CallsStatus(shop.Main) { nBoothNumber = 1, strBoothName = "Booth1" };
+                pay.Show();
+                // The print dialog is answered; this machine has no printer, so a print that
+                // starts ends in the program's "no printer" message, which is closed and noted.
+                int receipts = 0, messages = 0;
+                pay.m_objpd.BeginPrint += delegate { receipts++; };
+                DialogResult answer = DialogResult.Cancel;
+                Timer close = new Timer { Interval = 200 };
+                close.Tick += delegate
+                {
+                    foreach (Form f in Application.OpenForms)
+                        if (f != pay && f.Visible && f != shop.Main.objAVB8)
+                        {
+                            if (f.GetType().Name == "MessageBoxForm")
+                                messages++;
+                            f.DialogResult = f.GetType().Name == "MessageBoxForm" ? DialogResult.OK : answer;
+                            return;
+                        }
+                };
+                close.Start();
+                pay.print_Preview();
+                Assert.Equal(0, messages);
+                answer = DialogResult.OK;
+                pay.print_Preview();
+                close.Stop();
+                Assert.Equal(1, receipts);
+                pay.Dispose();
+            }
+        }
+
         static object Field(object target, string name)
         {
             return target.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(target);

@@ -1938,14 +1938,14 @@ namespace SynoLor
 					m_arrSelectedItems.Add(listView.SelectedItems[i]);
 				}
 				m_strPrint=setStringToPrint();
-				PrintDocument m_objpd = new PrintDocument();
+				PrintDocument m_objpd = this.m_objpd;
 				PrintDialog pdDialog=new PrintDialog();
 				_printDocument.Text=m_strPrint;
 				Font objFont= new Font(FontFamily.GenericSerif,10);
 				
 				_printDocument.Font=objFont;
 				pdDialog.Document = _printDocument;
-				pdDialog.ShowDialog();
+				if(pdDialog.ShowDialog()!=DialogResult.OK) return;
 				m_objpd.PrinterSettings.PrinterName=pdDialog.PrinterSettings.PrinterName;
 				m_objpd.Print();
 			}
