@@ -256,6 +256,27 @@ namespace Tests
         }
 
         [Fact]
+        public void WithNoGatewayTheRateButtonsRefuseABadPortAndAddTheGatewayWithAGoodOne()
+        {
+            LoadDefaultXml();
+            using (var db = new TestDb())
+            {
+                var form = SettingsFor("admin");
+                new RALDATEC.CConnection().ExecuteNonQuery("DELETE FROM tblGateways");
+                Type(form, "txtIPAddress", "127.0.0.1");
+                foreach (var click in new[] { new[] { "btnEditRates_Click", "50a0" }, new[] { "linkViewratesheet_Click", "" } })
+                {
+                    Type(form, "txtdomainport", click[1]);
+                    Assert.Equal(new[] { SynoLor.CMain.ParseXMLTag("InvalidData") }, ClosingMessageBoxes(() => Invoke(form, click[0], form, EventArgs.Empty)));
+                    Assert.Equal(0, Convert.ToInt32(db.Scalar("SELECT COUNT(*) FROM tblGateways")));
+                }
+                Type(form, "txtdomainport", "5070");
+                Assert.Empty(ClosingMessageBoxes(() => Invoke(form, "btnEditRates_Click", form, EventArgs.Empty)));
+                Assert.Equal("5070", db.Scalar("SELECT Port FROM tblGateways").ToString());
+            }
+        }
+
+        [Fact]
         public void AnItemNeedsANameAndANumberPriceAndIsAddedEditedAndDeleted()
         {
             LoadDefaultXml();

@@ -210,6 +210,11 @@ namespace SynoLor
         {
             if (!GatewayExists())
             {
+                if (!IsInt(txtdomainport))
+                {
+                    Refuse(txtdomainport, "VoIProviderMessage7", "InvalidData");
+                    return;
+                }
                 CRates objRates = new CRates();
                 // This second check repeats the outer one, so within this branch the default
                 // gateway is always added.
@@ -217,8 +222,7 @@ namespace SynoLor
                 {
                     objRates.AddDefaultGateway(this.txtIPAddress.Text.Trim(),this.txtdomainport.Text.Trim());
                 }
-                // Converts the port without validation, so a blank or non-numeric port throws out
-                // of the click handler.
+                // The port was checked above, so the conversion cannot throw.
                 objRates.SetDefaultGateway(this.txtIPAddress.Text.Trim(), Convert.ToInt32(this.txtdomainport.Text.Trim()), "0");
                 // When no gateway existed the handler only creates one and returns, so the user
                 // must click again to open the rates editor.
@@ -386,6 +390,11 @@ namespace SynoLor
             // sheet opens on the next click.
             if (!GatewayExists())
             {
+                if (!IsInt(txtdomainport))
+                {
+                    Refuse(txtdomainport, "VoIProviderMessage7", "InvalidData");
+                    return;
+                }
                 CRates objRates = new CRates();
                 objRates.AddDefaultGateway(this.txtIPAddress.Text.Trim(), this.txtdomainport.Text.Trim());
                 objRates.SetDefaultGateway(this.txtIPAddress.Text.Trim(), Convert.ToInt32(this.txtdomainport.Text.Trim()), "0");
