@@ -811,26 +811,29 @@ namespace SynoLor
                     m_objBooth.BoothType = objbooth.rdprepaid.Text.Trim();
                     m_objBooth.BoothType = objbooth.rdprepaid.Text.Trim();
                 }
-                if ((objbooth.txtbalance.Text == "") || (objbooth.txtbalance.Text.Length <= 0) || (objbooth.txtbalance.Text == null))
+                // The balance is checked for both booth types, as in the 8-booth view.
                 {
-                    MessageBox.Show(CMain.ParseXMLTag("BalanceError"), CMain.ParseXMLTag("DataRequired"), MessageBoxButtons.OK, MessageBoxIcon.Error);
-                    return;
-                }
-                try
-                {
-                    Convert.ToDecimal(objbooth.txtbalance.Text.Trim());
-                }
-                catch
-                {
-                    MessageBox.Show(CMain.ParseXMLTag("BalanceMessage1"), CMain.ParseXMLTag("InvalidData"), MessageBoxButtons.OK, MessageBoxIcon.Error);
-                    return;
-                }
+                    if ((objbooth.txtbalance.Text == "") || (objbooth.txtbalance.Text.Length <= 0) || (objbooth.txtbalance.Text == null))
+                    {
+                        MessageBox.Show(CMain.ParseXMLTag("BalanceError"), CMain.ParseXMLTag("DataRequired"), MessageBoxButtons.OK, MessageBoxIcon.Error);
+                        return;
+                    }
+                    try
+                    {
+                        Convert.ToDecimal(objbooth.txtbalance.Text.Trim());
+                    }
+                    catch
+                    {
+                        MessageBox.Show(CMain.ParseXMLTag("BalanceMessage1"), CMain.ParseXMLTag("InvalidData"), MessageBoxButtons.OK, MessageBoxIcon.Error);
+                        return;
+                    }
 
-                dBalance = Convert.ToDecimal(objbooth.txtbalance.Text.Trim());
-                if (dBalance < 0)
-                {
-                    MessageBox.Show(CMain.ParseXMLTag("BalanceMessage1"), CMain.ParseXMLTag("InvalidData"), MessageBoxButtons.OK, MessageBoxIcon.Error);
-                    return;
+                    dBalance = Convert.ToDecimal(objbooth.txtbalance.Text.Trim());
+                    if (dBalance < 0)
+                    {
+                        MessageBox.Show(CMain.ParseXMLTag("BalanceMessage1"), CMain.ParseXMLTag("InvalidData"), MessageBoxButtons.OK, MessageBoxIcon.Error);
+                        return;
+                    }
                 }
  
                 m_objBooth.PrepaidBalance = Math.Round(decimal.Parse(objbooth.txtbalance.Text),CMain.decimalpoint);

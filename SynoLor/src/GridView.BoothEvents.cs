@@ -690,26 +690,29 @@ namespace SynoLor
                         m_objBooth.BoothType = formModifyBooth.rdprepaid.Text.Trim();
                         m_objBooth.BoothType = formModifyBooth.rdprepaid.Text.Trim();
                     }
-                    if (formModifyBooth.txtbalance.Text == "" || formModifyBooth.txtbalance.Text.Length <= 0 || formModifyBooth.txtbalance.Text == null)
+                    // The balance is checked for both booth types, as in the 8-booth view.
                     {
-                        MessageBox.Show(CMain.ParseXMLTag("BalanceError"), CMain.ParseXMLTag("DataRequired"), MessageBoxButtons.OK, MessageBoxIcon.Error);
-                        return;
-                    }
-                    try
-                    {
-                        Convert.ToDecimal(formModifyBooth.txtbalance.Text.Trim());
-                    }
-                    catch
-                    {
-                        MessageBox.Show(CMain.ParseXMLTag("BalanceMessage1"), CMain.ParseXMLTag("InvalidData"), MessageBoxButtons.OK, MessageBoxIcon.Error);
-                        return;
-                    }
-                    decimal Balance;
-                    Balance = Convert.ToDecimal(formModifyBooth.txtbalance.Text.Trim());
-                    if (Balance < 0)
-                    {
-                        MessageBox.Show(CMain.ParseXMLTag("BalanceMessage1"), CMain.ParseXMLTag("InvalidData"), MessageBoxButtons.OK, MessageBoxIcon.Error);
-                        return;
+                        if (formModifyBooth.txtbalance.Text == "" || formModifyBooth.txtbalance.Text.Length <= 0 || formModifyBooth.txtbalance.Text == null)
+                        {
+                            MessageBox.Show(CMain.ParseXMLTag("BalanceError"), CMain.ParseXMLTag("DataRequired"), MessageBoxButtons.OK, MessageBoxIcon.Error);
+                            return;
+                        }
+                        try
+                        {
+                            Convert.ToDecimal(formModifyBooth.txtbalance.Text.Trim());
+                        }
+                        catch
+                        {
+                            MessageBox.Show(CMain.ParseXMLTag("BalanceMessage1"), CMain.ParseXMLTag("InvalidData"), MessageBoxButtons.OK, MessageBoxIcon.Error);
+                            return;
+                        }
+                        decimal Balance;
+                        Balance = Convert.ToDecimal(formModifyBooth.txtbalance.Text.Trim());
+                        if (Balance < 0)
+                        {
+                            MessageBox.Show(CMain.ParseXMLTag("BalanceMessage1"), CMain.ParseXMLTag("InvalidData"), MessageBoxButtons.OK, MessageBoxIcon.Error);
+                            return;
+                        }
                     }
                     m_objBooth.PrepaidBalance = Math.Round(Convert.ToDecimal(formModifyBooth.txtbalance.Text), CMain.decimalpoint);
                     m_objBooth.IsActive = true;
