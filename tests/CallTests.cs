@@ -268,6 +268,17 @@ namespace Tests
                 Assert.Equal(1L, Convert.ToInt64(shop.Db.Scalar("SELECT IsPaymentOk FROM tblOrders WHERE ExtensionId=1")));
                 Assert.Equal(paymentId, shop.Db.Scalar("SELECT PaymentId FROM tblOrders WHERE ExtensionId=1").ToString());
                 pay.Dispose();
+
+                // Opened for the payment id, the paid call fills the same columns as an unpaid
+                // one, so the selection sums its charges (0.60) and its taxes.
+                CallsStatus paid = new CallsStatus(shop.Main) { nBoothNumber = 1, strBoothName = "Booth1", m_bIsPaymentId = true };
+                paid.m_arrPaymentIds.Add(paymentId);
+                paid.Show();
+                ListView list = (ListView)Field(paid, "listView");
+                Assert.Equal("441234567890", list.Items[0].SubItems[0].Text);
+                Assert.Equal(0.60m, decimal.Parse(((TextBox)Field(paid, "TXT_NET_PAYMENT")).Text));
+                Assert.Equal(0.06m, decimal.Parse(((TextBox)Field(paid, "TXT_TAXES1")).Text));
+                paid.Dispose();
             }
         }
 

@@ -1007,7 +1007,7 @@ namespace SynoLor
 						ListViewItem item=new ListViewItem(objBooth.BoothName);
                         if ((m_objCalls.ColmnNeeded & RALDATEC.CCalls.COL_CALLED_STATION_ID) == RALDATEC.CCalls.COL_CALLED_STATION_ID)
                         {
-                            item.SubItems.Add(m_objCalls.CalledNumber);
+                            item.Text = m_objCalls.CalledNumber;
                         }
                         if ((m_objCalls.ColmnNeeded & RALDATEC.CCalls.COL_ROUNDED_SESSION_TIME) == RALDATEC.CCalls.COL_ROUNDED_SESSION_TIME)
                         {
