@@ -12,17 +12,51 @@ namespace Tests
     [Collection("Database")]
     public class GridTests
     {
+        static CMain NewMain()
+        {
+            CMain main = new CMain();
+            main.ViewType = CMain.ViewTypes.rd32booth;
+            main.softswitch.InitBooths();
+            main.softswitch.LoadBoothValues();
+            return main;
+        }
+
+        /// <summary>
+        /// Runs the grid's Edit Booth on Booth1: the dialog is filled and confirmed, and the text
+        /// of the last message box that follows is returned after it is closed.
+        /// </summary>
+        static string EditBooth1(GridView grid, Action<ModifyBooth> fill)
+        {
+            string message = null;
+            Timer answer = new Timer { Interval = 100 };
+            answer.Tick += delegate
+            {
+                foreach (Form f in new System.Collections.Generic.List<Form>(System.Linq.Enumerable.Cast<Form>(Application.OpenForms)))
+                    if (f is ModifyBooth)
+                    {
+                        fill((ModifyBooth)f);
+                        f.DialogResult = DialogResult.OK;
+                    }
+                    else if (f.GetType().Name == "MessageBoxForm")
+                    {
+                        message = f.Text;
+                        f.Close();
+                    }
+            };
+            answer.Start();
+            typeof(GridView).GetMethod("EditBooth", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(grid, new object[] { "Booth1" });
+            answer.Stop();
+            return message;
+        }
+
         [Fact]
         public void TheGridShowsTheLiveCostOfACallAsItIsBilled()
         {
             using (TestDb db = new TestDb())
             {
                 db.Scalar("UPDATE tblTaxes SET Tax1=10");
-                CMain main = new CMain();
-                main.ViewType = CMain.ViewTypes.rd32booth;
+                CMain main = NewMain();
                 CSoftswitch ss = main.softswitch;
-                ss.InitBooths();
-                ss.LoadBoothValues();
                 GridView grid = new GridView(main, ss);
                 DataGridView users = (DataGridView)typeof(GridView).GetField("dgUsers", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(grid);
                 users.RowCount = ss.BoothsArray.Length;
@@ -46,32 +80,17 @@ namespace Tests
         {
             using (TestDb db = new TestDb())
             {
-                CMain main = new CMain();
-                main.ViewType = CMain.ViewTypes.rd32booth;
+                CMain main = NewMain();
                 CSoftswitch ss = main.softswitch;
-                ss.InitBooths();
-                ss.LoadBoothValues();
                 main.objSettings = (CSSettings)System.Runtime.Serialization.FormatterServices.GetUninitializedObject(typeof(CSSettings));
                 GridView grid = new GridView(main, ss);
                 // Booth1 made prepaid with 20 but renamed to the taken name Booth2: the edit is refused
-                Timer answer = new Timer { Interval = 100 };
-                answer.Tick += delegate
+                EditBooth1(grid, delegate(ModifyBooth dialog)
                 {
-                    foreach (Form f in new System.Collections.Generic.List<Form>(System.Linq.Enumerable.Cast<Form>(Application.OpenForms)))
-                        if (f is ModifyBooth)
-                        {
-                            ModifyBooth dialog = (ModifyBooth)f;
-                            dialog.TXT_BOOTH_NAME.Text = "Booth2";
-                            dialog.rdprepaid.Checked = true;
-                            dialog.txtbalance.Text = "20";
-                            dialog.DialogResult = DialogResult.OK;
-                        }
-                        else if (f.GetType().Name == "MessageBoxForm")
-                            f.Close();
-                };
-                answer.Start();
-                typeof(GridView).GetMethod("EditBooth", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(grid, new object[] { "Booth1" });
-                answer.Stop();
+                    dialog.TXT_BOOTH_NAME.Text = "Booth2";
+                    dialog.rdprepaid.Checked = true;
+                    dialog.txtbalance.Text = "20";
+                });
 
                 Assert.Equal("Postpaid", db.Scalar("SELECT BoothType FROM tblExtensions WHERE ExtensionId=1"));
                 Assert.Equal("Postpaid", ss.GetBoothObjectByID(1).BoothType);
@@ -85,35 +104,16 @@ namespace Tests
         {
             using (TestDb db = new TestDb())
             {
-                CMain main = new CMain();
-                main.ViewType = CMain.ViewTypes.rd32booth;
+                CMain main = NewMain();
                 CSoftswitch ss = main.softswitch;
-                ss.InitBooths();
-                ss.LoadBoothValues();
                 main.objSettings = (CSSettings)System.Runtime.Serialization.FormatterServices.GetUninitializedObject(typeof(CSSettings));
                 GridView grid = new GridView(main, ss);
-                // Booth1 (postpaid) gets a description and an emptied balance; the message that follows is noted and closed.
-                string message = null;
-                Timer answer = new Timer { Interval = 100 };
-                answer.Tick += delegate
+                // Booth1 (postpaid) gets a description and an emptied balance; the message that follows is noted.
+                string message = EditBooth1(grid, delegate(ModifyBooth dialog)
                 {
-                    foreach (Form f in new System.Collections.Generic.List<Form>(System.Linq.Enumerable.Cast<Form>(Application.OpenForms)))
-                        if (f is ModifyBooth)
-                        {
-                            ModifyBooth dialog = (ModifyBooth)f;
-                            dialog.TXT_BOOTH_DESCRIP.Text = "Counter";
-                            dialog.txtbalance.Text = "";
-                            dialog.DialogResult = DialogResult.OK;
-                        }
-                        else if (f.GetType().Name == "MessageBoxForm")
-                        {
-                            message = f.Text;
-                            f.Close();
-                        }
-                };
-                answer.Start();
-                typeof(GridView).GetMethod("EditBooth", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(grid, new object[] { "Booth1" });
-                answer.Stop();
+                    dialog.TXT_BOOTH_DESCRIP.Text = "Counter";
+                    dialog.txtbalance.Text = "";
+                });
 
                 Assert.Equal(CMain.ParseXMLTag("DataRequired"), message);
                 Assert.Equal("", db.Scalar("SELECT ExtensionDescription FROM tblExtensions WHERE ExtensionId=1"));
@@ -129,11 +129,8 @@ namespace Tests
                 db.Scalar("UPDATE tblExtensions SET UserName='1001', BoothType='Prepaid', PrepaidBalance=5 WHERE ExtensionId=1");
                 db.Scalar("UPDATE tblExtensions SET UserName='1003' WHERE ExtensionId=3");
                 db.Scalar("INSERT INTO tblCalls (ConfId, ExtensionId, CalledNumber, RoundedSessionTime, CallCharges, Tax1, Tax2, IsPaymentOk, PaymentId) VALUES ('conf-3', 3, '441234567890', 60, 0.60, 0, 0, 0, 0)");
-                CMain main = new CMain();
-                main.ViewType = CMain.ViewTypes.rd32booth;
+                CMain main = NewMain();
                 CSoftswitch ss = main.softswitch;
-                ss.InitBooths();
-                ss.LoadBoothValues();
                 GridView grid = new GridView(main, ss);
                 GC.KeepAlive(grid.Handle);
                 typeof(GridView).GetMethod("BoothsHash", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(grid, null);
